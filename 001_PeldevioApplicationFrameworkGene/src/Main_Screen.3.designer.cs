@@ -1,0 +1,233 @@
+#pragma warning disable 1591
+
+namespace Peldevio.ApplicationFramework.Generated
+{
+    
+    
+    /// <summary>
+    /// Represents the generated code behind for the main screen.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public partial class Main_Screen : global::Peldevio.ApplicationFramework.Generated.Background
+    {
+        
+        private void InitializeComponentPart5()
+        {
+            this.DrawingPrimitives.Add(this.m_Rectangle12);
+            this.DrawingPrimitives.Add(this.m_Rectangle13);
+            this.DrawingPrimitives.Add(this.m_Rectangle11);
+            this.DrawingPrimitives.Add(this.m_Rectangle5);
+            this.DrawingPrimitives.Add(this.m_Rectangle4);
+            this.DrawingPrimitives.Add(this.m_Rectangle2);
+            this.DrawingPrimitives.Add(this.m_Rectangle3);
+            this.DrawingPrimitives.Add(this.m_Rectangle1);
+            this.DrawingPrimitives.Add(this.m_Rectangle6);
+            this.DrawingPrimitives.Add(this.m_Rectangle8);
+            this.DrawingPrimitives.Add(this.m_C2PPT);
+            this.DrawingPrimitives.Add(this.m_C3PPT);
+            this.DrawingPrimitives.Add(this.m_C4PPT);
+            this.DrawingPrimitives.Add(this.m_C5PPT);
+            this.DrawingPrimitives.Add(this.m_C6PPT);
+            this.DrawingPrimitives.Add(this.m_C7PPT);
+            this.DrawingPrimitives.Add(this.m_C8PPT);
+            this.DrawingPrimitives.Add(this.m_C9PPT);
+            this.DrawingPrimitives.Add(this.m_C10PPT);
+            this.DrawingPrimitives.Add(this.m_C11PPT);
+            this.DrawingPrimitives.Add(this.m_C12PPT);
+            this.DrawingPrimitives.Add(this.m_C1PPT);
+            this.DrawingPrimitives.Add(this.m_C6Rate);
+            this.DrawingPrimitives.Add(this.m_C8Rate);
+            this.DrawingPrimitives.Add(this.m_C2Rate);
+            this.DrawingPrimitives.Add(this.m_C3Rate);
+            this.DrawingPrimitives.Add(this.m_C4Rate);
+            this.DrawingPrimitives.Add(this.m_C5Rate);
+            this.DrawingPrimitives.Add(this.m_C7Rate);
+            this.DrawingPrimitives.Add(this.m_C9Rate);
+            this.DrawingPrimitives.Add(this.m_LinearMeter2);
+            this.DrawingPrimitives.Add(this.m_Rectangle10);
+            this.DrawingPrimitives.Add(this.m_Rectangle9);
+            this.DrawingPrimitives.Add(this.m_Text1);
+            this.DrawingPrimitives.Add(this.m_Text2);
+            this.DrawingPrimitives.Add(this.m_Text3);
+            this.DrawingPrimitives.Add(this.m_LinearMeter1);
+            this.DrawingPrimitives.Add(this.m_Line2);
+            this.DrawingPrimitives.Add(this.m_Text15);
+            this.DrawingPrimitives.Add(this.m_Text16);
+            this.DrawingPrimitives.Add(this.m_Text25);
+            this.DrawingPrimitives.Add(this.m_Text26);
+            this.DrawingPrimitives.Add(this.m_Text28);
+            this.DrawingPrimitives.Add(this.m_Line3);
+            this.DrawingPrimitives.Add(this.m_lblCT5_Suction);
+            this.DrawingPrimitives.Add(this.m_Text7);
+            this.DrawingPrimitives.Add(this.m_Text18);
+            this.DrawingPrimitives.Add(this.m_Text20);
+            this.DrawingPrimitives.Add(this.m_Text21);
+            this.DrawingPrimitives.Add(this.m_Text23);
+            this.DrawingPrimitives.Add(this.m_Rectangle7);
+            this.DrawingPrimitives.Add(this.m_Text24);
+            this.DrawingPrimitives.Add(this.m_Text19);
+            this.DrawingPrimitives.Add(this.m_Text10);
+            this.DrawingPrimitives.Add(this.m_Text22);
+            this.DrawingPrimitives.Add(this.m_Text17);
+            this.DrawingPrimitives.Add(this.m_Text29);
+            this.DrawingPrimitives.Add(this.m_Text31);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric6);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric7);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric17);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric18);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric20);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric21);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric22);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric23);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric24);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric25);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric26);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric27);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric28);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric29);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric30);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric31);
+            this.DrawingPrimitives.Add(this.m_Text5);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric40);
+            this.DrawingPrimitives.Add(this.m_Text47);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric41);
+            this.DrawingPrimitives.Add(this.m_Text27);
+            this.DrawingPrimitives.Add(this.m_Text32);
+            this.DrawingPrimitives.Add(this.m_Text33);
+            this.DrawingPrimitives.Add(this.m_Text34);
+            this.DrawingPrimitives.Add(this.m_Text35);
+            this.DrawingPrimitives.Add(this.m_Text36);
+            this.DrawingPrimitives.Add(this.m_Text37);
+            this.DrawingPrimitives.Add(this.m_Text11);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric1);
+            this.DrawingPrimitives.Add(this.m_Text14);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric4);
+            this.DrawingPrimitives.Add(this.m_C1Rate);
+            this.DrawingPrimitives.Add(this.m_Text4);
+            this.DrawingPrimitives.Add(this.m_txtChem1Rate);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric3);
+            this.DrawingPrimitives.Add(this.m_C10Rate);
+            this.DrawingPrimitives.Add(this.m_C12Rate);
+            this.DrawingPrimitives.Add(this.m_C11Rate);
+            this.DrawingPrimitives.Add(this.m_Text9);
+            this.DrawingPrimitives.Add(this.m_Text12);
+            this.DrawingPrimitives.Add(this.m_Text30);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric48);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric49);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric50);
+            this.DrawingPrimitives.Add(this.m_Text38);
+            this.DrawingPrimitives.Add(this.m_Text39);
+            this.DrawingPrimitives.Add(this.m_Text40);
+            this.DrawingPrimitives.Add(this.m_Line4);
+            this.DrawingPrimitives.Add(this.m_Line6);
+            this.DrawingPrimitives.Add(this.m_lblCT10_Suction);
+            // 
+            // Main_Screen
+            // 
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.InstanceName = null;
+            this.Location = new System.Drawing.Point(0, 0);
+            this.ModalScreen = true;
+            this.Name = "Main_Screen";
+            this.PopupScreen = false;
+            this.ScreenID = new ushort?();
+            this.ScreenTitle = "Main Screen";
+            this.StyleName = "";
+            this.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            ((System.ComponentModel.ISupportInitialize)(this.m_C2PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C3PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C4PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C5PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C6PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C7PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C8PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C9PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C10PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C11PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C12PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C1PPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C6Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C8Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C2Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C3Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C4Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C5Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C7Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C9Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_LinearMeter2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_LinearMeter1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_lblCT5_Suction)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text47)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric41)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C1Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_txtChem1Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C10Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C12Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_C11Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric48)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric49)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric50)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_lblCT10_Suction)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+    }
+}

@@ -1,0 +1,239 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    #region Using Directives
+
+    using Peldevio.ApplicationFramework.Common;
+    using Peldevio.ApplicationFramework.Generated.SyncClasses;
+    using System.ComponentModel;
+    using System.Drawing.Design;
+
+    #endregion   
+
+    public partial class TextLibrary : Peldevio.ApplicationFramework.Common.MessageLibrary.MessageLibrary
+    {
+        /// <summary>
+        /// Puts every message item of this library into batch-initialization mode through
+        /// ISupportInitialize before its properties are set, so that each item can hold back
+        /// validation or dependent updates until initialization ends. Under the ISupportInitialize
+        /// contract, each BeginInit is paired with an EndInit once the item has been configured, so
+        /// a new message item needs both calls to keep the pairing balanced. Each field must
+        /// already hold an object when this runs, because calling BeginInit on a null field throws
+        /// NullReferenceException, and every item's type must implement ISupportInitialize, or the
+        /// cast throws InvalidCastException.
+        /// </summary>
+        private void InitializeBeginInits()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.SerialFormat_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SerialFormat_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SerialFormat_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SerialFormat_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SerialFormat_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SensorType_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SensorType_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemType_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemType_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemType_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BaseRate_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BaseRate_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemInstructions_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemInstructions_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemInstructions_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemInstructions_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemInstructions_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemInstructions_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemInstructions_MessageItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Language_MessageItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TubMode_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TubMode_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoManualStatus_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoManualStatus_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoManualStatus_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowUnits_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemicalKFactorUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemicalKFactorUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemicalHiLoLimitUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemicalHiLoLimitUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowRateUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowRateUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowRateUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowRateUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FlowRateUnits_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemTotalUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemTotalUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ProppantUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ProppantUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ProppantRateUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ProppantRateUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PressureUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PressureUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DensityUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DensityUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DensityUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DensityUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemRateUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiquidChemRateUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalRateUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalRateUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalRateUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalRateUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalTotalUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalTotalUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalTotalUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemicalTotalUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemRateUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChemTotalUnits_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAinLabels_MessageItem28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccAoutLabels_MessageItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccPidLabels_MessageItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccFinLabels_MessageItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AccDinLabels_MessageItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CT5_Suction_Labels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CT5_Suction_Labels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CT5_Suction_Labels_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CT10_Suction_Labels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CT10_Suction_Labels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BaseRate1_Labels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BaseRate1_Labels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BaseRate2_Labels_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BaseRate2_Labels_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemDeliveryFactor_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DryChemDeliveryFactor_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DischargeKfactorUnits_MessageItem0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DischargeKfactorUnits_MessageItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DischargeKfactorUnits_MessageItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DischargeKfactorUnits_MessageItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DischargeKfactorUnits_MessageItem4)).BeginInit();
+        }
+
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Controls.WpfPropertyGrid;
+
+namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
+{
+  /// <summary>
+  /// Inline editor that uses the symbol template.
+  /// </summary>
+  public class SymbolEditor : PropertyEditor
+  {
+    public SymbolEditor()
+    {
+      this.InlineTemplate = (object) Editors.SymbolEditorKey;
+    }
+  }
+}

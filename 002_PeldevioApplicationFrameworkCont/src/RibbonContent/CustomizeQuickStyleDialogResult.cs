@@ -1,0 +1,12 @@
+namespace Peldevio.ApplicationFramework.Controls.RibbonContent
+{
+  /// <summary>
+  /// The values are set explicitly and should not be renumbered.
+  /// </summary>
+  public enum CustomizeQuickStyleDialogResult
+  {
+    RestoreDefault = 0,
+    Save = 1,
+    Cancel = 2,
+  }
+}
