@@ -6,13 +6,10 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Drawing;
     using System.Windows.Forms;
     using Peldevio.ApplicationFramework.Common.Alias.Entities;
-    using Peldevio.ApplicationFramework.Common.Converter;
     using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Events;
     using Peldevio.ApplicationFramework.Common.Graphics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Keyboard;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.Service;
     using Peldevio.ApplicationFramework.Controls.Controls;
@@ -1219,7 +1216,7 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 DynamicBinding dynamicBinding = new DynamicBinding(
                             "Checked", 
-                            DataItemProxyFactory.CreateProxy("Tags.Active_HydPressures"), 
+                            DataItemProxyFactory.CreateProxy("Tags.Active_HydrationRate"), 
                             "Value", 
                             true, 
                             System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, 

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using Peldevio.ApplicationFramework.Common.Alias;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
-using Peldevio.ApplicationFramework.Common.Dynamics.Priorities;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 
@@ -13,20 +12,12 @@ using System.ComponentModel;
 using Peldevio.ApplicationFramework.Common.Data;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.Tag;
 using Peldevio.ApplicationFramework.Tools.Alarm;
-using Peldevio.ApplicationFramework.Tools.SystemStatus;
 using Peldevio.ApplicationFramework.Tools.Trending;
-using Peldevio.ApplicationFramework.Controls.Common;
-using Peldevio.ApplicationFramework.Common.Data.Exceptions;
-using Peldevio.ApplicationFramework.Common.Data.Aggregator;
-using Peldevio.ApplicationFramework.Common.Exceptions;
-using Peldevio.ApplicationFramework.Common.Data.BulkData;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Controls.Alarm;
 using Peldevio.ApplicationFramework.Controls.Logic;
-using Peldevio.ApplicationFramework.Common.Simulation;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

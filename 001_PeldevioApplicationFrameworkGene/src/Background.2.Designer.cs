@@ -1,6 +1,5 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponentPart2()

@@ -9,15 +9,11 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Drawing;
     using System.Windows.Forms;
     
-    using Peldevio.ApplicationFramework.Common.Logic;
 	using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Generators.Vision;
-    using Peldevio.ApplicationFramework.Generators.Database;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Controls.Controls;
 
-    using MapsTo = Peldevio.ApplicationFramework.Tools.Mapping.MapsToAttribute;
     #endregion
 
     public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form

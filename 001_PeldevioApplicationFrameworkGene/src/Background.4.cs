@@ -7,44 +7,8 @@ using Peldevio.ApplicationFramework.Common.Data;
 #endregion
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [EditorBrowsable( EditorBrowsableState.Never )]
-public class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
+public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
 {
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnLogout;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnTub;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnRussian;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnSpanish;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnFrench;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnTurkish;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnChinese;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnIndo;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnHindi;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnPolish;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnStart;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnNext;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnHold;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnAbort;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnResume;
-    private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric30;
-    private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric1;
-    private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text2;
-    private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text38;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnHomeWhite;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnJobWhite;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnTubWhite;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnTrendWhite;
-    private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnHammerWhite;
-    private Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF m_MultiPicture1;
-    private Peldevio.ApplicationFramework.Controls.Controls.Label m_txtCalc;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf1;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf2;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf3;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf4;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf5;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf6;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf7;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf8;
-    private Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf9;
     #region Connect Data Bindings
     /// <summary>
     /// Connect to the datasource

@@ -8,13 +8,8 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Common;
 	using Peldevio.ApplicationFramework.Common.Dynamics;
 	using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-	using Peldevio.ApplicationFramework.Controls.Base;
-	using Peldevio.ApplicationFramework.Controls.Button;
-	using Peldevio.ApplicationFramework.Controls.Common;
 	using Peldevio.ApplicationFramework.Controls.Controls;
-	using Peldevio.ApplicationFramework.Controls.Display;
 	using Peldevio.ApplicationFramework.Controls.Symbol;
-	using Peldevio.ApplicationFramework.Controls.Thumb;
 	using Peldevio.ApplicationFramework.Interfaces;
 
 	public partial class Background : Form

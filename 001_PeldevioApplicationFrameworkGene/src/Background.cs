@@ -5,12 +5,10 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Tools.StyleSupport;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Controls.Symbol;
     
     
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         

@@ -5,7 +5,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Interfaces;
-    using DataTable = Peldevio.ApplicationFramework.Common.DataTable;
     #endregion
     
     

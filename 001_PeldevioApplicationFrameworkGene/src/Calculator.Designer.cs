@@ -10,17 +10,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Controls.Script.Basic;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Tools.ExcelReport;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using Peldevio.ApplicationFramework.Common.Graphics;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
-using Peldevio.ApplicationFramework.Tools.Cpu.Trace;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
 
 namespace Peldevio.ApplicationFramework.Generated

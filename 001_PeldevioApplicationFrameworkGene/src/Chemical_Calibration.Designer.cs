@@ -6,33 +6,19 @@ using System.ComponentModel;
 using System.Drawing;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Data;
-using Peldevio.ApplicationFramework.Common.Popup;
-using Peldevio.ApplicationFramework.Common.Attributes;
 using Peldevio.ApplicationFramework.Common.Graphics;
-using Peldevio.ApplicationFramework.Common.TagMath;
-using Peldevio.ApplicationFramework.Common.TagMath.Functions;
 using Peldevio.ApplicationFramework.Common.Alias;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
-using Peldevio.ApplicationFramework.Common.Alias.Services;
-using Peldevio.ApplicationFramework.Common.TagReader;
-using Peldevio.ApplicationFramework.Common.TagReader.TagInfo;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.LogManager;
-using Peldevio.ApplicationFramework.Tools.Command;
-using Peldevio.ApplicationFramework.Tools.Login;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Controls.Symbol;
-using Peldevio.ApplicationFramework.Controls.Primitives;
-using Peldevio.ApplicationFramework.Controls.Symbol.Clock;
 
-using Peldevio.ApplicationFramework.Controls.Chart;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Services;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

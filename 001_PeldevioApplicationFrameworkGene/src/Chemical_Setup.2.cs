@@ -8,8 +8,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using Peldevio.ApplicationFramework.Tools;
     using Peldevio.ApplicationFramework.Common.Service;
-    using Peldevio.ApplicationFramework.Common.Extensions;
-    using Peldevio.ApplicationFramework.Common.Scripting;
     using Peldevio.ApplicationFramework.Common.Alias.Entities;
     using Peldevio.ApplicationFramework.Common.Alias;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
@@ -17,7 +15,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Globals = Peldevio.ApplicationFramework.Generated.Globals;
 
     #endregion
 

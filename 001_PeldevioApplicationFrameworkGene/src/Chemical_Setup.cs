@@ -7,11 +7,9 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools.DataBinding;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Controls.Symbol;
     using Peldevio.ApplicationFramework.Controls.Script;
-    using Peldevio.ApplicationFramework.Tools.ExtenderProviders;
     #endregion
 
     /// <summary>

@@ -7,14 +7,11 @@ using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
-using Peldevio.ApplicationFramework.Common.RootProvider;
-using Peldevio.ApplicationFramework.Common.ServiceProvider;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-using Peldevio.ApplicationFramework.Tools.Script;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
 
 // *****************************************************

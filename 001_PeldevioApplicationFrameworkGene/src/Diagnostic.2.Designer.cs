@@ -5,7 +5,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// This code was automatically generated from the Screen Editor.
     /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Diagnostic : Peldevio.ApplicationFramework.Generated.Background
     {
         

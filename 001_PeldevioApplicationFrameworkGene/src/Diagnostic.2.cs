@@ -1,23 +1,10 @@
-using Peldevio.ApplicationFramework.Actions.Runtime;
 using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Common.Colors;
-using Peldevio.ApplicationFramework.Common.Coordinates;
-using Peldevio.ApplicationFramework.Common.Converters;
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Common.Extensions;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-using Peldevio.ApplicationFramework.Common.Objects;
 using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Controls.ControlsActions.Controls;
-using Peldevio.ApplicationFramework.Controls.Controls.History;
-using Peldevio.ApplicationFramework.Controls.Screens;
-using Peldevio.ApplicationFramework.Controls.Screens.ScreenSwitching;
 using Peldevio.ApplicationFramework.Generated;
-using Peldevio.ApplicationFramework.Interfaces.Actions;
-using Peldevio.ApplicationFramework.Interfaces.Dynamics;
 using System.ComponentModel;
 using System.Drawing;
-using Peldevio.ApplicationFramework.Controls.Icons;
 using Peldevio.ApplicationFramework.Interfaces;
 namespace Peldevio.ApplicationFramework.Generated
 {

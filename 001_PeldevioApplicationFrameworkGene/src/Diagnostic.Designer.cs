@@ -6,9 +6,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Interfaces;
 	using Peldevio.ApplicationFramework.Controls;
 	using Peldevio.ApplicationFramework.Controls.Controls;
-	using Peldevio.ApplicationFramework.Tools.AppBuilder;
-	using Peldevio.ApplicationFramework.Tools.Runtime;
-	using Peldevio.ApplicationFramework.Symbol;
 	using Peldevio.ApplicationFramework.Common.Dynamics;
 	using System.Windows.Forms;
 

@@ -2,8 +2,7 @@ namespace Peldevio.ApplicationFramework.Generated
 {
 
 
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public partial class Diagnostic : Peldevio.ApplicationFramework.Controls.Controls.Background
+	public partial class Diagnostic : Background
 	{
 		#region Methods
 		/// <summary>

@@ -1,6 +1,5 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Diagnostic : Peldevio.ApplicationFramework.Generated.Background
     {
         

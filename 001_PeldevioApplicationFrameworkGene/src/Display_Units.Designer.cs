@@ -8,41 +8,26 @@ namespace Peldevio.ApplicationFramework.Generated
 
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Shape;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Common.Alias.Entities;
-    using Peldevio.ApplicationFramework.Common.Attributes;
     using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 
-    using Peldevio.ApplicationFramework.Common.Symbol;
     using Peldevio.ApplicationFramework.Interfaces;
 
-    using Peldevio.ApplicationFramework.Tools.InternalHelpers;
 
-    using Peldevio.ApplicationFramework.Tools.DataBinding;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.DataAccess.Trends;
-    using Peldevio.ApplicationFramework.Tools.OpcClient.Alarms;
-    using Peldevio.ApplicationFramework.Tools.OpcClient.Alarms.Chart;
     
-    using Peldevio.ApplicationFramework.Tools.Charting;
-    using Peldevio.ApplicationFramework.Tools.FacePlate;
-    using Peldevio.ApplicationFramework.Tools.FacePlateDataBinding;
-    using Peldevio.ApplicationFramework.Tools.FacePlateInterfaces;
-    using Peldevio.ApplicationFramework.Tools.Logging;
-    using Peldevio.ApplicationFramework.Tools.DisplayClient;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 
-    using Peldevio.ApplicationFramework.Common.Gradient.Logic;
 
     
     	/// <summary>
 		/// Class representing the screen.
 		/// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public class Display_Units : Peldevio.ApplicationFramework.Controls.Controls.Background
+        public class Display_Units : Background
 		{
 			
 			#region Control Fields

@@ -5,11 +5,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Analog;
-    using Peldevio.ApplicationFramework.Controls.Button;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Digital;
-    using Peldevio.ApplicationFramework.Controls.Extended;
     using Peldevio.ApplicationFramework.Controls.Symbol;
     using Peldevio.ApplicationFramework.Interfaces;
     using System;

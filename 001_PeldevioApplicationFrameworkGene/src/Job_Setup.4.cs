@@ -5,18 +5,11 @@ namespace Peldevio.ApplicationFramework.Generated
 	using System.Windows.Forms;
 
 	using Peldevio.ApplicationFramework.Common.Data;
-	using Peldevio.ApplicationFramework.Common.Drawing;
-	using Peldevio.ApplicationFramework.Common.InfoSevers;
-	using Peldevio.ApplicationFramework.Common.Tags;
-	using Peldevio.ApplicationFramework.Common.Toolkit;
 	using Peldevio.ApplicationFramework.Controls;
-	using Peldevio.ApplicationFramework.Controls.EditorControls;
 	using Peldevio.ApplicationFramework.Common.Dynamics;
 	using Peldevio.ApplicationFramework.Interfaces;
-	using Peldevio.ApplicationFramework.Tools.HTML;
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public partial class Job_Setup : Peldevio.ApplicationFramework.Controls.Background
+	public partial class Job_Setup : Background
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override void ConnectDataBindings()
@@ -90,9 +83,9 @@ namespace Peldevio.ApplicationFramework.Generated
 				m_DynamicBindings.Add(binding);
 				
 				// The visibility converter is given a name and the argument 1, and it turns the
-				// Chem_Chem6Type tag value into VisibleDynamicsValue. Visibility follows the tag
+				// Chem_Chem12Type tag value into VisibleDynamicsValue. Visibility follows the tag
 				// only; nothing is written back.
-				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem6Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem6EnabledCT10", 1));
+				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem12Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem12EnabledCT10", 1));
 				m_AnalogNumeric13.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
@@ -187,7 +180,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				m_Text13.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
-				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem6Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem6EnabledCT10", 1));
+				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem8Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem8EnabledCT10", 1));
 				m_AnalogNumeric9.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
@@ -199,7 +192,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				m_Text13.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
-				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem6Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem6EnabledCT10", 1));
+				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem9Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem9EnabledCT10", 1));
 				m_AnalogNumeric10.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
@@ -249,7 +242,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				m_Text12.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
-				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem6Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem6EnabledCT10", 1));
+				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem7Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem7EnabledCT10", 1));
 				m_AnalogNumeric8.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
@@ -257,7 +250,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				m_Text14.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
-				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem6Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem6EnabledCT10", 1));
+				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem11Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem11EnabledCT10", 1));
 				m_AnalogNumeric12.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
@@ -302,7 +295,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				m_Text14.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				
-				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem6Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem6EnabledCT10", 1));
+				binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy(@"Tags.Chem_Chem10Type"), "Value", true, DataSourceUpdateMode.Never, new Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(@"IsChem10EnabledCT10", 1));
 				m_AnalogNumeric11.DataBindings.Add(binding);
 				m_DynamicBindings.Add(binding);
 				

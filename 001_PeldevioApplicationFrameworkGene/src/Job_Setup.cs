@@ -2,8 +2,6 @@ using System.ComponentModel;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Controls.Webtable;
-using Peldevio.ApplicationFramework.Tools.ExtensionMethods;
 using PeldevioThread = System.Threading;
 
 namespace Peldevio.ApplicationFramework.Generated
@@ -13,8 +11,9 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Controls.Controls;
+    using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+    using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
     using Peldevio.ApplicationFramework.Controls.Symbol;
-    using Peldevio.ApplicationFramework.Controls.Widgets;
     using Peldevio.ApplicationFramework.Tools;
     using log4net;
     

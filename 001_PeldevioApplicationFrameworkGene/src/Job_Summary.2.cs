@@ -2,17 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Peldevio.ApplicationFramework.Common.Alias.DataSource;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
-using Peldevio.ApplicationFramework.Common.Setup.Control;
-using Peldevio.ApplicationFramework.Common.Setup.Control.Actions;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Genies.Bindings.WinForm;
-using Peldevio.ApplicationFramework.Genies.Common;
-using Peldevio.ApplicationFramework.Genies.Extensions;
-using Peldevio.ApplicationFramework.Interfaces.Screen;
-using Peldevio.ApplicationFramework.Tools.MultiLanguage.Extensions;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

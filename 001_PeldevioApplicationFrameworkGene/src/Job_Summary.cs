@@ -7,11 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Tools;
 	using Peldevio.ApplicationFramework.Common;
 	using Peldevio.ApplicationFramework.Interfaces;
-	using Peldevio.ApplicationFramework.Controls.ExtendedTrend;
-    using Peldevio.ApplicationFramework.Controls.ExtendedTrend.Axis;
-	  using Peldevio.ApplicationFramework.Controls.ExtendedTrend.Renderer;
-	  using Peldevio.ApplicationFramework.Controls.ExtendedTrend.Runtime;
-	  using Peldevio.ApplicationFramework.Controls.ExtendedTrend.Runtime.MagnifyTrend;
 	
 
 	

@@ -6,7 +6,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Represents the generated class for window 'Job_Totals'
     /// </summary>
-    public partial class Job_Totals : global::Peldevio.ApplicationFramework.Interfaces.Background
+    public partial class Job_Totals : Background
     {
         /// <summary>
         /// Scripts reach the divider line only through this adapter, never through the m_Line4

@@ -10,16 +10,12 @@ namespace Peldevio.ApplicationFramework.Generated
 
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Common;
-    using CommonHelper = Peldevio.ApplicationFramework.Common.Helper;
-    using InterfacesHelper = Peldevio.ApplicationFramework.Interfaces.Helper;
     using Peldevio.ApplicationFramework.Common.Graphics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Symbol;
     
-    using Peldevio.ApplicationFramework.Common.Debugging;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Scaling;
 using Peldevio.ApplicationFramework.Controls.Controls;
     
     #endregion
@@ -27,7 +23,7 @@ using Peldevio.ApplicationFramework.Controls.Controls;
     /// <summary>
     /// Class Job_Totals.
     /// </summary>
-    public partial class Job_Totals : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Job_Totals : Background
     {
         #region Component Designer generated code
 

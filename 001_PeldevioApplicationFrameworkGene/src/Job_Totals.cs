@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Tools.ExcelAddIn;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Symbol;
 using Peldevio.ApplicationFramework.Controls.Script;

@@ -7,17 +7,11 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
                                
     using Peldevio.ApplicationFramework.Common.Alias.Entities;
-    using Peldevio.ApplicationFramework.Common.Attributes;
-    using Peldevio.ApplicationFramework.Common.Constants;
-    using Peldevio.ApplicationFramework.Common.Data.Samples;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Legacy;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.Runtime;
-    using Peldevio.ApplicationFramework.Common.Tools;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Forms;
     using Peldevio.ApplicationFramework.Controls.Symbol;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Interfaces;
@@ -27,7 +21,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// The Job_Totals screen of the solution
     /// </summary>
-    public partial class Job_Totals : Peldevio.ApplicationFramework.Controls.Forms.Background
+    public partial class Job_Totals : Background
     {
         /// <summary>
         /// Creates the aliases of the object.

@@ -7,7 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Common.Graphics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
-    using Peldevio.ApplicationFramework.Common.Utilities.Conversion;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Tools.OpcClient;

@@ -6,7 +6,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     /// <summary>
     /// 主畫面
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Main_Screen : Background {
         private void InitializeComponentPart4() {
             Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver41 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();

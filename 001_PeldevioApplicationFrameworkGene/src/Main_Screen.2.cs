@@ -9,7 +9,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools;
     using Peldevio.ApplicationFramework.Interfaces;
 	using Peldevio.ApplicationFramework;
-	using Screen = Peldevio.ApplicationFramework.Controls.Screen; 
 	#endregion
 	
 	public partial class Main_Screen : Background

@@ -1,13 +1,10 @@
 using System;
 using System.Drawing;
-using Peldevio.ApplicationFramework.Services;
-using Peldevio.ApplicationFramework.Tools.ToolboxItems;
 using System.Drawing.Design;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Common.Graphics.Alignment;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Common.Graphics;
 using Peldevio.ApplicationFramework.Interfaces;

@@ -7,7 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Represents the generated code behind for the main screen.
     /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Main_Screen : global::Peldevio.ApplicationFramework.Generated.Background
     {
         

@@ -4,12 +4,10 @@ using System.Linq;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Alias;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
-using Peldevio.ApplicationFramework.Common.DataProvider;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Interfaces.DataProvider;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 
 namespace Peldevio.ApplicationFramework.Generated

@@ -2,11 +2,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Peldevio;
 using Peldevio.ApplicationFramework;
-using Peldevio.ApplicationFramework.Attributes;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.Tag;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 

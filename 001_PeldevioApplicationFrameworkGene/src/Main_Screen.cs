@@ -7,24 +7,9 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Resources.InteropServices;
-    using Peldevio.ApplicationFramework.Tools.InteropServices;
-    using Peldevio.ApplicationFramework.Tools.RecordSetAccessService;
-    using Peldevio.ApplicationFramework.Scripting;
-    using Peldevio.ApplicationFramework.Resources.Enums;
-    using Peldevio.ApplicationFramework.Resources.Structures;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Converters;
-    using Peldevio.ApplicationFramework.Controls.Dialogs;
-    using Peldevio.ApplicationFramework.Controls.ExtraObjects;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.LogicObjects.AlarmSummary;
     using Peldevio.ApplicationFramework.Controls.Script;
-    using Peldevio.ApplicationFramework.LogicObjects.DataTagControls;
-    using Peldevio.ApplicationFramework.LogicObjects.ScreenNavigator;
-    using Peldevio.ApplicationFramework.Controls.Scripting;
-    using Peldevio.ApplicationFramework.Controls.Script.EventArguments;
-    using Peldevio.ApplicationFramework.Interfaces.Script;
     using log4net;
 
     #endregion

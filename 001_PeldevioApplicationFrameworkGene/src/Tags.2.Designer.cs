@@ -4,7 +4,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Interfaces;
 	using Peldevio.ApplicationFramework.Tools;
 	using Peldevio.ApplicationFramework.Tools.OpcClient;
-	using Peldevio.ApplicationFramework.Attributes;
 	using Peldevio.ApplicationFramework.Common;
 	
 	

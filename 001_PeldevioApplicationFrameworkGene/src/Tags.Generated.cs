@@ -8,18 +8,6 @@ namespace Peldevio.ApplicationFramework.Generated
     public partial class Tags : Peldevio.ApplicationFramework.Tools.OpcClient.GlobalController
     {
         /// <summary>
-        /// These properties are set through their public setters. The handlers in Tags.cs read them
-        /// as instance members or through Globals.Tags.
-        /// </summary>
-        public Peldevio.ApplicationFramework.Tools.OpcClient.SystemDataItem SystemTagCommunicationErrors { get; set; }
-        public Peldevio.ApplicationFramework.Tools.OpcClient.SystemDataItem SystemTagCurrentUser { get; set; }
-        public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Global_UserLoggedIn { get; set; }
-        public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Global_SupervisorLoggedIn { get; set; }
-        public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ComErrorCounter { get; set; }
-        public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ComReconnectCounter { get; set; }
-        
-
-        /// <summary>
         /// The resource manager is created for the Tags type, but no texts are applied from it yet.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,14 +1,9 @@
 using System.ComponentModel;
 using System.Drawing.Design;
 using Peldevio.ApplicationFramework.Common.MessageLibrary;
-using Peldevio.ApplicationFramework.Common.TagObjects;
-using Peldevio.ApplicationFramework.Common.Widgets;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.Drawing;
-using Peldevio.ApplicationFramework.Tools.ImageEditor;
-using Peldevio.ApplicationFramework.TypeConverters;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

@@ -3,7 +3,6 @@ namespace Peldevio.ApplicationFramework.Generated
     #region Using Directives
 
     using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Generated.SyncClasses;
     using System.ComponentModel;
     using System.Drawing.Design;
 

@@ -1,10 +1,8 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
-	using Peldevio.ApplicationFramework.Common.Attributes;
 	using System.Diagnostics.CodeAnalysis;
 	using Peldevio.ApplicationFramework.Common;
 	using Peldevio.ApplicationFramework.Common.MessageLibrary;
-	using Peldevio.ApplicationFramework.Common.Toolkit;
 	using Peldevio.ApplicationFramework.Generated;
 	using Peldevio.ApplicationFramework.Interfaces;
 

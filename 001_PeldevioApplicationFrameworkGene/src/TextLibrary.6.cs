@@ -18,21 +18,21 @@ namespace Peldevio.ApplicationFramework.Generated
             // The second argument to GetText is the built-in text paired with the key. Editing it
             // changes the shipped wording but not any translation already stored under the same
             // key.
-            this.m_SerialFormat_MessageItem0.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem0.Message", "ASCII");
+            this.SerialFormat_MessageItem0.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem0.Message", "ASCII");
             // SensorType item 0 is the 0-20 mA / 0-10 V choice and item 1 (set further down) is
             // 4-20 mA. The item index is what selects the text, not the position of the statement,
             // so keep each index matched to its sensor range.
-            this.m_SensorType_MessageItem0.Message = resources.GetText("TextLibrary.SensorType_MessageItem0.Message", "0-20 mA or 0-10 V");
+            this.SensorType_MessageItem0.Message = resources.GetText("TextLibrary.SensorType_MessageItem0.Message", "0-20 mA or 0-10 V");
             // SerialFormat items run 0 ASCII, 1 AccuFrac PC, 2 FracCAT, 3 WITS. Item 4 is assigned
             // much later with no fallback text, so inserting a format means renumbering with that
             // in mind.
-            this.m_SerialFormat_MessageItem1.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem1.Message", "AccuFrac PC");
-            this.m_SerialFormat_MessageItem2.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem2.Message", "FracCAT");
-            this.m_SerialFormat_MessageItem3.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem3.Message", "WITS");
-            this.m_SensorType_MessageItem1.Message = resources.GetText("TextLibrary.SensorType_MessageItem1.Message", "4-20 mA");
-            this.m_ChemType_MessageItem0.Message = resources.GetText("TextLibrary.ChemType_MessageItem0.Message", "DISABLED");
-            this.m_ChemType_MessageItem1.Message = resources.GetText("TextLibrary.ChemType_MessageItem1.Message", "LIQUID");
-            this.m_ChemType_MessageItem2.Message = resources.GetText("TextLibrary.ChemType_MessageItem2.Message", "DRY");
+            this.SerialFormat_MessageItem1.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem1.Message", "AccuFrac PC");
+            this.SerialFormat_MessageItem2.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem2.Message", "FracCAT");
+            this.SerialFormat_MessageItem3.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem3.Message", "WITS");
+            this.SensorType_MessageItem1.Message = resources.GetText("TextLibrary.SensorType_MessageItem1.Message", "4-20 mA");
+            this.ChemType_MessageItem0.Message = resources.GetText("TextLibrary.ChemType_MessageItem0.Message", "DISABLED");
+            this.ChemType_MessageItem1.Message = resources.GetText("TextLibrary.ChemType_MessageItem1.Message", "LIQUID");
+            this.ChemType_MessageItem2.Message = resources.GetText("TextLibrary.ChemType_MessageItem2.Message", "DRY");
             // BaseRate items 0 and 1 pair with the BaseRate1_Labels and BaseRate2_Labels lists
             // further down.
             this.m_BaseRate_MessageItem0.Message = resources.GetText("TextLibrary.BaseRate_MessageItem0.Message", "BASE RATE 1");
@@ -292,7 +292,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // revolution.
             this.m_DryChemDeliveryFactor_MessageItem0.Message = resources.GetText("TextLibrary.DryChemDeliveryFactor_MessageItem0.Message", "ft³ / revolution");
             this.m_DryChemDeliveryFactor_MessageItem1.Message = resources.GetText("TextLibrary.DryChemDeliveryFactor_MessageItem1.Message", "m³ / revolution");
-            this.m_SerialFormat_MessageItem4.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem4.Message", null);
+            this.SerialFormat_MessageItem4.Message = resources.GetText("TextLibrary.SerialFormat_MessageItem4.Message", null);
             this.m_DischargeKfactorUnits_MessageItem0.Message = resources.GetText("TextLibrary.DischargeKfactorUnits_MessageItem0.Message", "K-Factors (pulses / gal)");
             this.m_DischargeKfactorUnits_MessageItem1.Message = resources.GetText("TextLibrary.DischargeKfactorUnits_MessageItem1.Message", "K-Factors (pulses / kgal)");
             this.m_DischargeKfactorUnits_MessageItem2.Message = resources.GetText("TextLibrary.DischargeKfactorUnits_MessageItem2.Message", "K-Factors (pulses / bbl)");

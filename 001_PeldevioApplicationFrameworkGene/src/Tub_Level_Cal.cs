@@ -7,13 +7,8 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Drawing;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using Peldevio.ApplicationFramework.Common.Attributes;
-    using Peldevio.ApplicationFramework.Common.Base;
-    using Peldevio.ApplicationFramework.Common.Collections;
     using Peldevio.ApplicationFramework.Common.Data;
-    using Peldevio.ApplicationFramework.Common.Localization;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
-    using Peldevio.ApplicationFramework.Common.Text;
     using Peldevio.ApplicationFramework.Common.Graphics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common.Dynamics;
@@ -21,25 +16,11 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Alias.Entities;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Script;
-    using Peldevio.ApplicationFramework.Controls.Plugins;
-    using Peldevio.ApplicationFramework.Controls.Plugins.TouchInput;
-    using Peldevio.ApplicationFramework.Controls.Styles;
     using Peldevio.ApplicationFramework.Controls.Symbol;
-    using Peldevio.ApplicationFramework.Controls.Script.DataConfiguration;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Drivers.Circular;
-    using Peldevio.ApplicationFramework.Drivers.Circular.DriverInterfaces;
-    using Peldevio.ApplicationFramework.Drivers.DirectLogic.CapDriver;
-    using Peldevio.ApplicationFramework.Drivers.DirectLogic.CapDriver.Controls;
-    using Peldevio.ApplicationFramework.Drivers.DirectLogic;
-    using Peldevio.ApplicationFramework.Drivers.DirectLogic.RemoteIo;
-    using Peldevio.ApplicationFramework.Drivers.ModbusSerialRtu.Controls;
-    using Peldevio.ApplicationFramework.Drivers.OpcBroker;
-    using Peldevio.ApplicationFramework.Drivers.Tcp.Controls;
-    using Peldevio.ApplicationFramework.Drivers.Vnc;
     #endregion
 
     /// <summary>
@@ -47,7 +28,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// to the controller, and shows paddle and level settings. Opened modal at 800 by 600.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class Tub_Level_Cal : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public class Tub_Level_Cal : Background
     {
         #region Private member variables       
       

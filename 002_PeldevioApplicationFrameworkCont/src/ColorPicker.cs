@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Resources;
 
 namespace Peldevio.ApplicationFramework.Controls
 {

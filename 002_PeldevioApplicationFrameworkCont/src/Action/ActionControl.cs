@@ -86,7 +86,7 @@ namespace Peldevio.ApplicationFramework.Controls.Action
                 {
                     // The service is looked up on first use and cached. If the container returns
                     // null, the lookup runs again on the next access.
-                    this.actionService = Core.Api.Service.ServiceContainerCF.GetService<Interfaces.IActionService>();
+                    this.actionService = ServiceContainerCF.GetService<Interfaces.IActionService>();
                 }
                 return this.actionService;
             }

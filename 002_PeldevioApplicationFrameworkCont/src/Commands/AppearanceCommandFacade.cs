@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Core.Api.Service;
+using Core.Api.Service;
 
 namespace Peldevio.ApplicationFramework.Controls.Commands
 {

@@ -184,7 +184,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
 
 		private bool IsCE8
 		{
-			get { return this.targetService.Value.CurrentTarget.PlatformVersion == PlatformVersion.CE8; }
+			get { return this.targetService.Value.CurrentTarget.PlatformVersion == Core.Api.Platform.TargetPlatformVersion.CE8; }
 		}
         #endregion
 

@@ -338,7 +338,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
             return false;
         }
 
-        private void ExecuteAndRecordUndoUnit(IUndoUnit undoUnit, IUndoService undoService, Action action, Func<bool> isMatchFunc)
+        private void ExecuteAndRecordUndoUnit(IUndoUnit undoUnit, IUndoService undoService, System.Action action, Func<bool> isMatchFunc)
         {
             // The change runs first. The undo unit is registered only if the adapter then reports
             // exactly the requested value. If the adapter clamps or rejects it, for example a

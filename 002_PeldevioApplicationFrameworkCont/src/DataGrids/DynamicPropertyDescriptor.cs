@@ -10,6 +10,32 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
         private readonly Func<T, TV> reader;
         private readonly Func<T, object> _sorter;
         private readonly Action<T, TV> writer;
+        private readonly string displayName;
+
+        public DynamicPropertyDescriptor(string name, Func<T, TV> reader, Action<T, TV> writer, Attribute[] attributes,
+            string[] sourcePropertiesDependentOn, Func<T, object> sorter)
+            : this(name, reader, writer, attributes, sourcePropertiesDependentOn, (string)null)
+        {
+            _sorter = sorter;
+        }
+
+        /// <summary>
+        /// A property named name whose value reader and writer (null: read-only) give; it changes
+        /// when the listed source properties change.
+        /// </summary>
+        public DynamicPropertyDescriptor(string name, Func<T, TV> reader, Action<T, TV> writer, Attribute[] attributes,
+            string[] sourcePropertiesDependentOn, string displayName)
+            : base(name, attributes)
+        {
+            this.reader = reader;
+            this.writer = writer;
+            this.displayName = displayName;
+            SourcePropertiesDependentOn = new System.Collections.Generic.List<string>();
+            if (sourcePropertiesDependentOn != null)
+                AddSourceProperties(sourcePropertiesDependentOn);
+        }
+
+        public override string DisplayName => displayName ?? base.DisplayName;
 
 
         public System.Collections.Generic.IList<string> SourcePropertiesDependentOn

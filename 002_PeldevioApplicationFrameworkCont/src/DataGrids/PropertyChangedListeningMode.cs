@@ -17,5 +17,9 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
     /// This mode will listen OnPropertyChanged event with weak reference
     ///  </summary>
     WeakHandler,
+    // The callers' other spellings of these modes.
+    Subscribe = Handler,
+    WeakSubscribe = WeakHandler,
+    AutomaticByINotifyPropertyChangedInterface = Handler,
   }
 }

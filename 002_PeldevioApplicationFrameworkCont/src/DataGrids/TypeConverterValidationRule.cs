@@ -29,5 +29,24 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
         private readonly TypeConverter _typeConverter;
 
         #endregion
+
+        /// <summary>
+        /// A value is valid when the converter can turn it into the column's type; otherwise the
+        /// converter's message tells why not.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            if (value == null)
+                return ValidationResult.ValidResult;
+            try
+            {
+                _typeConverter.ConvertFrom(null, cultureInfo, value);
+                return ValidationResult.ValidResult;
+            }
+            catch (System.Exception e)
+            {
+                return new ValidationResult(false, e.Message);
+            }
+        }
     }
 }

@@ -10,5 +10,6 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
     /// </summary>
     List,
     Tree,
+    FlatList = List,
   }
 }

@@ -77,7 +77,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
 
                 // Other binding types of the active designer disable this selector even when
                 // targets are selected.
-                if (bindingService.GetBindingTypeForActiveDesigner() != BindingType.DataBinding)
+                if (bindingService.GetBindingTypeForActiveDesigner() != Core.Controls.Api.Bindings.BindingType.DataBinding)
                 {
                     return false;
                 }

@@ -13,10 +13,10 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
     using Common.Data;
     using Common.Interfaces.Bindings;
     using Common.Utilities.Assertion;
-    using Controls.Bindings;
-    using Controls.Commands;
-    using Controls.DataItemBrowseControl.DataSourcesObservers;
-    using Controls.OpcClient.Bindings;
+    using Peldevio.ApplicationFramework.Controls.Bindings;
+    using Peldevio.ApplicationFramework.Controls.Commands;
+    using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourcesObservers;
+    using Peldevio.ApplicationFramework.Controls.OpcClient.Bindings;
     using Core.Controls.Api.Bindings.DataSources;
     using Interfaces.StructuredTag.Services;
     using log4net;
@@ -1016,7 +1016,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
 
             // At most one data source may be marked default. Sort moves only the first one it
             // finds to the front.
-            Assert.IsTrue(sortedDataSources.Count(this.IsDefaultSource) < 2, Resources.AssertionMessage_TooManyDefaultDataSources);
+            Assert.IsTrue(sortedDataSources.Count(this.IsDefaultSource) < 2, Properties.Resources.AssertionMessage_TooManyDefaultDataSources);
 
             // One flat list holds all items from every source, in sorted source order. For
             // example, a default source with 3 items followed by a source with 2 items gives 5

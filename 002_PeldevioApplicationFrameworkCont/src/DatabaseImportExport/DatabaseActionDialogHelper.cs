@@ -15,12 +15,12 @@ namespace Peldevio.ApplicationFramework.Controls.DatabaseImportExport
         /// </summary>
         private INameCreationService NameCreationService
         {
-            get { return Core.Api.Service.ServiceContainerCF.GetService<INameCreationService>(); }
+            get { return ServiceContainerCF.GetService<INameCreationService>(); }
         }
 
         private IMessageBoxServiceIde MessageBoxService
         {
-            get { return Core.Api.Service.ServiceContainerCF.GetServiceSafe<IMessageBoxServiceIde>(); }
+            get { return ServiceContainerCF.GetServiceSafe<IMessageBoxServiceIde>(); }
         }
 
         /// <summary>

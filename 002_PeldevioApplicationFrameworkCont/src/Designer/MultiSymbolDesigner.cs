@@ -104,7 +104,7 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
 				using (var multiPictureEditorControl = new MultiPictureEditorControl(symbol))
 				{
 					ribbonContentSettingFormManager.CreateSettingsForm(null, multiPictureEditorControl);
-					ribbonContentSettingFormManager.DropDownStyle = Controls.RibbonContent.DropDownStyle.Ribbon;
+					ribbonContentSettingFormManager.DropDownStyle = Peldevio.ApplicationFramework.Controls.RibbonContent.DropDownStyle.Ribbon;
 
 					dialogResult = ribbonContentSettingFormManager.ShowDialog();
 				}

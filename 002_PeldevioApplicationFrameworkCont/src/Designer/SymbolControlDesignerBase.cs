@@ -8,7 +8,7 @@ using Peldevio.ApplicationFramework.Common.Common;
 using Peldevio.ApplicationFramework.Common.Graphics;
 using Peldevio.ApplicationFramework.Common.Constants;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Core.Api.Service;
+using Core.Api.Service;
 
 namespace Peldevio.ApplicationFramework.Controls.Designer
 {

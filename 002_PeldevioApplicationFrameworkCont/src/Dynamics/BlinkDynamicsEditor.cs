@@ -34,7 +34,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
         protected DevComponents.DotNetBar.LabelX labelX1;
 
         public BlinkDynamicsEditor()
-            : this(Core.Api.Service.ServiceContainerCF.GetService<IDataCommandFacade>())
+            : this(ServiceContainerCF.GetService<IDataCommandFacade>())
         {
         }
 

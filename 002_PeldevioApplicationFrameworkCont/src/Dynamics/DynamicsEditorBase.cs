@@ -20,6 +20,7 @@ using Peldevio.ApplicationFramework.Controls.Ribbon.Controls;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Controls;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common.Utilities;
+using Peldevio.ApplicationFramework.Resources;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.ApplicationFramework.Common.Data;
 using Core.Api.Utilities;

@@ -10,6 +10,7 @@ using Peldevio.ApplicationFramework.Controls.Dynamics;
 using Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors;
 using Peldevio.ApplicationFramework.Controls.Validators;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Resources;
 using Peldevio.ApplicationFramework.Interop;
 
 namespace Peldevio.ApplicationFramework.Controls.Dynamics

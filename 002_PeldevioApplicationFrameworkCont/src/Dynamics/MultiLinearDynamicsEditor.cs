@@ -83,7 +83,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 
             // The data command facade is resolved once and used to bracket bind operations into
             // undo steps.
-            dataCommandFacade = global::Core.Api.Service.ServiceContainerCF.GetService<IDataCommandFacade>();
+            dataCommandFacade = ServiceContainerCF.GetService<IDataCommandFacade>();
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace Peldevio.ApplicationFramework.Controls.Expressions
 
         private Interfaces.IMessageBoxServiceIde MessageBoxService
         {
-            get { return Core.Api.Service.ServiceContainerCF.GetServiceSafe<Interfaces.IMessageBoxServiceIde>(); }
+            get { return ServiceContainerCF.GetServiceSafe<Interfaces.IMessageBoxServiceIde>(); }
         }
         #endregion Service Properties
 

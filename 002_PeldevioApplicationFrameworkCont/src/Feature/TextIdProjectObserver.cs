@@ -1,4 +1,4 @@
-namespace Peldevio.ApplicationFramework.Controls.Feature
+namespace Peldevio.ApplicationFramework.Controls.Features
 {
     #region Using Directives
 

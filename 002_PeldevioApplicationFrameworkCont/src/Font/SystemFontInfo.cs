@@ -19,7 +19,7 @@ namespace Peldevio.ApplicationFramework.Controls.Font
             {
                 if (familyList == null)
                 {
-                    var service = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IFontService>();
+                    var service = ServiceContainerCF.GetServiceSafe<IFontService>();
                     // With no font service registered, null is returned and nothing is cached, so
                     // a later read retries the lookup.
                     if (service == null)

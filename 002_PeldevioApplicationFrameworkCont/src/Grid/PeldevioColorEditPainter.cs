@@ -329,13 +329,13 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
                 if (!lineCount.ToString().Equals("1"))
                 {
                     iconBounds.Width = bounds.Height;
-                    System.Drawing.Icon multiLineIcon = Resources.MultiLine;
+                    System.Drawing.Icon multiLineIcon = Properties.Resources.MultiLine;
                     cache.Paint.DrawImage(((DevExpress.Utils.Drawing.GraphicsInfoArgs)info).Graphics, multiLineIcon.ToBitmap(), new Point(iconBounds.X + (iconBounds.Width - multiLineIcon.Width) / 2, iconBounds.Y + (iconBounds.Height - multiLineIcon.Height) / 2));
                 }
             }
             base.DrawButtons(info);
         }
-        private Rectangle GetCenteredBounds(string text, Font font, Rectangle rectangle, Graphics gp)
+        private Rectangle GetCenteredBounds(string text, System.Drawing.Font font, Rectangle rectangle, Graphics gp)
         {
             SizeF sizeF = gp.MeasureString(text, font);
             rectangle.X = rectangle.X + (int)((rectangle.Width - sizeF.Width) / 2f);

@@ -23,13 +23,13 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
         /// Without a grid or service, the view is created with no grid, and the protectable-item
         /// service is resolved lazily from the service container.
         /// </summary>
-        public PeldevioGridRowSelectionView() : this(null, Core.Api.Service.ServiceContainerCF.GetServiceLazy<IProtectableItemServiceIde>())
+        public PeldevioGridRowSelectionView() : this(null, ServiceContainerCF.GetServiceLazy<IProtectableItemServiceIde>())
         { }
 
         public PeldevioGridRowSelectionView(ILazy<IProtectableItemServiceIde> protectableItemService) : this(null, protectableItemService)
         { }
 
-        public PeldevioGridRowSelectionView(GridControl grid) : this(grid, Core.Api.Service.ServiceContainerCF.GetServiceLazy<IProtectableItemServiceIde>())
+        public PeldevioGridRowSelectionView(GridControl grid) : this(grid, ServiceContainerCF.GetServiceLazy<IProtectableItemServiceIde>())
         { }
 
         public PeldevioGridRowSelectionView(GridControl grid, ILazy<IProtectableItemServiceIde> protectableItemService) : base(grid, protectableItemService)

@@ -522,7 +522,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
         // the delete throws.
         if (SelectedRowsCount > 1)
         {
-          IProgressTask task = Core.Api.Service.ServiceContainerCF.GetService<IInformationProgressService>().BeginTask(
+          IProgressTask task = ServiceContainerCF.GetService<IInformationProgressService>().BeginTask(
             TextsIde.DeletingGridRows, false, null, true);
           try
           {
@@ -1013,7 +1013,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
       }
       catch (IndexOutOfRangeException ex)
       {
-        Core.Api.Service.ServiceContainerCF.GetService<IMessageBoxServiceIde>().Show(ex.Message, TextsCF.ErrorCaption, PeldevioMessageBoxButtons.OK,
+        ServiceContainerCF.GetService<IMessageBoxServiceIde>().Show(ex.Message, TextsCF.ErrorCaption, PeldevioMessageBoxButtons.OK,
                        PeldevioMessageBoxIcon.Hand, PeldevioDialogResult.OK);
         return;
       }
@@ -1146,7 +1146,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
         this.BeginDataUpdate();
         this.ClearSelection();
 
-        IObjectDeserializer objDeserializer = Core.Api.Service.ServiceContainerCF.GetService<IObjectSerializerFactoryIde>().
+        IObjectDeserializer objDeserializer = ServiceContainerCF.GetService<IObjectSerializerFactoryIde>().
                 GetSerializer(new SerializedObjectComponentCreator(this.PeldevioGrid.DesignerLoaderHost, true, bindingSource_ComponentCreated), false);
         try
         {
@@ -1179,7 +1179,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
     /// </summary>
     private bool ParseDataObject(string dataToParse, ref string newDataObject)
     {
-      IProjectManager projMgr = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IProjectManager>();
+      IProjectManager projMgr = ServiceContainerCF.GetServiceSafe<IProjectManager>();
 
       if (projMgr?.Project == null)
         return false;

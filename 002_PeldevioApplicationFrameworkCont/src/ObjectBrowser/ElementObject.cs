@@ -9,6 +9,7 @@ using JetBrains.Annotations;
 using Peldevio.ApplicationFramework.Common.Media;
 using Peldevio.ApplicationFramework.Controls.Screen.Design;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Resources;
 using Peldevio.ApplicationFramework.Resources.Fonts;
 
 namespace Peldevio.ApplicationFramework.Controls.ObjectBrowser

@@ -7,6 +7,7 @@ namespace Peldevio.ApplicationFramework.Controls.ObjectBrowser
     using System.Windows.Controls.Primitives;
     using System.Windows.Media;
     using Peldevio.ApplicationFramework.Interfaces;
+    using Peldevio.ApplicationFramework.Resources;
 
     /// <summary>
     /// The base type of objects in the Object Browser which is derived, in general, from <see cref="DependencyObject"/>.

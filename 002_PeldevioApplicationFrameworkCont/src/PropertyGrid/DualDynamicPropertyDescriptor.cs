@@ -4,7 +4,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid
     using System.ComponentModel;
     using System.Linq;
     using System.Windows;
-    using Controls.Dynamics;
+    using Peldevio.ApplicationFramework.Controls.Dynamics;
     using Interfaces;
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid
     using System.Linq;
     using System.Windows;
     using Common.Utilities;
-    using Controls.Dynamics;
+    using Peldevio.ApplicationFramework.Controls.Dynamics;
     using Interfaces;
 
     /// <summary>

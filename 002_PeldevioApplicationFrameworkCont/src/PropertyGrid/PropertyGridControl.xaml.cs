@@ -74,7 +74,7 @@ public partial class PropertyGridControl : IDisposable
 	public PropertyGridControl()
 	{
 		InitializeComponent();
-		IEventBrokerService eventBrokerService = Core.Api.Service.ServiceContainerCF.GetService<IEventBrokerService>();
+		IEventBrokerService eventBrokerService = ServiceContainerCF.GetService<IEventBrokerService>();
 		// The subscription is held so Dispose can end it; the handler itself is not detached
 		// otherwise.
 		commitChangesEventSubscriptionLifetime = eventBrokerService.Subscribe<CommitChangesEvent, CommitChangesEventArgs>(OnCanExecuteCommitChanges, null);

@@ -83,7 +83,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                 if (_objectPropertyService != null)
                     return _objectPropertyService;
 
-                _objectPropertyService = Core.Api.Service.ServiceContainerCF.GetService<IObjectPropertyService>();
+                _objectPropertyService = ServiceContainerCF.GetService<IObjectPropertyService>();
                 return _objectPropertyService;
             }
         }

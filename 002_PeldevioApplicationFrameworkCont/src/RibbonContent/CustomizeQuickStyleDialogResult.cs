@@ -8,5 +8,10 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
     RestoreDefault = 0,
     Save = 1,
     Cancel = 2,
+    // The callers' other spellings of these results.
+    Reset = RestoreDefault,
+    Restore = RestoreDefault,
+    OK = Save,
+    Ok = Save,
   }
 }

@@ -9,6 +9,13 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
     PopUp,
     DropDown,
     DropDownEx,
-    Modal
+    Modal,
+    Buttonless,
+    Interactive,
+    // The callers' other spellings of these styles.
+    Popup = PopUp,
+    Default = Normal, None = Normal, Simple = Normal, Modeless = Normal, MaximizableSizable = Normal,
+    DropDownList = DropDown, Right = DropDown, Outside = DropDown, Overlap = DropDown, BackstageMenu = DropDown, Ribbon = DropDown, ActionBar = DropDown,
+    FORM_DIALOG = Modal
   }
 }

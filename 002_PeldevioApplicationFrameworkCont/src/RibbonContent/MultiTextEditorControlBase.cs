@@ -27,7 +27,7 @@ using Peldevio.ApplicationFramework.Controls.Commands;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourcesObservers;
 using Peldevio.ApplicationFramework.Controls.Expressions;
-using Peldevio.ApplicationFramework.Controls.Feature;
+using Peldevio.ApplicationFramework.Controls.Features;
 using Peldevio.ApplicationFramework.Controls.Grid;
 using Peldevio.ApplicationFramework.Controls.Ribbon.Controls;
 using Peldevio.ApplicationFramework.Controls.TextIdBrowser;
@@ -83,7 +83,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         public MultiTextEditorControlBase(DependencyObject target, DependencyProperty dependencyProperty,
                                           String targetPropertyName)
             : this(
-                Core.Api.Service.ServiceContainerCF.GetService<IDataCommandFacade>(), target, dependencyProperty,
+                ServiceContainerCF.GetService<IDataCommandFacade>(), target, dependencyProperty,
                 targetPropertyName)
         {
         }
@@ -169,7 +169,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             // currently on the target, so an unchanged selection leaves the target untouched.
             if (expressionHelper.GetExpressionName(m_Target, m_TargetPropertyName) != m_DataSourceSelectorViewModel.ExpressionName)
             {
-                IGlobalSelectionService srv = Core.Api.Service.ServiceContainerCF.GetService<IGlobalSelectionService>();
+                IGlobalSelectionService srv = ServiceContainerCF.GetService<IGlobalSelectionService>();
                 expressionHelper.ChangeExpression(m_Target, srv.GetSelectedComponents(), m_TargetPropertyName, m_DataSourceSelectorViewModel.ExpressionName);
             }
         }
@@ -367,7 +367,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
 
         private static IMessageBoxServiceIde MessageBoxService
         {
-            get { return Core.Api.Service.ServiceContainerCF.GetService<IMessageBoxServiceIde>(); }
+            get { return ServiceContainerCF.GetService<IMessageBoxServiceIde>(); }
         }
 
         #endregion

@@ -183,7 +183,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             {
                 if (m_GlobalSelectionService == null)
                 {
-                    m_GlobalSelectionService = Core.Api.Service.ServiceContainerCF.GetService<IGlobalSelectionService>();
+                    m_GlobalSelectionService = ServiceContainerCF.GetService<IGlobalSelectionService>();
                 }
 
                 return m_GlobalSelectionService;
@@ -202,7 +202,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             {
                 if (m_SymbolService == null)
                 {
-                    m_SymbolService = Core.Api.Service.ServiceContainerCF.GetServiceSafe<ISymbolServiceIde>();
+                    m_SymbolService = ServiceContainerCF.GetServiceSafe<ISymbolServiceIde>();
                     // Subscribes once, on first access; FinalizeClose removes the handler, so
                     // symbol library changes refill the image list only while the editor is open.
                     m_SymbolService.ItemsChanged += OnSymbolServiceItemsChanged;

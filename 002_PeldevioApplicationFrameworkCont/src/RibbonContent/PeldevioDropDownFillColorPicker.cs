@@ -309,7 +309,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         /// <param name="e">The event inclusive variables.</param>
         private void InvokeMoreGradients(object sender, EventArgs e)
         {
-            IPropertySheetService propertySheetService = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IPropertySheetService>();
+            IPropertySheetService propertySheetService = ServiceContainerCF.GetServiceSafe<IPropertySheetService>();
             // If the property sheet service cannot be resolved, the click does nothing and no
             // error is shown.
             if (propertySheetService is null)

@@ -115,7 +115,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
     /// </summary>
     private void LoadFont()
     {
-      this.ItemsSource = Controls.Font.SystemFontInfo.Fonts;
+      this.ItemsSource = Peldevio.ApplicationFramework.Controls.Font.SystemFontInfo.Fonts;
     }
 
     /// <summary>

@@ -218,7 +218,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             {
                 if (this.windowService == null)
                 {
-                    this.windowService = Core.Api.Service.ServiceContainerCF.GetService<IWindowServiceIde>();
+                    this.windowService = ServiceContainerCF.GetService<IWindowServiceIde>();
                 }
 
                 return this.windowService;

@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Controls.ScreenBrowseControl
     /// <summary>
     /// Displays the screens of the project as a list.
     /// </summary>
-    public class ScreenBrowserListBox : Controls.ImageTextListBox
+    public class ScreenBrowserListBox : Peldevio.ApplicationFramework.Controls.ImageTextListBox
     {
         /// <summary>
         /// The list's items come from this helper's collection, so the helper is created once and

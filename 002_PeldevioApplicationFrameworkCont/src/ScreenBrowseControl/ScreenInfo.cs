@@ -10,7 +10,7 @@ namespace Peldevio.ApplicationFramework.Controls.ScreenBrowseControl
     using Common.Utilities;
     using Interfaces;
     using LayoutSystem;
-    using Controls.Screen.Alias;
+    using Peldevio.ApplicationFramework.Controls.Screen.Alias;
 
     /// <summary>
     /// ScreenInfo contains serveral item of screen, such as name, window, thumbnail image, etc.

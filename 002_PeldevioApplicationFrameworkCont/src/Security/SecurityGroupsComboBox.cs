@@ -57,7 +57,7 @@ namespace Peldevio.ApplicationFramework.Controls.Security
     public void UpdateSecurityGroupsContent()
     {
       // With no security service registered the list is left as it was, with no error.
-      var securityService = Core.Api.Service.ServiceContainerCF.GetServiceSafe<ISecurityService>();
+      var securityService = ServiceContainerCF.GetServiceSafe<ISecurityService>();
       if (securityService == null)
         return;
 

@@ -124,7 +124,7 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
 			// is tried again on the next call.
 			if (_symbolService == null)
 			{
-				_symbolService = Core.Api.Service.ServiceContainerCF.GetServiceSafe<ISymbolServiceIde>();
+				_symbolService = ServiceContainerCF.GetServiceSafe<ISymbolServiceIde>();
 			}
 			return _symbolService;
 		}

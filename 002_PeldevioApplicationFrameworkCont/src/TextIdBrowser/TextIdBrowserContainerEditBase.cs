@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Controls.Grid;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Resources;
 using Core.Controls.Api.Bindings.DataSources;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -116,7 +116,7 @@ namespace Peldevio.ApplicationFramework.Controls.Trend
                 return base.GetDisplayText(editValue);
             }
 
-            if (Core.Api.Service.ServiceContainerCF.GetService<Core.Api.GlobalReference.IGlobalReferenceService>()
+            if (ServiceContainerCF.GetService<Core.Api.GlobalReference.IGlobalReferenceService>()
                     .GetObject<IGlobalDataItemBase>(curve.DataSourceName) == null)
             {
                 return string.Empty;

@@ -24,8 +24,8 @@ namespace Peldevio.ApplicationFramework.Controls.Utilities
     using Common.Utilities;
     using Common.Xaml.Serializer;
 
-    using Controls.Commands;
-    using Controls.PropertyGrid;
+    using Peldevio.ApplicationFramework.Controls.Commands;
+    using Peldevio.ApplicationFramework.Controls.PropertyGrid;
 
     using Interfaces;
     using log4net;
@@ -696,7 +696,7 @@ namespace Peldevio.ApplicationFramework.Controls.Utilities
             }
             catch (XamlParseException xamlParseException)
             {
-                logger.ErrorFormat(string.Format(Resources.ExceptionDeserializeFromXamlFailed, propDescriptor.Name), xamlParseException);
+                logger.ErrorFormat(string.Format(Properties.Resources.ExceptionDeserializeFromXamlFailed, propDescriptor.Name), xamlParseException);
                 return false;
             }
 

@@ -524,7 +524,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
         /// <param name="exceptionMessageFunc">
         /// The exception message func.
         /// </param>
-        private void ExecuteWithProgressService(string message, Action action, Func<Exception, string> exceptionMessageFunc)
+        private void ExecuteWithProgressService(string message, System.Action action, Func<Exception, string> exceptionMessageFunc)
         {
             // Wraps the action so that it can share the generic helper. The returned 0 is
             // discarded.

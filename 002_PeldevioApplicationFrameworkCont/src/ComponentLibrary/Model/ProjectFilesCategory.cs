@@ -90,9 +90,9 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
     using System.Linq;
     using Core.Api.Feature;
     using Core.Api.Service;
-    using Controls.ComponentLibrary.Features;
-    using Controls.ComponentLibrary.GlobalServices;
-    using Controls.ComponentLibrary.Utilities;
+    using Peldevio.ApplicationFramework.Controls.ComponentLibrary.Features;
+    using Peldevio.ApplicationFramework.Controls.ComponentLibrary.GlobalServices;
+    using Peldevio.ApplicationFramework.Controls.ComponentLibrary.Utilities;
     using Peldevio.ApplicationFramework.Interfaces;
 
     /// <summary>

@@ -22,8 +22,8 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourc
         /// Resolves both services from the global service container.
         /// </summary>
         protected DataSourcesObserver() : this(
-            Core.Api.Service.ServiceContainerCF.GetService<IBindingService>(),
-            Core.Api.Service.ServiceContainerCF.GetServiceLazy<IStructuredTagService>())
+            ServiceContainerCF.GetService<IBindingService>(),
+            ServiceContainerCF.GetServiceLazy<IStructuredTagService>())
         {
         }
 

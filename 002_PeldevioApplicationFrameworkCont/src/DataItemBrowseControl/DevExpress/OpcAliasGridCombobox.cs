@@ -64,7 +64,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpres
         /// controller has that name.
         /// </summary>
         private IDataSourceContainer Controller =>
-            ((IOpcClientServiceCF) Core.Api.Service.ServiceContainerCF.GetService<IOpcClientServiceIde>())
+            ((IOpcClientServiceCF) ServiceContainerCF.GetService<IOpcClientServiceIde>())
             .Controllers.Where(x => x.Name == ControllerName).FirstOrDefault();
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -91,7 +91,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpres
                 return;
 
             var dataItem =
-                Core.Api.Service.ServiceContainerCF.GetService<IControllerManagerServiceOpcDa>()
+                ServiceContainerCF.GetService<IControllerManagerServiceOpcDa>()
                     .GetOpcServerDataItemByBrowse(Controller, editor.Text);
             // A null or empty result leaves the current text unchanged.
             if (string.IsNullOrEmpty(dataItem))

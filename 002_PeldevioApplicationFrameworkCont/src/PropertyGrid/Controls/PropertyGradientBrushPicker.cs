@@ -302,7 +302,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Controls
             this.SelectedColor = this.Color;
 
             // add event which can refer to this method when user in idle refer to OnUserIdle
-            IApplicationService service = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IApplicationService>();
+            IApplicationService service = ServiceContainerCF.GetServiceSafe<IApplicationService>();
             if (service != null)
             {
                 // Subscribing on Loaded and unsubscribing on Unloaded keeps the long-lived service
@@ -314,7 +314,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Controls
         private void OnUnloaded(object sender, RoutedEventArgs e)
         {
             // remove the user idle event handler
-            IApplicationService service = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IApplicationService>();
+            IApplicationService service = ServiceContainerCF.GetServiceSafe<IApplicationService>();
             if (service != null)
             {
                 service.UserIdling -= this.OnUserIdle;

@@ -169,7 +169,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Controls
         {
             // Returns quietly when no property sheet service is registered, so the command has no
             // effect instead of throwing.
-            var service = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IPropertySheetService>();
+            var service = ServiceContainerCF.GetServiceSafe<IPropertySheetService>();
             if (service == null)
             {
                 return;

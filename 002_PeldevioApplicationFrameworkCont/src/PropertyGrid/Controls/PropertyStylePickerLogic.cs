@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Controls
 				if (_globalCommandService == null)
 				{
 					_globalCommandService =
-						Core.Api.Service.ServiceContainerCF.GetService<IGlobalCommandService>();
+						ServiceContainerCF.GetService<IGlobalCommandService>();
 				}
 
 				return _globalCommandService;

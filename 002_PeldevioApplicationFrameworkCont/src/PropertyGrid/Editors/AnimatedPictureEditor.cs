@@ -16,7 +16,7 @@ public class AnimatedPictureEditor : DialogEditor
 	private readonly ISymbolServiceIde m_SymbolService;
 
 	public AnimatedPictureEditor()
-		: this(Core.Api.Service.ServiceContainerCF.GetService<ISymbolServiceIde>())
+		: this(ServiceContainerCF.GetService<ISymbolServiceIde>())
 	{
 	}
 

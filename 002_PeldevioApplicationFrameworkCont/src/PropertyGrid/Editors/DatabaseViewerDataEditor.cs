@@ -22,7 +22,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
 
         public override void ShowDialog(PropertyItemValue propertyValue, IInputElement commandSource)
         {
-            var globalCommandService = Core.Api.Service.ServiceContainerCF.GetService<IGlobalCommandService>();
+            var globalCommandService = ServiceContainerCF.GetService<IGlobalCommandService>();
             var primaryObject = ObjectSelector.GetPrimaryObject(propertyValue.ParentProperty.UnwrappedComponent);
             // The current database setting seeds the browse folder; an empty string is the default
             // when none is set.

@@ -11,7 +11,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
         /// <summary>
         /// Resolved on every access instead of being cached.
         /// </summary>
-        private IGlobalCommandService GlobalCommandService { get { return Core.Api.Service.ServiceContainerCF.GetService<IGlobalCommandService>(); } }
+        private IGlobalCommandService GlobalCommandService { get { return ServiceContainerCF.GetService<IGlobalCommandService>(); } }
         /// <summary>
         /// Property name passed to the command service; it must match the target's property name
         /// exactly.

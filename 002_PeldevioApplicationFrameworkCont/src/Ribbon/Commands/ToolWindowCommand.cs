@@ -22,7 +22,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Commands
         /// <summary>
         /// Constructor
         /// </summary>
-        public ToolWindowCommand(WindowsViewModel containingViewModel, IToolWindow toolWindow, Action execute)
+        public ToolWindowCommand(WindowsViewModel containingViewModel, IToolWindow toolWindow, System.Action execute)
             : base(containingViewModel, execute)
         {
             m_ToolWindow = toolWindow;

@@ -20,7 +20,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Commands
         /// <summary>
         /// Constructor
         /// </summary>
-        public ToolboxItemCommand(LocalViewModel containingViewModel, ControlToolboxItem toolboxItem, Action execute)
+        public ToolboxItemCommand(LocalViewModel containingViewModel, ControlToolboxItem toolboxItem, System.Action execute)
             : base(containingViewModel, execute)
         {
             ToolboxItem = toolboxItem;

@@ -180,7 +180,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Data
                 {
                     // When no IDE file settings service is registered, the common documents folder
                     // is used instead.
-                    var fileSetting = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IFileSettingsServiceIde>();
+                    var fileSetting = ServiceContainerCF.GetServiceSafe<IFileSettingsServiceIde>();
                     if (fileSetting != null)
                     {
                         fileSettingsServiceFilePath =

@@ -19,7 +19,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Views
       /// dependency property for data source selector
       /// </summary>
       public static readonly DependencyProperty DataSourceSelectorContentControlProperty =
-          DependencyProperty.Register("DataSourceSelectorContentControl", typeof(DataSourceSelector), typeof(DataSourceSelectorContent));
+          DependencyProperty.Register("DataSourceSelectorContentControl", typeof(Peldevio.ApplicationFramework.Controls.Ribbon.Controls.DataSourceSelector), typeof(DataSourceSelectorContent));
 
       /// <summary>
       /// dependency property for minimized
@@ -53,7 +53,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Views
       /// <summary>
       /// data source selector control for binding in xaml
       /// </summary>
-      public DataSourceSelector DataSourceSelectorControl
+      public Peldevio.ApplicationFramework.Controls.Ribbon.Controls.DataSourceSelector DataSourceSelectorControl
       {
          // Read-only wrapper over the named XAML element; it is null until InitializeComponent has
          // run.

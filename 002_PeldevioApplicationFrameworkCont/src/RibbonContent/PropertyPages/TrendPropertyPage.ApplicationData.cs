@@ -4,10 +4,10 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
 	using System.ComponentModel;
 	using Common.Bindings;
 	using Common.Dynamics;
-	using Controls.Dynamics;
-	using Controls.DataItemBrowseControl;
-	using Controls.DataItemBrowseControl.DataSourcesObservers;
-	using Controls.Trend;
+	using Peldevio.ApplicationFramework.Controls.Dynamics;
+	using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl;
+	using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourcesObservers;
+	using Peldevio.ApplicationFramework.Controls.Trend;
 	using Core.Controls.Api.Bindings.DataSources;
 	using Interfaces;
 	using System.Windows;

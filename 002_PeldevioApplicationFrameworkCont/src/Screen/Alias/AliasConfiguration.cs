@@ -170,7 +170,7 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.Alias
                 return;
 
             // The global reference service is resolved on each call rather than held.
-            var globalIde = Core.Api.Service.ServiceContainerCF.GetService<Core.Api.GlobalReference.IGlobalReferenceService>();
+            var globalIde = ServiceContainerCF.GetService<Core.Api.GlobalReference.IGlobalReferenceService>();
 
             var item = globalIde.GetObject<IGlobalDataItemBase>(def.DefaultValue);
 
@@ -380,7 +380,7 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.Alias
 
         private static Core.Component.Api.Design.IPeldevioDesignerHost GetPeldevioDesignerHost()
         {
-            var service = Core.Api.Service.ServiceContainerCF.GetService<System.ComponentModel.Design.IDesignerEventService>();
+            var service = ServiceContainerCF.GetService<System.ComponentModel.Design.IDesignerEventService>();
             if (service == null)
                 return null;
 

@@ -41,7 +41,7 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.Alias
             string oldName = alias.Name ?? string.Empty;
 
             string newName = (string)value;
-            Core.Api.Service.ServiceContainerCF.GetService<INameService>().RenameObject(alias, newName, oldName);
+            ServiceContainerCF.GetService<INameService>().RenameObject(alias, newName, oldName);
         }
 
         public override bool ShouldSerializeValue(object component)

@@ -44,7 +44,7 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.CrossReference
             string newName = (string)value;
             // Routing the rename through INameService lets the service check and apply the new
             // name.
-            Core.Api.Service.ServiceContainerCF.GetService<INameService>().RenameObject(alias, newName, oldName);
+            ServiceContainerCF.GetService<INameService>().RenameObject(alias, newName, oldName);
         }
 
         public override bool ShouldSerializeValue(object component)

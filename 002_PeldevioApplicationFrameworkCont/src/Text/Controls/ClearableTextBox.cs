@@ -55,7 +55,7 @@ namespace Peldevio.ApplicationFramework.Controls.Text.Controls
 
 			// The clear action is wired only when the template supplies a Grid named PART_Cross.
 			// Otherwise clicking the cross does nothing.
-			if (GetTemplateChild("PART_Cross") is Grid partCross)
+			if (GetTemplateChild("PART_Cross") is System.Windows.Controls.Grid partCross)
 			{
 				partCross.MouseLeftButtonDown += PartCrossOnMouseLeftButtonDown;
 			}

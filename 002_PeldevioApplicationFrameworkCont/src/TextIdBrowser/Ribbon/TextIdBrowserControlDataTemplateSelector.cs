@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Controls.TextIdBrowser.Ribbon
         /// <summary>
         ///     Initializes a new TextIdBrowserControlDataTemplateSelector, which will use the default <see cref="IProjectManager"/>
         /// </summary>
-        public TextIdBrowserControlDataTemplateSelector() : this(Core.Api.Service.ServiceContainerCF.GetServiceLazy<IProjectManager>())
+        public TextIdBrowserControlDataTemplateSelector() : this(ServiceContainerCF.GetServiceLazy<IProjectManager>())
         {
         }
 

@@ -164,7 +164,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
             {
                 // The active designer is cast to IPeldevioDesignerHost; a designer of another type
                 // makes the cast throw.
-                var x = (Core.Component.Api.Design.IPeldevioDesignerHost)Core.Api.Service.ServiceContainerCF.GetService<System.ComponentModel.Design.IDesignerEventService>().ActiveDesigner;
+                var x = (Core.Component.Api.Design.IPeldevioDesignerHost)ServiceContainerCF.GetService<System.ComponentModel.Design.IDesignerEventService>().ActiveDesigner;
                 return x;
             }
         }

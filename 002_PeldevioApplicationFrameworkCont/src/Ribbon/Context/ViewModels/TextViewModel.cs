@@ -7,7 +7,7 @@ using Peldevio.ApplicationFramework.Common.Settings.Reader;
 using Peldevio.ApplicationFramework.Common.Settings.Writer;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
-using Label = Peldevio.ApplicationFramework.Controls.Label;
+using LabelControl = Peldevio.ApplicationFramework.Controls.Label;
 
 namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
 {
@@ -25,9 +25,9 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         /// Names come from the Label dependency properties, so they stay in step with those
         /// property names on the selected objects.
         /// </summary>
-        protected string MultiLinePropertyName => Label.MultiLineProperty.Name;
-        protected string WordWrapPropertyName => Label.WordWrapProperty.Name;
-        protected string TextPropertyName => Label.TextProperty.Name;
+        protected string MultiLinePropertyName => LabelControl.MultiLineProperty.Name;
+        protected string WordWrapPropertyName => LabelControl.WordWrapProperty.Name;
+        protected string TextPropertyName => LabelControl.TextProperty.Name;
         #endregion
 
         #region properties

@@ -30,14 +30,14 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
                 FirePropertyChanged(() => Transparent);
                 // The property event is raised before the write, so the UI updates even if the
                 // write changes nothing.
-                UpdateValue(Controls.RenderableControl.TransparentProperty.Name, m_Transparent, CommandTextsIde.Transparent);
+                UpdateValue(Peldevio.ApplicationFramework.Controls.Controls.RenderableControl.TransparentProperty.Name, m_Transparent, CommandTextsIde.Transparent);
             }
         }
         
         protected override void UpdateContent()
         {
             // Visible is used when the selection does not supply the property.
-            Transparent = GetValue(Controls.RenderableControl.TransparentProperty.Name, Visibility.Visible);
+            Transparent = GetValue(Peldevio.ApplicationFramework.Controls.Controls.RenderableControl.TransparentProperty.Name, Visibility.Visible);
             base.UpdateContent();
         }
     }

@@ -26,7 +26,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Anima
 
         protected string TextPropertyName
         {
-            get { return Controls.Label.TextProperty.Name; }
+            get { return Peldevio.ApplicationFramework.Controls.Label.TextProperty.Name; }
         }
 
         protected string IsAnimatedPropertyName

@@ -41,7 +41,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Scree
 		private ModifyScreenSizePositionRibbonPopupControl modifyScreenSizePositionContent;
 		private bool isCacheable;
 
-		public ScreenViewModel() : this(Core.Api.Service.ServiceContainerCF.GetServiceLazy<IProjectItemFinder>(), Core.Api.Service.ServiceContainerCF.GetServiceLazy<IGlobalCommandService>(), Core.Api.Service.ServiceContainerCF.GetServiceLazy<IScreenCacheSetupService>())
+		public ScreenViewModel() : this(ServiceContainerCF.GetServiceLazy<IProjectItemFinder>(), ServiceContainerCF.GetServiceLazy<IGlobalCommandService>(), ServiceContainerCF.GetServiceLazy<IScreenCacheSetupService>())
 		{
 		}
 
@@ -375,7 +375,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Scree
 		{
 			if (ActiveScreen == null)
 				return false;
-			return Core.Api.Service.ServiceContainerCF.GetService<IProjectManager>().Project.StartupScreen != ActiveScreen.Name;
+			return ServiceContainerCF.GetService<IProjectManager>().Project.StartupScreen != ActiveScreen.Name;
 		}
 
 		private void ModifyScreenSizePosition()
@@ -438,7 +438,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Scree
 
 		private void EnableToolWindowsAndRibbon(bool value)
 		{
-			var wws = Core.Api.Service.ServiceContainerCF.GetServiceSafe<IWindowServiceIde>();
+			var wws = ServiceContainerCF.GetServiceSafe<IWindowServiceIde>();
 			if (wws != null)
 				wws.EnableToolWindowsAndRibbon(value);
 		}

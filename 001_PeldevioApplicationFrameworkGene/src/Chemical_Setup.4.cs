@@ -1,0 +1,66 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public partial class Chemical_Setup : Background
+    {
+        /// <summary>
+        /// Runs each time the screen opens; the chemical set-up belongs to the tools (More) tab,
+        /// screen number 6.
+        /// </summary>
+        private void Chemical_Setup_Opened(object sender, EventArgs e)
+        {
+            Globals.Tags.Global_CurrentScreen.Value = 6;
+        }
+
+        // Each button steps its chemical's status as Chemical_Setup2 does for chemicals 7-12:
+        // below 1 (Manual) it rises by one to Auto, otherwise it drops back to 0.
+        private void btnChem1_Click(object sender, EventArgs e)
+        {
+            if (Globals.Tags.RT_Chem1Status.Value < 1)
+                Globals.Tags.RT_Chem1Status.Value = Globals.Tags.RT_Chem1Status.Value + 1;
+            else
+                Globals.Tags.RT_Chem1Status.Value = 0;
+        }
+
+        private void btnChem2_Click(object sender, EventArgs e)
+        {
+            if (Globals.Tags.RT_Chem2Status.Value < 1)
+                Globals.Tags.RT_Chem2Status.Value = Globals.Tags.RT_Chem2Status.Value + 1;
+            else
+                Globals.Tags.RT_Chem2Status.Value = 0;
+        }
+
+        private void btnChem3_Click(object sender, EventArgs e)
+        {
+            if (Globals.Tags.RT_Chem3Status.Value < 1)
+                Globals.Tags.RT_Chem3Status.Value = Globals.Tags.RT_Chem3Status.Value + 1;
+            else
+                Globals.Tags.RT_Chem3Status.Value = 0;
+        }
+
+        private void btnChem4_Click(object sender, EventArgs e)
+        {
+            if (Globals.Tags.RT_Chem4Status.Value < 1)
+                Globals.Tags.RT_Chem4Status.Value = Globals.Tags.RT_Chem4Status.Value + 1;
+            else
+                Globals.Tags.RT_Chem4Status.Value = 0;
+        }
+
+        private void btnChem5_Click(object sender, EventArgs e)
+        {
+            if (Globals.Tags.RT_Chem5Status.Value < 1)
+                Globals.Tags.RT_Chem5Status.Value = Globals.Tags.RT_Chem5Status.Value + 1;
+            else
+                Globals.Tags.RT_Chem5Status.Value = 0;
+        }
+
+        private void btnChem6_Click(object sender, EventArgs e)
+        {
+            if (Globals.Tags.RT_Chem6Status.Value < 1)
+                Globals.Tags.RT_Chem6Status.Value = Globals.Tags.RT_Chem6Status.Value + 1;
+            else
+                Globals.Tags.RT_Chem6Status.Value = 0;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Core.Api.Actions.Interfaces
+{
+    public interface IAction
+    {
+        string Name { get; set; }
+
+        IActionMethodInfo ActionMethodInfo { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Core.Api.Feature
+{
+    public enum SecurityLevel
+    {
+        Developer
+    }
+}

@@ -1,0 +1,9 @@
+namespace Core.Api.ProjectTarget
+{
+    public interface ITargetService
+    {
+        ITarget CurrentTarget { get; }
+
+        ITargetInfo CurrentTargetInfo { get; }
+    }
+}

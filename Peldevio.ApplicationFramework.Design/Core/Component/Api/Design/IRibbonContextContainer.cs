@@ -1,0 +1,14 @@
+namespace Core.Component.Api.Design
+{
+    /// <summary>A ribbon group shown in a contextual tab while its kind of object is selected.</summary>
+    public interface IRibbonContextContainer
+    {
+        string TabTitle { get; }
+
+        string KeyTip { get; }
+
+        string ContextualTabGroupTitle { get; }
+
+        void UpdateContent();
+    }
+}

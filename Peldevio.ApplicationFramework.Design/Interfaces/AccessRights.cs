@@ -1,0 +1,13 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    [Flags]
+    public enum AccessRights
+    {
+        None = 0,
+        FromDirection = 1,
+        ToDirection = 2,
+        ReadAndWrite = FromDirection | ToDirection
+    }
+}

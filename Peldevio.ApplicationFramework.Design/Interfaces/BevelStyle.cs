@@ -1,0 +1,12 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum BevelStyle
+    {
+        None,
+        Raised,
+        Sunken,
+        Flat,
+        Down,
+        Rounded
+    }
+}

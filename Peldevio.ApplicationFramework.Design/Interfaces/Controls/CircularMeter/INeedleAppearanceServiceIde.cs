@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Interfaces.Controls.CircularMeter
+{
+    public interface INeedleAppearanceServiceIde
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum Corner
+    {
+        None,
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight,
+        /// <summary>The centre stays where it is.</summary>
+        C
+    }
+}

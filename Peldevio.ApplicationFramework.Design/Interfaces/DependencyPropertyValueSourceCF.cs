@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum DependencyPropertyValueSourceCF
+    {
+        Unknown,
+        Default,
+        Inherited,
+        Local
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces.Events
+{
+    public class TargetChangedEventArgs : EventArgs
+    {
+    }
+}

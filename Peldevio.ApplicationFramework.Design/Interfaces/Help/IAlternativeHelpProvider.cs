@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces.Help
+{
+    public interface IAlternativeHelpProvider
+    {
+        void LaunchHelp();
+    }
+}

@@ -1,0 +1,22 @@
+using Core.Api.Actions.Interfaces;
+using Core.Controls.Api.Actions.Interfaces;
+using System.Collections.Generic;
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IActionService
+    {
+        IAction NoneAction { get; }
+        IEnumerable<IActionInfo> RecentActions { get; }
+        event EventHandler ActionChanged;
+        IAction CreateAction(string actionName);
+        IAction CreateAction(string actionName, string eventName);
+        IActionEditor CreateActionEditor(string actionName);
+        IActionInfo GetActionInfo(string actionName);
+        void AddRecentAction(IActionInfo actionInfo);
+        void FireActionChanged(object component);
+        IEnumerable<IActionInfo> GetAllSupportedUserTriggeredActions();
+        string GetActionsDescription(object component);
+    }
+}

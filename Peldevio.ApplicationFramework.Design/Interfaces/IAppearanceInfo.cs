@@ -1,0 +1,13 @@
+using System.Windows;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IAppearanceInfo
+    {
+        DependencyObject DependencyObject { get; }
+        DependencyProperty DependencyProperty { get; }
+        bool SupportsDynamics { get; }
+        DependencyPropertyValueSourceCF BaseValueSource { get; }
+        IAppearanceInfo Clone(DependencyObject dependencyObject, DependencyProperty dependencyProperty);
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IChart
+    {
+        object ChartType { get; }
+        ISeriesList Series { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IControlMetadata
+    {
+        /// <summary>What the toolbox knows of a control type: its font icon.</summary>
+        string FontFamilyName { get; }
+        string FontFamilyBaseUriString { get; }
+        string FontIconUniCodeCharacter { get; }
+    }
+}

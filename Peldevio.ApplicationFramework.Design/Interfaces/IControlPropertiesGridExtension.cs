@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IControlPropertiesGridExtension
+    {
+        bool IsDisabled(string propertyName);
+        object GetDisabledPropertyDefaultValue(string propertyName);
+    }
+}

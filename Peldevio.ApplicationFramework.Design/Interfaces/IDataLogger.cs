@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IDataLogger
+    {
+        IEnumerable<ILogItem> LogItems { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IDesignerViewControl
+    {
+        Control Parent { get; }
+    }
+}

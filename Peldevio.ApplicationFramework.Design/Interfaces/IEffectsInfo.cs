@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IEffectsInfo : IAppearanceInfo
+    {
+        BevelStyle BevelStyle { get; set; }
+        int BevelWidth { get; set; }
+    }
+}

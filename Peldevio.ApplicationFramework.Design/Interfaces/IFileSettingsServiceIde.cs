@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IFileSettingsServiceIde
+    {
+        string CommonApplicationDataFolder { get; }
+        string FileNameInCommonApplicationDataFolder(string fileName);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Media;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IFontFamilyListItem
+    {
+        FontFamily FontFamily { get; }
+    }
+}

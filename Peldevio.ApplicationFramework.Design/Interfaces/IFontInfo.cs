@@ -1,0 +1,11 @@
+using System.Windows.Media;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IFontInfo : IAppearanceInfo
+    {
+        FontFamily Font { get; set; }
+        double FontSize { get; set; }
+        IBrushInfo BrushInfo { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IGroupAppearanceAdapter : IAppearanceAdapter
+    {
+        IEnumerable<T> GetAppearanceInfos<T>() where T : class, IAppearanceInfo;
+        void SetAppearanceInfos(List<IAppearanceInfo> appearanceInfos);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces.Runtime
+{
+    public enum GraphicsQualityMode
+    {
+        Classic,
+        Modern
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Interfaces.SNTP
+{
+    public interface ISntpClientRootComponent
+    {
+    }
+}

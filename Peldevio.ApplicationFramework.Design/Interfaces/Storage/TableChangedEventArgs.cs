@@ -1,0 +1,8 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces.Storage
+{
+    public class TableChangedEventArgs : EventArgs
+    {
+    }
+}

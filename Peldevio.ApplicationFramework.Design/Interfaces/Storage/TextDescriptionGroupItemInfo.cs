@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Interfaces.Storage
+{
+    public class TextDescriptionGroupItemInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Interfaces.StructuredTag.Services
+{
+    public interface IStructuredTagService
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public class UndoEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces.WindowManagement
+{
+    public interface IDesignerWindow
+    {
+        object DesignerView { get; }
+    }
+}

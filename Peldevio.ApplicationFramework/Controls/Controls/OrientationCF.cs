@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Controls.Controls
+{
+    public enum OrientationCF
+    {
+        Horizontal,
+        Vertical,
+    }
+}

@@ -1,0 +1,33 @@
+using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+using Peldevio.ApplicationFramework.Interfaces;
+
+namespace Peldevio.ApplicationFramework.Controls.Controls
+{
+    /// <summary>A text box that also holds a value (from its data item) that it shows or that picks what it shows.</summary>
+    public abstract class TextRenderableControlCF : TextBase
+    {
+        private VariantValue m_Value;
+        private ThicknessCF m_IndicatorMargin;
+
+        public virtual VariantValue Value
+        {
+            get { return m_Value; }
+            set
+            {
+                bool changed = !Equals(m_Value.Value, value.Value);
+                m_Value = value;
+                if (changed)
+                {
+                    OnPropertyChanged("Value");
+                    Invalidate();
+                }
+            }
+        }
+
+        public ThicknessCF IndicatorMargin
+        {
+            get { return m_IndicatorMargin; }
+            set { Set(ref m_IndicatorMargin, value, "IndicatorMargin"); }
+        }
+    }
+}

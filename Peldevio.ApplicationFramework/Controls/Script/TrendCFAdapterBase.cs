@@ -1,0 +1,32 @@
+using System;
+using Peldevio.ApplicationFramework.Controls.Trend;
+
+namespace Peldevio.ApplicationFramework.Controls.Script
+{
+    /// <summary>What a screen's script does with a trend viewer.</summary>
+    public class TrendCFAdapterBase
+    {
+        private readonly TrendViewerCF m_Trend;
+
+        public TrendCFAdapterBase(TrendViewerCF trend)
+        {
+            m_Trend = trend;
+        }
+
+        public TrendViewerCF AdaptedObject
+        {
+            get { return m_Trend; }
+        }
+
+        /// <summary>"On" shows history (the trend stops at this moment and follows TimeOffset), "Off" live values.</summary>
+        public void ShowHistory(string state)
+        {
+            if (string.Equals(state, "On", StringComparison.OrdinalIgnoreCase))
+                m_Trend.ShowHistory(true);
+            else if (string.Equals(state, "Off", StringComparison.OrdinalIgnoreCase))
+                m_Trend.ShowHistory(false);
+            else
+                throw new ArgumentException("ShowHistory takes \"On\" or \"Off\", not \"" + state + "\".", "state");
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>An output device that prints.</summary>
+    public interface IPrinterDevice
+    {
+    }
+}

@@ -1,0 +1,1130 @@
+// A stand-in for the DevExpress WinForms grid (XtraGrid and its views, columns, options, registrators), not the real
+// thing: only the types and members that 002 uses or overrides. The grid is a plain WinForms control that creates
+// its views through the registrators of its available views; a view shows the rows of its data source list in
+// list order (row handle = list index) and draws nothing of its own.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Container;
+using DevExpress.XtraEditors.Filtering;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Registrator;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraEditors.Container
+{
+    /// <summary>A control that hosts editors in place (the grid).</summary>
+    public class EditorContainer : Control { }
+
+    public class EditorContainerHelper
+    {
+        private DefaultEditorsRepository m_DefaultRepository;
+        public DefaultEditorsRepository DefaultRepository { get { return m_DefaultRepository ?? (m_DefaultRepository = CreateDefaultEditorsRepository()); } }
+        protected virtual DefaultEditorsRepository CreateDefaultEditorsRepository() { return new DefaultEditorsRepository(); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Filtering
+{
+    using DevExpress.Data.Filtering.Helpers;
+
+    public abstract class FilterColumn
+    {
+        public virtual FilterColumnClauseClass ClauseClass { get { return FilterColumnClauseClass.Generic; } }
+        public virtual Type ColumnType { get { return typeof(object); } }
+    }
+
+    public class FilterColumnCollection : List<FilterColumn> { }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public class ControlNavigatorButton { public bool Enabled { get; set; } = true; public bool Visible { get; set; } = true; }
+
+    public class NavigatorButtons
+    {
+        public ControlNavigatorButton Append { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton Remove { get; } = new ControlNavigatorButton();
+        public ControlNavigatorButton Edit { get; } = new ControlNavigatorButton();
+    }
+
+    public class ControlNavigator
+    {
+        public string Name { get; set; }
+        public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+    }
+
+    public class ViewFocusEventArgs : EventArgs
+    {
+        public ViewFocusEventArgs(BaseView previousView, BaseView view) { PreviousView = previousView; View = view; }
+        public BaseView PreviousView { get; private set; }
+        public BaseView View { get; private set; }
+    }
+
+    public delegate void ViewFocusEventHandler(object sender, ViewFocusEventArgs e);
+
+    public class ViewOperationEventArgs : EventArgs
+    {
+        public ViewOperationEventArgs(BaseView view) { View = view; }
+        public BaseView View { get; private set; }
+    }
+
+    public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
+
+    public class ViewRepositoryCollection : List<BaseView> { }
+
+    public class RepositoryItemCollection : List<RepositoryItem> { }
+
+    public class GridLevelNodeCollection : List<GridLevelNode> { }
+
+    public class GridLevelNode
+    {
+        public BaseView LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+
+    public class GridLevelTree : GridLevelNode { }
+
+    public class StyleFormatCondition
+    {
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public GridColumn Column { get; set; }
+        public bool ApplyToRow { get; set; }
+    }
+
+    public class StyleFormatConditionCollection : List<StyleFormatCondition> { }
+
+    public class GridControl : EditorContainer, ISupportInitialize
+    {
+        public const int NewItemRowHandle = -2147483647;
+
+        private BaseView m_MainView;
+        private BaseView m_FocusedView;
+        private InfoCollection m_AvailableViews;
+        private EditorContainerHelper m_Helper;
+        private object m_DataSource;
+
+        public GridControl() { }
+        public GridControl(IContainer container) : this() { container?.Add(this); }
+
+        public InfoCollection AvailableViews
+        {
+            get
+            {
+                if (m_AvailableViews == null)
+                {
+                    m_AvailableViews = new InfoCollection();
+                    RegisterAvailableViewsCore(m_AvailableViews);
+                }
+                return m_AvailableViews;
+            }
+        }
+
+        public virtual BaseView MainView
+        {
+            get
+            {
+                if (m_MainView == null)
+                    MainView = CreateDefaultView();
+                return m_MainView;
+            }
+            set
+            {
+                m_MainView = value;
+                if (value == null) return;
+                value.GridControl = this;
+                if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+            }
+        }
+
+        /// <summary>The view that has the focus: the main view unless a detail view took it.</summary>
+        public BaseView FocusedView
+        {
+            get { return m_FocusedView ?? MainView; }
+            set
+            {
+                BaseView previous = FocusedView;
+                if (previous == value) return;
+                m_FocusedView = value;
+                FocusedViewChanged?.Invoke(this, new ViewFocusEventArgs(previous, value));
+            }
+        }
+
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public EditorContainerHelper EditorHelper { get { return m_Helper ?? (m_Helper = CreateHelper()); } }
+        public bool IsInitialized { get; private set; }
+
+        public virtual object DataSource
+        {
+            get { return m_DataSource; }
+            set
+            {
+                m_DataSource = value;
+                foreach (BaseView view in ViewCollection)
+                    if (view.ParentView == null) view.OnGridDataSourceChanged();
+            }
+        }
+
+        public event ViewFocusEventHandler FocusedViewChanged;
+        public event ViewOperationEventHandler ViewRemoved;
+        public event EventHandler Load;
+        public event KeyEventHandler EditorKeyUp;
+
+        public BaseView CreateView(string name)
+        {
+            foreach (BaseInfoRegistrator registrator in AvailableViews)
+                if (registrator.ViewName == name)
+                    return registrator.CreateView(this);
+            return null;
+        }
+
+        protected virtual BaseView CreateDefaultView() { return CreateView("GridView"); }
+        protected virtual EditorContainerHelper CreateHelper() { return new GridEditorContainerHelper(this); }
+
+        protected virtual void RegisterAvailableViewsCore(InfoCollection collection)
+        {
+            collection.Add(new GridInfoRegistrator());
+            collection.Add(new BandedGridInfoRegistrator());
+        }
+
+        public virtual void BeginInit() { IsInitialized = false; }
+
+        public virtual void EndInit()
+        {
+            IsInitialized = true;
+            Load?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (!e.Handled) ProcessGridKeys(e, false);
+        }
+
+        protected virtual bool ProcessGridKeys(KeyEventArgs e, bool onlyEvent) { return e.Handled; }
+
+    }
+
+    public class GridEditorContainerHelper : EditorContainerHelper
+    {
+        public GridEditorContainerHelper(GridControl owner) { Grid = owner; }
+        public GridControl Grid { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Localization
+{
+    public enum GridStringId
+    {
+        MenuColumnColumnCustomization, MenuColumnBestFit, MenuColumnBestFitAllColumns, MenuColumnGroup, MenuColumnGroupBox,
+        MenuColumnSortAscending, MenuColumnSortDescending, MenuColumnClearSorting, MenuColumnFilterEditor, MenuColumnRemoveColumn,
+        MenuColumnAutoFilterRowShow, MenuColumnAutoFilterRowHide, MenuColumnFindFilterShow, MenuColumnFindFilterHide,
+        MenuColumnShowColumn, MenuColumnBandCustomization, MenuGroupPanelShow, MenuGroupPanelHide, MenuGroupPanelFullExpand,
+        MenuGroupPanelFullCollapse, MenuGroupPanelClearGrouping, MenuColumnClearFilter, MenuColumnFilter
+    }
+
+    public class GridLocalizer
+    {
+        public static GridLocalizer Active { get; set; } = new GridLocalizer();
+        public virtual string GetLocalizedString(GridStringId id) { return id.ToString(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Registrator
+{
+    public class InfoCollection : CollectionBase
+    {
+        public void Add(BaseInfoRegistrator registrator) { List.Add(registrator); }
+        public void Remove(object registrator) { List.Remove(registrator); }
+        public BaseInfoRegistrator this[int index] { get { return (BaseInfoRegistrator)List[index]; } }
+    }
+
+    public abstract class BaseInfoRegistrator
+    {
+        public abstract string ViewName { get; }
+        public abstract BaseView CreateView(GridControl grid);
+    }
+
+    public class GridInfoRegistrator : BaseInfoRegistrator
+    {
+        public override string ViewName { get { return "GridView"; } }
+        public override BaseView CreateView(GridControl grid) { return new GridView(grid); }
+    }
+
+    public class BandedGridInfoRegistrator : GridInfoRegistrator
+    {
+        public override string ViewName { get { return "BandedGridView"; } }
+        public override BaseView CreateView(GridControl grid) { return new BandedGridView(grid); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+    }
+
+    public class OptionsColumnFilter
+    {
+        public bool AllowAutoFilter { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+    }
+
+    public class GridColumn : Component
+    {
+        public virtual Type ColumnType
+        {
+            get
+            {
+                var list = View == null ? null : View.DataList;
+                if (list == null || string.IsNullOrEmpty(FieldName)) return typeof(object);
+                PropertyDescriptor property = ListBindingHelper.GetListItemProperties(list).Find(FieldName, false);
+                return property == null ? typeof(object) : property.PropertyType;
+            }
+        }
+        public string Name { get; set; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public int VisibleIndex { get; set; } = -1;
+        public int Width { get; set; } = 75;
+        public RepositoryItem ColumnEdit { get; set; }
+        /// <summary>The editor the column really uses: its own, or the grid's default one for its value type.</summary>
+        public RepositoryItem RealColumnEdit
+        {
+            get
+            {
+                if (ColumnEdit != null || View == null || View.GridControl == null) return ColumnEdit;
+                return View.GridControl.EditorHelper.DefaultRepository.GetRepositoryItem(ColumnType);
+            }
+        }
+        public ColumnView View { get; internal set; }
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; private set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; private set; }
+    }
+
+    public class GridColumnSortInfoCollection : List<GridColumnSortInfo> { }
+
+    public class GridColumnCollection : CollectionBase
+    {
+        public GridColumnCollection(ColumnView view) { View = view; }
+        public ColumnView View { get; private set; }
+        protected virtual GridColumn CreateColumn() { return new GridColumn(); }
+        public GridColumn this[int index] { get { return (GridColumn)List[index]; } }
+
+        public void Add(GridColumn column) { List.Add(column); }
+        public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) Add(c); }
+        public GridColumn ColumnByFieldName(string fieldName) { foreach (GridColumn c in List) if (c.FieldName == fieldName) return c; return null; }
+        public GridColumn ColumnByName(string name) { foreach (GridColumn c in List) if (c.Name == name) return c; return null; }
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            ((GridColumn)value).View = View;
+            View?.ColumnAdded((GridColumn)value);
+        }
+    }
+
+    public class GridColumnReadOnlyCollection : List<GridColumn> { }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; private set; }
+        public int FocusedRowHandle { get; private set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class RowAllowEventArgs : EventArgs
+    {
+        public RowAllowEventArgs(int rowHandle, bool allow) { RowHandle = rowHandle; Allow = allow; }
+        public int RowHandle { get; private set; }
+        public bool Allow { get; set; }
+    }
+
+    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
+
+    public class RowObjectEventArgs : EventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+    }
+
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+
+    public class ValidateRowEventArgs : RowObjectEventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+    }
+
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+
+    public class InvalidRowExceptionEventArgs : EventArgs
+    {
+        public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) { RowHandle = rowHandle; Row = row; ErrorText = errorText; }
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+        public string ErrorText { get; set; }
+        public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
+    }
+
+    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+
+    public class CustomColumnSortEventArgs : EventArgs
+    {
+        public GridColumn Column { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public int ListSourceRowIndex1 { get; set; }
+        public int ListSourceRowIndex2 { get; set; }
+        public int Result { get; set; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
+
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+        public GridColumn Column { get; set; }
+        public int ListSourceRowIndex { get; set; }
+        public object Row { get; set; }
+        public bool IsGetData { get; set; }
+        public bool IsSetData { get; set; }
+        public object Value { get; set; }
+    }
+
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
+    public class RowFilterEventArgs : EventArgs
+    {
+        public RowFilterEventArgs(int listSourceRow) { ListSourceRow = listSourceRow; }
+        public int ListSourceRow { get; private set; }
+        public bool Visible { get; set; } = true;
+        public bool Handled { get; set; }
+    }
+
+    public delegate void RowFilterEventHandler(object sender, RowFilterEventArgs e);
+
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public int RowHandle { get; set; }
+        public GridColumn Column { get; set; }
+        public object Cell { get; set; }
+        public object CellValue { get; set; }
+        public string DisplayText { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public Rectangle Bounds { get; set; }
+        public Graphics Graphics { get; set; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
+    public class DropInfo
+    {
+        public int Index { get; set; }
+        public bool Valid { get; set; } = true;
+    }
+
+    public class DragObjectOverEventArgs : EventArgs
+    {
+        public DragObjectOverEventArgs(object dragObject, DropInfo dropInfo) { DragObject = dragObject; DropInfo = dropInfo; }
+        public object DragObject { get; private set; }
+        public DropInfo DropInfo { get; private set; }
+    }
+
+    public delegate void DragObjectOverEventHandler(object sender, DragObjectOverEventArgs e);
+
+    public class FilterControlEventArgs : EventArgs
+    {
+        public Form FilterBuilder { get; set; }
+        public Control FilterControl { get; set; }
+        public bool ShowFilterEditor { get; set; } = true;
+    }
+
+    public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
+
+    public class BaseView : Component, ISupportInitialize
+    {
+        private BaseViewAppearanceCollection m_Appearance;
+        private object m_DataSource;
+        private int m_UpdateCount;
+
+        public BaseView() { }
+        public string Name { get; set; }
+        public GridControl GridControl { get; set; }
+        protected virtual string ViewName { get { return "BaseView"; } }
+        public BaseViewAppearanceCollection BaseAppearance { get { return m_Appearance ?? (m_Appearance = CreateAppearances()); } }
+        protected virtual BaseViewAppearanceCollection CreateAppearances() { return new BaseViewAppearanceCollection(this); }
+        public virtual bool Editable { get { return true; } }
+        public bool IsEditing { get; protected set; }
+
+        /// <summary>The master view of a detail view; null for the main view.</summary>
+        public BaseView ParentView { get; internal set; }
+        public int SourceRowHandle { get; internal set; }
+        public bool IsDetailView { get { return ParentView != null; } }
+        public bool IsFocusedView { get { return GridControl != null && GridControl.FocusedView == this; } }
+
+        public virtual object DataSource
+        {
+            get { return m_DataSource ?? (GridControl != null && ParentView == null ? GridControl.DataSource : null); }
+            set { m_DataSource = value; OnGridDataSourceChanged(); }
+        }
+
+        internal void OnGridDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }
+
+        public event EventHandler DataSourceChanged;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event EventHandler DoubleClick;
+
+        public void BeginUpdate() { m_UpdateCount++; }
+        public void EndUpdate() { if (m_UpdateCount > 0) m_UpdateCount--; }
+        public void BeginDataUpdate() { BeginUpdate(); }
+        public void EndDataUpdate() { EndUpdate(); RefreshData(); }
+        public virtual void RefreshData() { }
+        public virtual bool PostEditor() { return true; }
+        public void Focus() { if (GridControl != null) { GridControl.FocusedView = this; GridControl.Focus(); OnGotFocus(); } }
+        protected virtual void OnGotFocus() { }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+
+    }
+
+    public class BaseViewAppearanceCollection
+    {
+        public BaseViewAppearanceCollection(BaseView view) { View = view; CreateAppearances(); }
+        public BaseView View { get; private set; }
+        public virtual bool IsLoading { get { return false; } }
+        protected virtual void CreateAppearances() { }
+    }
+
+    public class ColumnViewOptionsBehavior
+    {
+        public ColumnViewOptionsBehavior() { }
+        public ColumnViewOptionsBehavior(ColumnView view) { View = view; }
+        public ColumnView View { get; private set; }
+        public virtual bool AutoSelectAllInEditor { get; set; } = true;
+        public virtual EditorShowMode EditorShowMode { get; set; }
+    }
+
+    public class ColumnViewOptionsView
+    {
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+    }
+
+    public class ColumnViewOptionsSelection
+    {
+        public virtual bool MultiSelect { get; set; }
+    }
+
+    /// <summary>A view of rows and columns over the list of its data source.</summary>
+    public class ColumnView : BaseView
+    {
+        private GridColumnCollection m_Columns;
+        private ColumnViewOptionsBehavior m_OptionsBehavior;
+        private ColumnViewOptionsView m_OptionsView;
+        private ColumnViewOptionsSelection m_OptionsSelection;
+        private FilterColumnCollection m_FilterColumns;
+        private readonly SortedSet<int> m_Selected = new SortedSet<int>();
+        private readonly Dictionary<GridColumn, string> m_ColumnErrors = new Dictionary<GridColumn, string>();
+        private int m_FocusedRowHandle;
+        private GridColumn m_FocusedColumn;
+
+        public GridColumnCollection Columns { get { return m_Columns ?? (m_Columns = CreateColumnCollection()); } }
+        protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
+        protected virtual FilterColumnCollection CreateFilterColumnCollection() { return new FilterColumnCollection(); }
+        public FilterColumnCollection FilterColumns { get { return m_FilterColumns ?? (m_FilterColumns = CreateFilterColumnCollection()); } }
+        public ColumnViewOptionsBehavior OptionsBehavior { get { return m_OptionsBehavior ?? (m_OptionsBehavior = CreateOptionsBehavior()); } }
+        protected virtual ColumnViewOptionsBehavior CreateOptionsBehavior() { return new ColumnViewOptionsBehavior(this); }
+        public ColumnViewOptionsView OptionsView { get { return m_OptionsView ?? (m_OptionsView = CreateOptionsView()); } }
+        protected virtual ColumnViewOptionsView CreateOptionsView() { return new ColumnViewOptionsView(); }
+        public ColumnViewOptionsSelection OptionsSelection { get { return m_OptionsSelection ?? (m_OptionsSelection = CreateOptionsSelection()); } }
+        protected virtual ColumnViewOptionsSelection CreateOptionsSelection() { return new ColumnViewOptionsSelection(); }
+        internal void ColumnAdded(GridColumn column) { OnColumnAdded(column); }
+        protected virtual void OnColumnAdded(GridColumn column) { }
+
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria { get; set; }
+        public string ActiveFilterString { get { return ActiveFilterCriteria == null ? string.Empty : ActiveFilterCriteria.ToString(); } }
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public BaseEdit ActiveEditor { get; protected set; }
+
+        internal IList DataList
+        {
+            get
+            {
+                object source = DataSource;
+                var listSource = source as IListSource;
+                return listSource != null ? listSource.GetList() : source as IList;
+            }
+        }
+
+        public int RowCount { get { var list = DataList; return list == null ? 0 : list.Count; } }
+        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
+        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? DataList[rowHandle] : null; }
+        public int GetRowHandle(int listSourceRowIndex) { return listSourceRowIndex; }
+        public int GetDataSourceRowIndex(int rowHandle) { return rowHandle; }
+
+        public int FocusedRowHandle
+        {
+            get { return m_FocusedRowHandle; }
+            set
+            {
+                if (m_FocusedRowHandle == value) return;
+                var allow = new RowAllowEventArgs(m_FocusedRowHandle, true);
+                BeforeLeaveRow?.Invoke(this, allow);
+                if (!allow.Allow) return;
+                int previous = m_FocusedRowHandle;
+                m_FocusedRowHandle = value;
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, value));
+            }
+        }
+
+        public GridColumn FocusedColumn { get { return m_FocusedColumn; } set { m_FocusedColumn = value; } }
+
+        public GridColumnReadOnlyCollection VisibleColumns
+        {
+            get
+            {
+                var visible = new GridColumnReadOnlyCollection();
+                foreach (GridColumn c in Columns) if (c.Visible) visible.Add(c);
+                visible.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
+                return visible;
+            }
+        }
+
+        public GridColumn GetVisibleColumn(int visibleIndex)
+        {
+            var visible = VisibleColumns;
+            return visibleIndex >= 0 && visibleIndex < visible.Count ? visible[visibleIndex] : null;
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null || column == null) return null;
+            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(column.FieldName, false);
+            return property == null ? null : property.GetValue(row);
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null) return;
+            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, false);
+            property?.SetValue(row, value);
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            object value = GetRowCellValue(rowHandle, column);
+            if (column != null && column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
+            return value == null ? string.Empty : value.ToString();
+        }
+
+        public void SelectRow(int rowHandle) { if (m_Selected.Add(rowHandle)) RaiseSelectionChanged(); }
+        public void ClearSelection() { if (m_Selected.Count == 0) return; m_Selected.Clear(); RaiseSelectionChanged(); }
+        public bool IsRowSelected(int rowHandle) { return m_Selected.Contains(rowHandle); }
+        public int[] GetSelectedRows() { var rows = new int[m_Selected.Count]; m_Selected.CopyTo(rows); return rows; }
+        public int SelectedRowsCount { get { return m_Selected.Count; } }
+        public void BeginSelection() { BeginUpdate(); }
+        public void EndSelection() { EndUpdate(); }
+        private void RaiseSelectionChanged() { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); }
+
+        public void SetColumnError(GridColumn column, string errorText)
+        {
+            if (string.IsNullOrEmpty(errorText)) m_ColumnErrors.Remove(column ?? NoColumn);
+            else m_ColumnErrors[column ?? NoColumn] = errorText;
+        }
+
+        public bool HasColumnErrors { get { return m_ColumnErrors.Count > 0; } }
+        public void ClearColumnErrors() { m_ColumnErrors.Clear(); }
+        private static readonly GridColumn NoColumn = new GridColumn();
+
+        public void ClearColumnsFilter() { ActiveFilterCriteria = null; }
+        public void MoveFirst() { if (RowCount > 0) FocusedRowHandle = 0; }
+        public void MoveNext() { if (FocusedRowHandle + 1 < RowCount) FocusedRowHandle = FocusedRowHandle + 1; }
+        public void MoveLast() { if (RowCount > 0) FocusedRowHandle = RowCount - 1; }
+
+        /// <summary>Validates the focused row with the ValidateRow handlers and tells RowUpdated when it passes.</summary>
+        public virtual bool UpdateCurrentRow()
+        {
+            object row = GetRow(FocusedRowHandle);
+            if (row == null) return true;
+            var e = new ValidateRowEventArgs(FocusedRowHandle, row);
+            ValidateRow?.Invoke(this, e);
+            if (!e.Valid)
+            {
+                var ex = new InvalidRowExceptionEventArgs(FocusedRowHandle, row, e.ErrorText);
+                InvalidRowException?.Invoke(this, ex);
+                return false;
+            }
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, row));
+            return true;
+        }
+
+        public void CancelUpdateCurrentRow() { }
+
+        public virtual void DeleteRow(int rowHandle)
+        {
+            var list = DataList;
+            if (list != null && IsValidRowHandle(rowHandle)) list.RemoveAt(rowHandle);
+        }
+
+        public virtual void AddNewRow()
+        {
+            var bindingList = DataList as IBindingList;
+            if (bindingList != null && bindingList.AllowNew) { bindingList.AddNew(); FocusedRowHandle = RowCount - 1; }
+        }
+
+        public virtual void DeleteSelectedRows()
+        {
+            int[] rows = GetSelectedRows();
+            for (int i = rows.Length - 1; i >= 0; i--) DeleteRow(rows[i]);
+            ClearSelection();
+        }
+
+        public void CloseEditor()
+        {
+            if (!IsEditing) return;
+            IsClosingEditor = true;
+            try { PostEditor(); IsEditing = false; ActiveEditor = null; HiddenEditor?.Invoke(this, EventArgs.Empty); }
+            finally { IsClosingEditor = false; }
+        }
+
+        public bool IsClosingEditor { get; private set; }
+        public void RefreshRow(int rowHandle) { }
+        public void RefreshEditor(bool updateEditorValue) { }
+        public void ZoomView() { }
+        public virtual void ShowFilterEditor(GridColumn defaultColumn) { FilterEditorCreated?.Invoke(this, new FilterControlEventArgs()); }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event RowAllowEventHandler BeforeLeaveRow;
+        public event RowObjectEventHandler RowUpdated;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event CustomColumnSortEventHandler CustomColumnSort;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event RowFilterEventHandler CustomRowFilter;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        public event FilterControlEventHandler FilterEditorCreated;
+        public event DragObjectOverEventHandler DragObjectOver;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    using DevExpress.Utils.Menu;
+    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum GridMenuType { User, Summary, Column, Group, Row, AutoFilter }
+
+    public class GridOptionsBehavior : ColumnViewOptionsBehavior
+    {
+        public GridOptionsBehavior() { }
+        public GridOptionsBehavior(ColumnView view) : base(view) { }
+        public virtual bool FocusLeaveOnTab { get; set; }
+        public virtual bool KeepFocusedRowOnUpdate { get; set; } = true;
+    }
+
+    public class GridOptionsView : ColumnViewOptionsView
+    {
+        public virtual NewItemRowPosition NewItemRowPosition { get; set; }
+        public virtual bool ShowGroupPanel { get; set; } = true;
+        public virtual bool EnableAppearanceEvenRow { get; set; }
+        public virtual bool EnableAppearanceOddRow { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
+        public bool RowAutoHeight { get; set; }
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public DefaultBoolean ShowHorizontalLines { get; set; }
+        public DefaultBoolean ShowVerticalLines { get; set; }
+    }
+
+    public class GridOptionsSelection : ColumnViewOptionsSelection { }
+
+    public class GridOptionsNavigation
+    {
+        public virtual bool AutoFocusNewRow { get; set; }
+        public virtual bool AutoMoveRowFocus { get; set; } = true;
+        public virtual bool EnterMoveNextColumn { get; set; }
+        public virtual bool UseTabKey { get; set; } = true;
+    }
+
+    public class GridOptionsCustomization
+    {
+        public virtual bool AllowGroup { get; set; } = true;
+        public virtual bool AllowSort { get; set; } = true;
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+    }
+
+    public class GridOptionsDetail
+    {
+        public bool AllowExpandEmptyDetails { get; set; }
+        public bool AllowOnlyOneMasterRowExpanded { get; set; }
+        public bool SmartDetailHeight { get; set; }
+        public bool ShowDetailTabs { get; set; } = true;
+        public bool EnableMasterViewMode { get; set; } = true;
+    }
+
+    public class GridViewAppearances : BaseViewAppearanceCollection
+    {
+        public GridViewAppearances(BaseView view) : base(view) { }
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject BandPanel { get; } = new AppearanceObject();
+    }
+
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        public PopupMenuShowingEventArgs(GridMenuType menuType, DXPopupMenu menu, GridHitInfo hitInfo) { MenuType = menuType; Menu = menu; HitInfo = hitInfo; }
+        public GridMenuType MenuType { get; private set; }
+        public DXPopupMenu Menu { get; set; }
+        public GridHitInfo HitInfo { get; private set; }
+        public GridColumn Column { get { return HitInfo == null ? null : HitInfo.Column; } }
+        public bool Allow { get; set; } = true;
+    }
+
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool HighPriority { get; set; }
+        public void CombineAppearance(AppearanceObject appearance) { Appearance.BackColor = appearance.BackColor; Appearance.ForeColor = appearance.ForeColor; }
+    }
+
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowCellStyleEventArgs : EventArgs
+    {
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public class MasterRowGetLevelDefaultViewEventArgs : EventArgs
+    {
+        public MasterRowGetLevelDefaultViewEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public int RowHandle { get; private set; }
+        public int RelationIndex { get; private set; }
+        public BaseView DefaultView { get; set; }
+    }
+
+    public delegate void MasterRowGetLevelDefaultViewEventHandler(object sender, MasterRowGetLevelDefaultViewEventArgs e);
+
+    /// <summary>A column view of a grid, with detail (master-detail) rows through the relations of its list.</summary>
+    public class GridView : ColumnView
+    {
+        private GridOptionsNavigation m_OptionsNavigation;
+        private GridOptionsCustomization m_OptionsCustomization;
+        private readonly Dictionary<int, BaseView> m_Details = new Dictionary<int, BaseView>();
+
+        public GridView() { }
+        public GridView(GridControl grid) { GridControl = grid; }
+        protected override string ViewName { get { return "GridView"; } }
+        public new GridOptionsView OptionsView { get { return (GridOptionsView)base.OptionsView; } }
+        public new GridOptionsBehavior OptionsBehavior { get { return (GridOptionsBehavior)base.OptionsBehavior; } }
+        public new GridOptionsSelection OptionsSelection { get { return (GridOptionsSelection)base.OptionsSelection; } }
+        public GridOptionsNavigation OptionsNavigation { get { return m_OptionsNavigation ?? (m_OptionsNavigation = CreateOptionsNavigation()); } }
+        protected virtual GridOptionsNavigation CreateOptionsNavigation() { return new GridOptionsNavigation(); }
+        public GridOptionsCustomization OptionsCustomization { get { return m_OptionsCustomization ?? (m_OptionsCustomization = CreateOptionsCustomization()); } }
+        protected virtual GridOptionsCustomization CreateOptionsCustomization() { return new GridOptionsCustomization(); }
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        protected override ColumnViewOptionsBehavior CreateOptionsBehavior() { return new GridOptionsBehavior(this); }
+        protected override ColumnViewOptionsView CreateOptionsView() { return new GridOptionsView(); }
+        protected override ColumnViewOptionsSelection CreateOptionsSelection() { return new GridOptionsSelection(); }
+        protected override BaseViewAppearanceCollection CreateAppearances() { return new GridViewAppearances(this); }
+        public GridViewAppearances Appearance { get { return (GridViewAppearances)BaseAppearance; } }
+        public GridViewAppearances PaintAppearance { get { return Appearance; } }
+        protected virtual void PopulateTabMasterData(DevExpress.XtraGrid.Tab.ViewTab tabControl, int rowHandle) { }
+        protected virtual DevExpress.XtraGrid.Views.Grid.Customization.CustomizationForm CreateCustomizationForm() { return new DevExpress.XtraGrid.Views.Grid.Customization.CustomizationForm(); }
+        private DevExpress.XtraGrid.Scrolling.ScrollInfo m_ScrollInfo;
+        protected virtual DevExpress.XtraGrid.Scrolling.ScrollInfo ScrollInfo { get { return m_ScrollInfo ?? (m_ScrollInfo = CreateScrollInfo()); } }
+        protected DevExpress.XtraGrid.Scrolling.ScrollInfo CreateScrollInfo() { return new DevExpress.XtraGrid.Scrolling.ScrollInfo(); }
+
+        public int HorzScrollStep { get; set; }
+        public int RowHeight { get; set; } = -1;
+        public int DetailHeight { get; set; } = 350;
+        public int DefaultRelationIndex { get; set; }
+        public int GroupCount { get { return 0; } }
+        public Rectangle CustomizationFormBounds { get; set; }
+        public bool IsLastVisibleRow { get { return FocusedRowHandle == RowCount - 1; } }
+        public bool IsFilterRow(int rowHandle) { return rowHandle == -2147483646; }
+        public void MakeRowVisible(int rowHandle, bool invalidate) { }
+        public void BestFitColumns() { }
+        public GridHitInfo CalcHitInfo(Point point) { return new GridHitInfo { HitPoint = point }; }
+
+        private DevExpress.Data.IRelationList Relations { get { return DataList as DevExpress.Data.IRelationList; } }
+        public bool IsShowDetailButtons { get { return Relations != null && OptionsDetail.EnableMasterViewMode; } }
+        public bool IsMasterRow(int rowHandle) { return Relations != null && IsValidRowHandle(rowHandle) && Relations.RelationCount > 0; }
+        public bool GetMasterRowExpanded(int rowHandle) { return m_Details.ContainsKey(rowHandle); }
+        public void ExpandMasterRow(int rowHandle) { SetMasterRowExpandedEx(rowHandle, DefaultRelationIndex, true); }
+        public void CollapseMasterRow(int rowHandle) { SetMasterRowExpandedEx(rowHandle, DefaultRelationIndex, false); }
+        public BaseView GetDetailView(int rowHandle, int relationIndex) { BaseView view; return m_Details.TryGetValue(rowHandle, out view) ? view : null; }
+
+        /// <summary>Opens or closes the detail view of a master row; the MasterRowGetLevelDefaultView handlers may supply the view.</summary>
+        public void SetMasterRowExpandedEx(int rowHandle, int relationIndex, bool expanded)
+        {
+            if (!expanded) { m_Details.Remove(rowHandle); return; }
+            if (!IsMasterRow(rowHandle) || m_Details.ContainsKey(rowHandle)) return;
+            var e = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, relationIndex);
+            MasterRowGetLevelDefaultView?.Invoke(this, e);
+            BaseView detail = e.DefaultView ?? new GridView();
+            detail.GridControl = GridControl;
+            detail.ParentView = this;
+            detail.SourceRowHandle = rowHandle;
+            detail.DataSource = Relations.GetDetailList(GetDataSourceRowIndex(rowHandle), relationIndex);
+            m_Details[rowHandle] = detail;
+        }
+
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event MasterRowGetLevelDefaultViewEventHandler MasterRowGetLevelDefaultView;
+
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, GroupPanel, EmptyRow, Band }
+
+    public class GridHitInfo
+    {
+        public Point HitPoint { get; set; }
+        public GridHitTest HitTest { get; set; }
+        public int RowHandle { get; set; } = -2147483648;
+        public GridColumn Column { get; set; }
+        public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
+        public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
+        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
+    }
+
+    public class GridCellInfo
+    {
+        public GridCellInfo(GridColumn column, int rowHandle) { Column = column; RowHandle = rowHandle; }
+        public GridColumn Column { get; private set; }
+        public int RowHandle { get; private set; }
+    }
+
+    public class GridViewInfo
+    {
+        public GridViewInfo(GridView view) { View = view; }
+        public GridView View { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.Customization
+{
+    public class CustomizationForm : Form { }
+}
+
+namespace DevExpress.XtraGrid.Tab
+{
+    public class ViewTabPage { public string Text { get; set; } public object Tag { get; set; } }
+
+    public class ViewTab
+    {
+        public List<ViewTabPage> Pages { get; } = new List<ViewTabPage>();
+    }
+}
+
+namespace DevExpress.XtraGrid.Scrolling
+{
+    public class ScrollInfo { }
+}
+
+namespace DevExpress.XtraGrid.FilterEditor
+{
+    using DevExpress.Data.Filtering.Helpers;
+
+    public class GridFilterColumn : FilterColumn
+    {
+        public GridFilterColumn(GridColumn column) { Column = column; }
+        public GridColumn Column { get; private set; }
+        public override Type ColumnType { get { return Column.ColumnType; } }
+        public override FilterColumnClauseClass ClauseClass
+        {
+            get
+            {
+                Type t = ColumnType;
+                if (t == typeof(string)) return FilterColumnClauseClass.String;
+                if (t == typeof(DateTime)) return FilterColumnClauseClass.DateTime;
+                return FilterColumnClauseClass.Generic;
+            }
+        }
+    }
+
+    public class ViewFilterColumnCollection : FilterColumnCollection
+    {
+        public ViewFilterColumnCollection(ColumnView view)
+        {
+            foreach (GridColumn column in view.Columns)
+                Add(CreateFilterColumn(column));
+        }
+        protected virtual FilterColumn CreateFilterColumn(GridColumn column) { return new GridFilterColumn(column); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public enum BandedGridState { Normal, Editing, ColumnDragging, ColumnSizing, BandDragging, BandSizing, Selection }
+
+    public class GridBandColumnCollection : List<BandedGridColumn>
+    {
+        private readonly GridBand m_Band;
+        public GridBandColumnCollection(GridBand band) { m_Band = band; }
+        public new void Add(BandedGridColumn column) { column.OwnerBand = m_Band; base.Add(column); }
+    }
+
+    public class GridBand : Component
+    {
+        public GridBand() { Columns = new GridBandColumnCollection(this); }
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public int VisibleIndex { get; set; }
+        public int Width { get; set; }
+        public GridBandColumnCollection Columns { get; private set; }
+    }
+
+    public class GridBandCollection : List<GridBand>
+    {
+        public GridBand AddBand(string caption) { var band = new GridBand { Caption = caption }; Add(band); return band; }
+        public void MoveTo(int newIndex, GridBand band)
+        {
+            if (!Remove(band)) return;
+            Insert(Math.Min(Math.Max(newIndex, 0), Count), band);
+        }
+    }
+
+    public class BandedGridColumn : GridColumn
+    {
+        public GridBand OwnerBand { get; internal set; }
+    }
+
+    public class BandedGridColumnCollection : GridColumnCollection
+    {
+        public BandedGridColumnCollection(ColumnView view) : base(view) { }
+        protected override GridColumn CreateColumn() { return new BandedGridColumn(); }
+    }
+
+    public class BandedGridOptionsView : GridOptionsView
+    {
+        public virtual bool ShowBands { get; set; } = true;
+    }
+
+    public class BandedGridOptionsCustomization : GridOptionsCustomization { }
+
+    public class BandedViewAppearances : GridViewAppearances
+    {
+        public BandedViewAppearances(BaseView view) : base(view) { }
+    }
+
+    public class BandedGridView : GridView
+    {
+        public BandedGridView() { }
+        public BandedGridView(GridControl grid) : base(grid) { }
+        protected override string ViewName { get { return "BandedGridView"; } }
+        public new BandedGridOptionsView OptionsView { get { return (BandedGridOptionsView)base.OptionsView; } }
+        public GridBandCollection Bands { get; } = new GridBandCollection();
+        public BandedGridState State { get { return IsEditing ? BandedGridState.Editing : BandedGridState.Normal; } }
+        protected override GridColumnCollection CreateColumnCollection() { return new BandedGridColumnCollection(this); }
+        protected override ColumnViewOptionsView CreateOptionsView() { return new BandedGridOptionsView(); }
+        protected override GridOptionsCustomization CreateOptionsCustomization() { return new BandedGridOptionsCustomization(); }
+        protected override BaseViewAppearanceCollection CreateAppearances() { return new BandedViewAppearances(this); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
+{
+    public class BandedGridViewInfo : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo
+    {
+        public BandedGridViewInfo(BandedGridView view) : base(view) { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid.Handler
+{
+    public class BandedGridHandler
+    {
+        public BandedGridHandler(BandedGridView view) { View = view; }
+        public BandedGridView View { get; private set; }
+        protected virtual void OnKeyDown(KeyEventArgs e) { }
+        protected virtual bool OnMouseDown(MouseEventArgs ev) { return false; }
+    }
+}
+
+// Namespaces that 002 imports without using a type of them.
+namespace DevExpress.XtraGrid.BandedGrid { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Members { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Base.Handler { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout.Selection { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceMarker { } }
