@@ -37,17 +37,17 @@ namespace Peldevio.ApplicationFramework.Generated
         private void InitializeComponent()
         {
             this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_btnChemicalSetup = NewButton("m_btnChemicalSetup", 120, 160);
-            this.m_btnHardwareSetup = NewButton("m_btnHardwareSetup", 420, 160);
-            this.m_btnDisplayUnits = NewButton("m_btnDisplayUnits", 120, 300);
-            this.m_btnDiagnostic = NewButton("m_btnDiagnostic", 420, 300);
+            this.m_btnChemicalSetup = NewButton("m_btnChemicalSetup", 60, 160);
+            this.m_btnHardwareSetup = NewButton("m_btnHardwareSetup", 360, 160);
+            this.m_btnDisplayUnits = NewButton("m_btnDisplayUnits", 60, 300);
+            this.m_btnDiagnostic = NewButton("m_btnDiagnostic", 360, 300);
             this.SuspendLayout();
             this.m_Text1.AutoSize = false;
             this.m_Text1.Bold = true;
             this.m_Text1.FontFamily = "Arial Unicode MS";
             this.m_Text1.FontSizePixels = 28;
             this.m_Text1.Height = 54;
-            this.m_Text1.Left = 120;
+            this.m_Text1.Left = 60;
             this.m_Text1.Name = "m_Text1";
             this.m_Text1.ScreenOwnerName = "More";
             this.m_Text1.TextHorizontalAlignment = "Center";
@@ -66,6 +66,9 @@ namespace Peldevio.ApplicationFramework.Generated
         private static Peldevio.ApplicationFramework.Controls.Controls.Button NewButton(string name, int left, int top)
         {
             Peldevio.ApplicationFramework.Controls.Controls.Button button = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+            button.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            button.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            button.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             button.FontFamily = "Arial Unicode MS";
             button.FontSizePixels = 22;
             button.Height = 100;

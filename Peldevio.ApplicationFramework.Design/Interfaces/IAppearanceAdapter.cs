@@ -5,6 +5,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public interface IAppearanceAdapter
     {
         FrameworkElement AdaptedObject { get; }
+        IFontInfo DefaultFontInfo { get; }
         T GetDefaultInfo<T>() where T : class, IAppearanceInfo;
         T GetInfo<T>(string propertyName) where T : class, IAppearanceInfo;
         string GetDefaultPropertyName<T>() where T : class, IAppearanceInfo;

@@ -8,6 +8,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         DependencyProperty DependencyProperty { get; }
         bool SupportsDynamics { get; }
         DependencyPropertyValueSourceCF BaseValueSource { get; }
+        IAppearanceInfo Clone(bool deep);
         IAppearanceInfo Clone(DependencyObject dependencyObject, DependencyProperty dependencyProperty);
     }
 }

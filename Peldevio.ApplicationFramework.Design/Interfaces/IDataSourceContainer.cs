@@ -1,8 +1,14 @@
+using System.Collections.Generic;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IDataSourceContainer
     {
+        string ID { get; }
         string Name { get; }
+        DataSourceType DataSourceType { get; }
+        IControllerDataSource DataSource { get; }
+        IEnumerable<object> PollGroups { get; }
         bool ValidateAddress(string address);
         bool ValidateAddress(string address, out string tagAddress);
     }

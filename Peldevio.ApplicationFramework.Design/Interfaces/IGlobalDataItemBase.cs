@@ -1,6 +1,13 @@
+using Core.Api.DataSource;
+using Peldevio.ApplicationFramework.Interop.DataSource;
+using System.Collections.Generic;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IGlobalDataItemBase
     {
+        BEDATATYPE GlobalDataTypeOrDataTypeIfDefault { get; }
+        IEnumerable<IDataItem> DataItems { get; }
+        IGlobalDataItemBase this[int index] { get; }
     }
 }

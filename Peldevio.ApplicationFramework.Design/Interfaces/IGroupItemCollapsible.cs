@@ -2,5 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IGroupItemCollapsible
     {
+        bool IsVisible { get; set; }
     }
 }

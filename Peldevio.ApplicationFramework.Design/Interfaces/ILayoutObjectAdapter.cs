@@ -1,6 +1,15 @@
+using System.Windows;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ILayoutObjectAdapter
     {
+        double Left { get; set; }
+        double Top { get; set; }
+        double Width { get; set; }
+        double Height { get; set; }
+        int RotationAngle { get; }
+        object GetValue(DependencyProperty dependencyProperty);
+        void SetValue(DependencyProperty dependencyProperty, double value);
     }
 }

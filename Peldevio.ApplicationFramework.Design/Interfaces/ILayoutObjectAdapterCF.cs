@@ -2,5 +2,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ILayoutObjectAdapterCF
     {
+        int Width { get; set; }
+        int Height { get; set; }
+        void Resize(int width, int height, Corner fixedCorner);
     }
 }

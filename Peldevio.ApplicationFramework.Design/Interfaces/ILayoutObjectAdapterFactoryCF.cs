@@ -2,5 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ILayoutObjectAdapterFactoryCF
     {
+        ILayoutObjectAdapterCF GetLayoutObjectAdapter(object layoutObject);
     }
 }

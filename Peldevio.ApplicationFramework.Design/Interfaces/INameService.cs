@@ -2,5 +2,10 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface INameService
     {
+        object GetObjectName(object component);
+        string GetProjectName();
+        bool IsRenameAllowed(object component);
+        void RenameObject(object component, string newName, string undoDescription);
+        void RenameProject(string newName);
     }
 }

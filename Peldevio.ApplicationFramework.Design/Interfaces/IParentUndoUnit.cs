@@ -1,6 +1,9 @@
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IParentUndoUnit
+    public interface IParentUndoUnit : IUndoUnit
     {
+        int UndoUnitCount { get; }
+        void Close();
+        void Close(bool commit);
     }
 }

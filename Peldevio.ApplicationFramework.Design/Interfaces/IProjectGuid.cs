@@ -1,6 +1,9 @@
+using System;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IProjectGuid
     {
+        Guid ProjectGuid { get; set; }
     }
 }

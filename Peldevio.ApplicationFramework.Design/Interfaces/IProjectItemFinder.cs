@@ -1,6 +1,11 @@
+using System.Collections.Generic;
+using System;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IProjectItemFinder
     {
+        IProjectItem GetProjectItem(string name);
+        IList<IProjectItem> GetProjectItems(Type type);
     }
 }

@@ -1,6 +1,10 @@
+using System.Reflection;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IRemoteType
     {
+        string FullName { get; }
+        Assembly Assembly { get; }
     }
 }

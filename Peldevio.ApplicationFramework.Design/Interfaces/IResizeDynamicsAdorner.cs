@@ -1,6 +1,8 @@
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IResizeDynamicsAdorner
+    public interface IResizeDynamicsAdorner : IDynamicsAdorner
     {
+        double DynamicsWidth { get; set; }
+        double DynamicsHeight { get; set; }
     }
 }

@@ -2,5 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IResourceItem
     {
+        object CurrentValue { get; set; }
     }
 }

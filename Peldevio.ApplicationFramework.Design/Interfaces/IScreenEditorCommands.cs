@@ -2,5 +2,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IScreenEditorCommands
     {
+        void BringForward();
+        void SendBackward();
     }
 }

@@ -1,6 +1,16 @@
+using System.Collections.Generic;
+using System.Windows;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IScreenRootDesigner
     {
+        IScreen ScreenWindow { get; }
+        IScreenDesignerView DefaultView { get; }
+        IEnumerable<FrameworkElement> Elements { get; }
+        FrameworkElement FindElementByName(string name);
+        void Select(ICollection<FrameworkElement> elements);
+        void SelectOneElement();
+        void ClearSelection();
     }
 }

@@ -2,5 +2,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IScreenRotation
     {
+        int Index { get; }
+        int Angle { get; }
+        bool IsLandscape { get; }
     }
 }

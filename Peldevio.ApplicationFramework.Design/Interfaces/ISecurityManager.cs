@@ -2,5 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ISecurityManager
     {
+        VisibilityModes VisibilityOnAccessDenied { get; set; }
     }
 }

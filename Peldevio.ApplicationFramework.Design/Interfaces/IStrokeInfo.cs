@@ -1,6 +1,9 @@
+using System.Windows.Media;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IStrokeInfo : IAppearanceInfo
+    public interface IStrokeInfo : IBrushInfo, IAppearanceInfo
     {
+        double Thickness { get; set; }
     }
 }

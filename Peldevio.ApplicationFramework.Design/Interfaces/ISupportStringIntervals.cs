@@ -1,6 +1,10 @@
+using Peldevio.ApplicationFramework.Common.Dynamics;
+using System.Collections.Generic;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ISupportStringIntervals
     {
+        IList<StringInterval> Intervals { get; }
     }
 }

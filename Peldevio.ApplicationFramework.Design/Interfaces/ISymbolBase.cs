@@ -2,5 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ISymbolBase
     {
+        string SymbolName { get; set; }
     }
 }

@@ -1,6 +1,10 @@
+using System;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface ITemplateScreen
+    public interface ITemplateScreen : ICloneable
     {
+        string Name { get; }
+        RenderModes RenderMode { get; }
     }
 }

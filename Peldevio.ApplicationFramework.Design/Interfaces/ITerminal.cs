@@ -1,6 +1,19 @@
+using System.Windows;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ITerminal
     {
+        bool IsPC { get; }
+        bool IsHeadless { get; }
+        PanelTypeGroup PanelTypeGroup { get; }
+        Size ScreenSize { get; }
+        IScreenRotation ScreenRotation { get; set; }
+        double ItemWidthScaleFactor { get; }
+        double ItemHeightScaleFactor { get; }
+        int ExternalMemCardSupport { get; }
+        int SortingPriority { get; }
+        bool SupportChangeResolution { get; }
+        bool SupportRotate { get; }
     }
 }

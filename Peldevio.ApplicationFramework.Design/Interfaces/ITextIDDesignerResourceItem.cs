@@ -1,6 +1,7 @@
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface ITextIDDesignerResourceItem
+    public interface ITextIDDesignerResourceItem : IDesignerResourceItem
     {
+        uint TextID { get; }
     }
 }

@@ -1,6 +1,11 @@
+using System.Collections.Generic;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ITrendViewer
     {
+        IList<ICurve> Curves { get; }
+        void AddCurve(ICurve curve);
+        void RemoveCurve(ICurve curve);
     }
 }

@@ -2,5 +2,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ITrendViewerCanvas
     {
+        double ValueScaleMinimum { get; set; }
+        double ValueScaleMaximum { get; set; }
     }
 }

@@ -1,6 +1,17 @@
+using System.Collections.Generic;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IUndoService
     {
+        string UndoDescription { get; }
+        string RedoDescription { get; }
+        bool IsUndoAvailable();
+        bool IsRedoAvailable();
+        void Undo();
+        IList<string> UndoDescriptions();
+        void RegisterUndoUnit(IUndoUnit undoUnit);
+        IParentUndoUnit OpenParentUndo(string undoDescription);
+        void CloseParentUndo(IParentUndoUnit parentUndoUnit);
     }
 }

@@ -2,5 +2,11 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum PeldevioDialogResult
     {
+        None,
+        OK,
+        Cancel,
+        Yes,
+        No,
+        Ok = OK
     }
 }

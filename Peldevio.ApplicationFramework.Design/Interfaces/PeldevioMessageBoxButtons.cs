@@ -2,5 +2,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum PeldevioMessageBoxButtons
     {
+        OK,
+        OKCancel,
+        YesNo,
+        Ok = OK
     }
 }

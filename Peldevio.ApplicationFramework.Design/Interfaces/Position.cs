@@ -2,5 +2,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum Position
     {
+        Left,
+        Top,
+        Right,
+        Bottom
     }
 }

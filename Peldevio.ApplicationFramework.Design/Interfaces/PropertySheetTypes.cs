@@ -1,6 +1,7 @@
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public class PropertySheetTypes
+    public static class PropertySheetTypes
     {
+        public const string Effects = "Effects";
     }
 }

@@ -2,5 +2,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum RenderModes
     {
+        Screen,
+        Edit,
+        Foreground,
+        Background
     }
 }

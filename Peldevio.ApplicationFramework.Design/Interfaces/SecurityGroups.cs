@@ -1,6 +1,10 @@
+using System;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
+    [Flags]
     public enum SecurityGroups
     {
+        None = 0
     }
 }

@@ -2,5 +2,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum TargetOSType
     {
+        WindowsCe,
+        Windows
     }
 }

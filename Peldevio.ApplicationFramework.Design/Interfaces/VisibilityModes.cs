@@ -2,5 +2,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum VisibilityModes
     {
+        Visible,
+        Hidden,
+        Disabled
     }
 }

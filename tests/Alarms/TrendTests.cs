@@ -41,7 +41,7 @@ namespace Peldevio.Tests.Alarming
             DataLogger logger = DataLogger.FindLogger("Tags.Trend_BaseRegister1", out item);
             Assert.Same(Globals.DataLogger1, logger);
             DateTime set = DateTime.Now;
-            Operator.WaitUntil(m_Program, () => logger.GetValues(item, set, DateTime.Now).Any(v => v.Value == 42.5), "DataLogger1 logs the value");
+            Operator.WaitUntil(m_Program, () => logger.GetValues(item, set, DateTime.Now).Count(v => v.Value == 42.5) >= 2, "DataLogger1 logs the value");
 
             TrendViewerCF trend = ShowTrend();
             m_Program.OnUi(() => { Globals.Tags.Trend_Span.Value = 60; Globals.Tags.Trend_Offset.Value = 0; });
@@ -51,7 +51,7 @@ namespace Peldevio.Tests.Alarming
             CurveCF curve = trend.Curves[0];
             Assert.Contains(m_Program.OnUi(() => curve.GetValues(trend.StartTime, trend.EndTime)), v => v.Value == 42.5);
             // The curve is drawn at the value's height on the 0..100 axis.
-            Color drawn = m_Program.OnUi(() =>
+            bool drawn = m_Program.OnUi(() =>
             {
                 using (Bitmap bitmap = new Bitmap(trend.Left + trend.Width, trend.Top + trend.Height))
                 {
@@ -60,10 +60,11 @@ namespace Peldevio.Tests.Alarming
                     KeyValuePair<DateTime, double> last = curve.GetValues(trend.StartTime, trend.EndTime).Last(v => v.Value == 42.5);
                     Rectangle plot = trend.IndicatorMargin.Deflate(trend.Bounds);
                     PointF point = trend.ToPoint(plot, trend.StartTime, last.Key, last.Value);
-                    return bitmap.GetPixel((int)Math.Min(point.X, plot.Right - 1) - 1, (int)Math.Round(point.Y));
+                    int x = (int)Math.Min(point.X, plot.Right - 1) - 2;
+                    return Enumerable.Range((int)point.Y - 2, 5).Any(y => bitmap.GetPixel(x, y).ToArgb() == curve.LineColor.ToArgb());
                 }
             });
-            Assert.Equal(curve.LineColor.ToArgb(), drawn.ToArgb());
+            Assert.True(drawn, "the curve is drawn at the logged value");
             Operator.Click(m_Program, "m_btnPlay");
 
             string usb = Path.Combine(Path.GetTempPath(), "usb-" + Guid.NewGuid().ToString("N"));

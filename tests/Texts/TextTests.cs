@@ -146,9 +146,11 @@ namespace Peldevio.Tests.Texts
             try
             {
                 MultiLanguageResourceManager.CurrentLanguage = CultureInfo.GetCultureInfo("pl");
-                Assert.Equal("Start (pl)", resources.GetText("TextTests.Start", "Start"));
                 Assert.Equal("Stop", resources.GetText("TextTests.Stop", "Stop"));
                 Assert.Null(resources.GetText("TextTests.Stop", null));
+                Assert.Equal("Start (pl)", resources.GetText("TextTests.Start", "Start"));
+                MultiLanguageResourceManager.CurrentLanguage = CultureInfo.GetCultureInfo("pl-PL");
+                Assert.Equal("Start (pl)", resources.GetText("TextTests.Start", "Start"));
                 MultiLanguageResourceManager.CurrentLanguage = CultureInfo.GetCultureInfo("ru");
                 Assert.Equal("Start", resources.GetText("TextTests.Start", "Start"));
                 Assert.Equal("Start", new MultiLanguageResourceManager(typeof(Logo_Screen)).GetText("TextTests.Start", "Start"));

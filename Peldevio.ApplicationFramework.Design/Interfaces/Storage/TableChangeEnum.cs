@@ -2,5 +2,7 @@ namespace Peldevio.ApplicationFramework.Interfaces.Storage
 {
     public enum TableChangeEnum
     {
+        Add,
+        Remove
     }
 }

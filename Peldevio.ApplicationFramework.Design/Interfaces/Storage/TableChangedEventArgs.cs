@@ -4,5 +4,14 @@ namespace Peldevio.ApplicationFramework.Interfaces.Storage
 {
     public class TableChangedEventArgs : EventArgs
     {
+        public TableChangedEventArgs(string tableName, TableChangeEnum change)
+        {
+            TableName = tableName;
+            Change = change;
+        }
+
+        public string TableName { get; }
+
+        public TableChangeEnum Change { get; }
     }
 }

@@ -16,17 +16,11 @@ namespace Peldevio.ApplicationFramework.Common.MessageLibrary
             get { return m_Messages; }
         }
 
-        /// <summary>The item whose range holds the value, or null when none does.</summary>
-        public MessageItem GetMessageItem(double value)
-        {
-            return m_Messages.Find(item => item.Matches(value));
-        }
-
-        /// <summary>The text for the value in the current language; empty when no item holds the value.</summary>
+        /// <summary>The text (in the current language) of the first item whose range holds the value; empty when none does.</summary>
         public string GetMessage(double value)
         {
-            MessageItem item = GetMessageItem(value);
-            return item == null ? string.Empty : item.Message ?? string.Empty;
+            MessageItem item = m_Messages.Find(message => message.Matches(value));
+            return item == null || item.Message == null ? string.Empty : item.Message;
         }
     }
 }

@@ -284,9 +284,11 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
         private void ApplyFont()
         {
             Font font = FontObject.CreateFont(m_FontFamily, m_FontSizePixels, m_Bold);
+            // The buttons' texts take a smaller font so that they fit their width.
+            Font buttonFont = FontObject.CreateFont(m_FontFamily, m_FontSizePixels * 3 / 4, false);
             m_List.Font = font;
-            m_AcknowledgeAllButton.Font = font;
-            m_AcknowledgeSelectedButton.Font = font;
+            m_AcknowledgeAllButton.Font = buttonFont;
+            m_AcknowledgeSelectedButton.Font = buttonFont;
             m_SummaryRow.Font = font;
             m_SummaryRow.Height = font.Height + 4;
         }

@@ -276,7 +276,7 @@ namespace Peldevio.ApplicationFramework.Controls.Trend
             if (margin == null)
                 return;
             Rectangle strip = Area(margin);
-            StringFormat format = new StringFormat { Alignment = alignment, LineAlignment = StringAlignment.Center };
+            StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { Alignment = alignment, LineAlignment = StringAlignment.Center };
             graphics.DrawString(text, Font, brush, new RectangleF(strip.Left, y - Font.Height, strip.Width, 2 * Font.Height), format);
         }
 

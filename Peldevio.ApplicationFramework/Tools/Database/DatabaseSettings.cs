@@ -5,8 +5,9 @@ using System.IO;
 namespace Peldevio.ApplicationFramework.Tools.Database
 {
     /// <summary>
-    /// Where the database files and the exports go. Set in the program's .config appSettings ("DatabaseFolder",
-    /// "UsbFolder"); without a setting, the folders "Database" and "USB" beside the program.
+    /// Where the database files and the exports go: the settings "DatabaseFolder" and "UsbFolder" (environment
+    /// variable, else appSettings key of the program's .config); without a setting, the folders "Database" and "USB"
+    /// beside the program. A relative folder is taken from the program's folder.
     /// </summary>
     public static class DatabaseSettings
     {
@@ -28,7 +29,9 @@ namespace Peldevio.ApplicationFramework.Tools.Database
 
         private static string Setting(string key, string defaultFolder)
         {
-            string folder = ConfigurationManager.AppSettings[key];
+            string folder = Environment.GetEnvironmentVariable(key);
+            if (string.IsNullOrEmpty(folder))
+                folder = ConfigurationManager.AppSettings[key];
             if (string.IsNullOrEmpty(folder))
                 folder = defaultFolder;
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);

@@ -17,7 +17,7 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
     /// </summary>
     public class MultiLanguageResourceManager
     {
-        private static readonly HashSet<string> s_Missing = new HashSet<string>();
+        private static readonly Dictionary<string, ResourceSet> s_Texts = new Dictionary<string, ResourceSet>();
         private static CultureInfo s_CurrentLanguage = CultureInfo.InvariantCulture;
         private readonly Type m_Type;
         private readonly ResourceManager m_Resources;
@@ -53,24 +53,33 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
             }
         }
 
-        /// <summary>The text of the key in the current language, else defaultText.</summary>
+        /// <summary>
+        /// The text of the key in the current language (or in the language it falls back to, e.g. "pl" for "pl-PL",
+        /// then the neutral resources), else defaultText.
+        /// </summary>
         public string GetText(string key, string defaultText)
         {
-            CultureInfo language = s_CurrentLanguage;
-            string missing = m_Type.FullName + "|" + language.Name;
-            lock (s_Missing)
-                if (s_Missing.Contains(missing))
+            for (CultureInfo language = s_CurrentLanguage; ; language = language.Parent)
+            {
+                ResourceSet texts = GetTexts(language);
+                string text = texts == null ? null : texts.GetString(key);
+                if (text != null)
+                    return text;
+                if (language.Equals(CultureInfo.InvariantCulture))
                     return defaultText;
-            try
-            {
-                return m_Resources.GetString(key, language) ?? defaultText;
             }
-            catch (MissingManifestResourceException)
+        }
+
+        /// <summary>The class's texts of that language alone, or null where it has none (looked up once).</summary>
+        private ResourceSet GetTexts(CultureInfo language)
+        {
+            string name = m_Type.FullName + "|" + language.Name;
+            lock (s_Texts)
             {
-                // No resources for this class in this language or a parent: remember it, the code's texts stand.
-                lock (s_Missing)
-                    s_Missing.Add(missing);
-                return defaultText;
+                ResourceSet texts;
+                if (!s_Texts.TryGetValue(name, out texts))
+                    s_Texts.Add(name, texts = m_Resources.GetResourceSet(language, true, false));
+                return texts;
             }
         }
 
