@@ -1,6 +1,9 @@
+using Core.Api.Actions.Interfaces;
+using System.Collections.Generic;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public class ActionParameterInfoList
+    public class ActionParameterInfoList : List<IActionParameterInfo>
     {
     }
 }

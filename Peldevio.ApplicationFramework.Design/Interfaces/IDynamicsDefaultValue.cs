@@ -2,5 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IDynamicsDefaultValue
     {
+        object DefaultValue { get; set; }
     }
 }

@@ -6,6 +6,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         FontFamily Font { get; set; }
         double FontSize { get; set; }
+        bool Bold { get; set; }
+        bool Italic { get; set; }
+        bool Underline { get; set; }
         IBrushInfo BrushInfo { get; }
     }
 }

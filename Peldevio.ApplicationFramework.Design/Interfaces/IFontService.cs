@@ -1,6 +1,9 @@
+using System.Collections.Generic;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IFontService
     {
+        List<IFontFamilyListItem> FontFamilyListItems { get; }
     }
 }

@@ -9,6 +9,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         double Width { get; set; }
         double Height { get; set; }
         int RotationAngle { get; }
+        void Resize(double width, double height, Corner fixedCorner);
         object GetValue(DependencyProperty dependencyProperty);
         void SetValue(DependencyProperty dependencyProperty, double value);
     }

@@ -4,6 +4,5 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         int Width { get; set; }
         int Height { get; set; }
-        void Resize(int width, int height, Corner fixedCorner);
     }
 }

@@ -1,16 +1,30 @@
+using Core.Api.Service;
 using Peldevio.ApplicationFramework.Interfaces.Runtime;
+using Peldevio.ApplicationFramework.Interfaces.Storage;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows;
 using System;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IProject : IProjectItem
+    public interface IProject : IProjectItem, INotifyPropertyChanged
     {
         Guid Guid { get; }
         Guid TemplateProjectGuid { get; }
         string FolderPath { get; }
         bool IsHeadless { get; }
+        bool IsKeyPanel { get; }
+        TargetPlatform CurrentTargetPlatform { get; }
+        string StartupScreen { get; }
+        string MainScreenTitle { get; set; }
+        string TemplateProjectForcedParentScreen { get; }
+        bool ShowUpgradeAssistantButton { get; }
+        bool TouchBeep { get; set; }
+        bool IsMultiLanguageTextIDsEnabled { get; }
+        event EventHandler MultiLanguageTextIDsEnabledChanged;
+        IStorageProviderSettings StorageProviderSettings { get; }
+        IEnumerable<IDesignerInfo> GetDesignerTypeInfoList();
         ITerminal Terminal { get; }
         Size ScreenSize { get; }
         IScreenRotation ScreenRotation { get; set; }

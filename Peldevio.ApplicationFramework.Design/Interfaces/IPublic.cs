@@ -2,5 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IPublic
     {
+        bool IsPublic { get; set; }
     }
 }

@@ -2,5 +2,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IUndoManager
     {
+        IParentUndoUnit OpenParentUndo(string undoDescription);
+        void CloseParentUndo(IParentUndoUnit parentUndoUnit);
     }
 }

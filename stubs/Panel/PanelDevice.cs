@@ -31,6 +31,15 @@ namespace PanelStub
         public static int BacklightTimeout { get; private set; }
         public static int ThreadQuantum { get; private set; }
 
+        /// <summary>How often the program asked the native coredll stand-in (native/coredll.c) for a power state change.</summary>
+        public static uint PowerStateRequests
+        {
+            get { return PanelStub_PowerStateRequests(); }
+        }
+
+        [DllImport("coredll.dll")]
+        private static extern uint PanelStub_PowerStateRequests();
+
         private static void Record(string request)
         {
             lock (s_Lock) s_Requests.Add(request);

@@ -123,18 +123,18 @@ namespace Peldevio.Tests.Screens
         }
 
         [Fact]
-        public void RebootButton_IsHidden_SoATouchThereMissesIt_AndItsHandlerAsksCoredllForAReboot()
+        public void RebootButton_IsHidden_SoATouchThereMissesIt_AndItsHandlerAsksThePanelForAReboot()
         {
             Screen main = m_Panel.Show(() => Globals.Main_Screen);
             DrawablePrimitive reboot = ScreenDriver.Primitive(main, "m_RebootButton");
             Assert.False(m_Panel.OnUi(() => reboot.IsShown));
             Assert.NotSame(reboot, m_Panel.OnUi(() => main.GetPrimitiveAt(new Point(reboot.Left + reboot.Width / 2, reboot.Top + reboot.Height / 2))));
 
-            // Its handler calls the panel's SetSystemPowerState("reboot") in coredll, which this machine does not have.
+            // Its handler calls the panel's SetSystemPowerState("reboot") in coredll (here the panel stand-in's).
+            uint before = PanelStub.PanelDevice.PowerStateRequests;
             MethodInfo click = typeof(DrawablePrimitive).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            TargetInvocationException e = Assert.Throws<TargetInvocationException>(() => m_Panel.OnUi(() => click.Invoke(reboot, new object[] { null })));
-            Assert.IsType<DllNotFoundException>(e.GetBaseException());
-            Assert.Contains("coredll", e.GetBaseException().Message);
+            m_Panel.OnUi(() => click.Invoke(reboot, new object[] { null }));
+            Assert.Equal(before + 1, PanelStub.PanelDevice.PowerStateRequests);
         }
     }
 }

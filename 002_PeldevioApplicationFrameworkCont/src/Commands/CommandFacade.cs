@@ -269,6 +269,11 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
             }
         }
 
+        internal IUndoManager UndoManager
+        {
+            get { return ServiceContainerCF.GetServiceSafe<IUndoManager>(); }
+        }
+
         internal IUndoService UndoService
         {
             // Null when the undo manager is missing or does not implement IUndoService.

@@ -62,11 +62,11 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 			{
 				// Indexer grouping is checked first, so a name that contains both '.' and '/' is
 				// grouped by its indexer path when expression support is on.
-				if (HasStructuredTagExpressionsSupport && IndexerHierarchyParser.ContainsAncestor(bindingSourceDescription))
+				if (HasStructuredTagExpressionsSupport && IndexerHierarchyParser.HasAncestor(bindingSourceDescription))
 				{
 					AddIndexHierarchy(bindingSourceDescription, cache);
 				}
-				else if (HasStructuredTagVisualizationSupport && StructuredTagHierarchyParser.ContainsAncestor(bindingSourceDescription))
+				else if (HasStructuredTagVisualizationSupport && StructuredTagHierarchyParser.HasAncestor(bindingSourceDescription))
 				{
 					AddStructuredTagHierarchy(bindingSourceDescription, cache, bindingSourceDescriptionViewModels);
 				}
@@ -84,7 +84,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 		private void AddIndexHierarchy(BindingSourceDescription bindingSourceDescription, HierarchicalBindingSourceDescriptionViewModelCache cache)
 		{
 			HierarchicalBindingSourceDescriptionViewModel parent;
-			string parentPath = IndexerHierarchyParser.GetParentPath(bindingSourceDescription);
+			string parentPath = IndexerHierarchyParser.GetAncestorPath(bindingSourceDescription);
 			parent = cache.GetOrNull(parentPath);
 			// When the parent path is not in the cache yet, the item is created with a null
 			// parent; it is not added to the top-level list, so it does not appear in the tree.
@@ -97,8 +97,8 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 			string path;
 			string[] deconstructedAncestors;
 
-			string parentPath = StructuredTagHierarchyParser.GetParentPath(bindingSourceDescription);
-			deconstructedAncestors = StructuredTagHierarchyParser.GetDeconstructedAncestors(bindingSourceDescription).ToArray();
+			string parentPath = StructuredTagHierarchyParser.GetAncestorPath(bindingSourceDescription);
+			deconstructedAncestors = StructuredTagHierarchyParser.EnumerateParents(bindingSourceDescription).ToArray();
 			parent = cache.GetOrNull(parentPath);
 
 			// Builds one node per ancestor prefix, e.g. ancestors "A", "B" give the paths "A" and
@@ -115,7 +115,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 				// deeper ancestors look up their parent from the prefix path.
 				if (i > 0)
 				{
-					parent = cache.GetOrNull(StructuredTagHierarchyParser.GetParentPath(path));
+					parent = cache.GetOrNull(StructuredTagHierarchyParser.GetAncestorPath(path));
 				}
 
 				parent = cache.Create(path, deconstructedAncestors[i], parent);
@@ -135,7 +135,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 			Assert.IsNotNull(bindingSourceDescriptions, "bindingSourceDescriptions is null");
 			// Unlike tree building, this ignores whether structured tags are enabled, so it can
 			// report true while the tree comes out flat.
-			return bindingSourceDescriptions.Any(d => IndexerHierarchyParser.ContainsAncestor(d) || StructuredTagHierarchyParser.ContainsAncestor(d));
+			return bindingSourceDescriptions.Any(d => IndexerHierarchyParser.HasAncestor(d) || StructuredTagHierarchyParser.HasAncestor(d));
 		}
 
 		private static readonly HierarchyParser IndexerHierarchyParser = new HierarchyParser('.');

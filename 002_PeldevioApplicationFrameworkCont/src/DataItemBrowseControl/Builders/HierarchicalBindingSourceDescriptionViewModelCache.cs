@@ -53,6 +53,14 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
             return viewModel;
         }
 
+        /// <summary>
+        /// Like Get, but an empty name gives null too.
+        /// </summary>
+        public HierarchicalBindingSourceDescriptionViewModel GetOrNull(string name)
+        {
+            return string.IsNullOrEmpty(name) ? null : Get(name);
+        }
+
         public bool Contains(string name)
         {
             return viewModels.ContainsKey(name);

@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
 			base.Apply();
 			// Opening a parent undo unit before the three SetProperty calls groups the margin and
 			// both alignments into one undo step; it is closed only after the last SetProperty.
-			Interfaces.IParentUndoUnit parentUndoUnit = CommandFacade.Instance.UndoRedoManager.OpenParentUndo("Margin change");
+			Interfaces.IParentUndoUnit parentUndoUnit = CommandFacade.Instance.UndoManager.OpenParentUndo("Margin change");
 			Thickness thickness;
 			try
 			{
@@ -38,7 +38,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
 			CommandFacade.Instance.SetProperty("TextMargin", thickness);
 			CommandFacade.Instance.SetProperty("VerticalAlignment", m_VerticalAlignmentComboBox.SelectedValue);
 			CommandFacade.Instance.SetProperty("HorizontalAlignment", m_HorizontalAlignmentComboBox.SelectedValue);
-			CommandFacade.Instance.UndoRedoManager.CloseParentUndo(parentUndoUnit);
+			CommandFacade.Instance.UndoManager.CloseParentUndo(parentUndoUnit);
 		}
 	}
 }

@@ -1,8 +1,11 @@
 namespace Core.Api.Service
 {
-    /// <summary>Tells which properties of a designer element can take dynamics.</summary>
+    /// <summary>Adapts designer elements for editing and tells which of their properties can take dynamics.</summary>
     public interface IElementAdapterService
     {
         bool SupportsDynamics(object element, string propertyName);
+
+        /// <summary>Creates the adapter that edits the element's properties in the designer; false when the element has none.</summary>
+        bool TryCreateAdapter(object element, out object adapter);
     }
 }

@@ -7,7 +7,7 @@ namespace Core.Api.Service
     /// <summary>The property binder of WPF objects: it binds dependency properties.</summary>
     public interface IPropertyBinderWpf : IPropertyBinder
     {
-        BindingExpressionBase GetBinding(DependencyObject target, DependencyProperty property);
+        BindingExpressionBase GetBinding(object target, DependencyProperty property);
 
         string GetBoundDataItemName(DependencyObject target, DependencyProperty property);
 

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using System.Linq.Expressions;
+using Peldevio.ApplicationFramework.Common.Data;
+
+namespace Peldevio.ApplicationFramework.Common
+{
+    /// <summary>Base of the plain data objects that notify their property changes.</summary>
+    public abstract class NotifyPropertyChangedCF : INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void OnPropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        protected void FirePropertyChanged(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
+        protected void FirePropertyChanged<T>(Expression<Func<T>> property)
+        {
+            OnPropertyChanged(NotifyPropertyChangedHelper.GetPropertyName(property));
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.ComponentModel;
+using System.Linq.Expressions;
+using Peldevio.ApplicationFramework.Common.Data;
+
+namespace Peldevio.ApplicationFramework.Common.Utilities.PropertyChangeHelpers
+{
+    /// <summary>Raises PropertyChanged on behalf of a control that can't derive from a notifying base.</summary>
+    public class NotifyPropertyChangedHelperCF
+    {
+        private readonly object m_Sender;
+
+        public NotifyPropertyChangedHelperCF(object sender)
+        {
+            m_Sender = sender;
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public void FirePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+                handler(m_Sender, new PropertyChangedEventArgs(propertyName));
+        }
+
+        public void FirePropertyChanged<T>(Expression<Func<T>> property)
+        {
+            FirePropertyChanged(NotifyPropertyChangedHelper.GetPropertyName(property));
+        }
+    }
+}
