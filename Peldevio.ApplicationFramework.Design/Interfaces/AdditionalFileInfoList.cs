@@ -4,5 +4,13 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public class AdditionalFileInfoList : List<IAdditionalFileInfo>
     {
+        public AdditionalFileInfoList()
+        {
+        }
+
+        public AdditionalFileInfoList(IEnumerable<IAdditionalFileInfo> files)
+            : base(files)
+        {
+        }
     }
 }

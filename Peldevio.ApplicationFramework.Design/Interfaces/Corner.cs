@@ -2,7 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum Corner
     {
-        None,
         TopLeft,
         TopRight,
         BottomLeft,

@@ -2,9 +2,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum DependencyPropertyValueSourceCF
     {
-        Unknown,
         Default,
-        Inherited,
-        Local
+        Inherited
     }
 }

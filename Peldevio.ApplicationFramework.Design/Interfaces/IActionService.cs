@@ -1,4 +1,5 @@
 using Core.Api.Actions.Interfaces;
+using Core.Api.Service;
 using Core.Controls.Api.Actions.Interfaces;
 using System.Collections.Generic;
 using System;
@@ -10,6 +11,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         IAction NoneAction { get; }
         IEnumerable<IActionInfo> RecentActions { get; }
         event EventHandler ActionChanged;
+        void AddActionType(Type actionType);
+        void SetActionList(object component, ActionList actionList);
         IAction CreateAction(string actionName);
         IAction CreateAction(string actionName, string eventName);
         IActionEditor CreateActionEditor(string actionName);

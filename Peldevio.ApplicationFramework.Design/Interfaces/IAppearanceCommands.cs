@@ -13,10 +13,10 @@ namespace Peldevio.ApplicationFramework.Interfaces
         IFontInfo DefaultFontInfo { get; set; }
         List<IFillInfo> FillInfoList { get; }
         List<IAppearanceAdapter> GetSelectedAppearanceAdapters();
-        T GetDefaultInfo<T>() where T : class, IAppearanceInfo;
-        T GetInfo<T>(string propertyName) where T : class, IAppearanceInfo;
-        void ApplyDefaultInfo<T>(T info) where T : class, IAppearanceInfo;
-        void ApplyInfo<T>(string propertyName, T info) where T : class, IAppearanceInfo;
+        T GetDefaultInfo<T>() where T : IAppearanceInfo;
+        T GetInfo<T>(string propertyName) where T : IAppearanceInfo;
+        void ApplyDefaultInfo<T>(T info) where T : IAppearanceInfo;
+        void ApplyInfo<T>(string propertyName, T info) where T : IAppearanceInfo;
         void CommitAppearance(string undoText);
         void RevertAppearance();
         void IncreaseFontSize();

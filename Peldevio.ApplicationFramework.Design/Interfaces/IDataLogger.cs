@@ -4,6 +4,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IDataLogger
     {
+        string Name { get; }
         IEnumerable<ILogItem> LogItems { get; }
     }
 }

@@ -6,6 +6,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         string ID { get; }
         string Name { get; }
+        IEnumerable<IDataItemBase> DataItemBases { get; }
         DataSourceType DataSourceType { get; }
         IControllerDataSource DataSource { get; }
         IEnumerable<object> PollGroups { get; }

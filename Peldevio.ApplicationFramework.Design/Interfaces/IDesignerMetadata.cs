@@ -7,5 +7,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// <summary>How the designer of a project item type shows itself.</summary>
         Type DesignerType { get; }
         bool AlwaysHidden { get; }
+        bool AllowMultiple { get; }
     }
 }

@@ -1,12 +1,13 @@
+using System;
+
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IExpression
+    public interface IExpression : ICloneable, IProtectableItem, IPublic
     {
         string Name { get; }
         string Group { get; }
         string Description { get; set; }
         string Script { get; set; }
-        object Clone();
         IExpression CloneToCurrentProject();
     }
 }

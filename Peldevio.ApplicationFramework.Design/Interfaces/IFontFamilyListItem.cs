@@ -5,5 +5,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public interface IFontFamilyListItem
     {
         FontFamily FontFamily { get; }
+        string DisplayName { get; }
     }
 }

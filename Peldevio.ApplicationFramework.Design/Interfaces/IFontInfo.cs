@@ -10,5 +10,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
         bool Italic { get; set; }
         bool Underline { get; set; }
         IBrushInfo BrushInfo { get; }
+        void Apply();
     }
 }

@@ -6,7 +6,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IGlobalDataItem : IGlobalDataItemBase
     {
-        string Name { get; }
+        string FullName { get; }
         BEDATATYPE DataType { get; }
         string DataTypeFriendlyName { get; set; }
         string GlobalDataTypeFriendlyName { get; set; }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IGlobalDataItemBase
+    public interface IGlobalDataItemBase : IDataItemBase
     {
         BEDATATYPE GlobalDataTypeOrDataTypeIfDefault { get; }
         IEnumerable<IDataItem> DataItems { get; }

@@ -4,7 +4,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IGroupAppearanceAdapter : IAppearanceAdapter
     {
-        IEnumerable<T> GetAppearanceInfos<T>() where T : class, IAppearanceInfo;
+        IEnumerable<T> GetAppearanceInfos<T>() where T : IAppearanceInfo;
         void SetAppearanceInfos(List<IAppearanceInfo> appearanceInfos);
     }
 }

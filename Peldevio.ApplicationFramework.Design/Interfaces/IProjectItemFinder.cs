@@ -7,5 +7,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         IProjectItem GetProjectItem(string name);
         IList<IProjectItem> GetProjectItems(Type type);
+        IList<IProjectItem> GetProjectItems(Func<IProjectItem, bool> filter);
     }
 }

@@ -7,6 +7,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         string Xaml { get; set; }
         void ApplyAdornersOnSelectedElements();
+        IScreenRootDesigner RootDesigner { get; }
+        void AddElements(IList<FrameworkElement> elements);
         void RemoveElements(IList<FrameworkElement> elements);
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel.Design;
 using System.Windows;
 
 namespace Peldevio.ApplicationFramework.Interfaces
@@ -10,6 +11,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         IEnumerable<FrameworkElement> Elements { get; }
         FrameworkElement FindElementByName(string name);
         void Select(ICollection<FrameworkElement> elements);
+        void Select(ICollection<FrameworkElement> elements, SelectionTypes selectionType);
         void SelectOneElement();
         void ClearSelection();
     }

@@ -1,3 +1,4 @@
+using Core.Api.Service;
 using System.Windows;
 
 namespace Peldevio.ApplicationFramework.Interfaces
@@ -6,6 +7,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         bool IsPC { get; }
         bool IsHeadless { get; }
+        bool IsKeyPanel { get; }
         PanelTypeGroup PanelTypeGroup { get; }
         Size ScreenSize { get; }
         IScreenRotation ScreenRotation { get; set; }

@@ -4,7 +4,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         None,
         OK,
-        Cancel,
         Yes,
         No,
         Ok = OK

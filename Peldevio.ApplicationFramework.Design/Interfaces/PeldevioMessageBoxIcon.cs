@@ -2,7 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum PeldevioMessageBoxIcon
     {
-        None,
         Error,
         Hand,
         Stop,

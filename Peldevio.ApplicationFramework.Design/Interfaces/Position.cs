@@ -3,8 +3,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public enum Position
     {
         Left,
-        Top,
-        Right,
         Bottom
     }
 }

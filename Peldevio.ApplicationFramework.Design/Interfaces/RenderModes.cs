@@ -4,7 +4,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         Screen,
         Edit,
-        Foreground,
-        Background
+        Foreground
     }
 }

@@ -2,8 +2,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum VisibilityModes
     {
-        Visible,
-        Hidden,
-        Disabled
+        Visible
     }
 }

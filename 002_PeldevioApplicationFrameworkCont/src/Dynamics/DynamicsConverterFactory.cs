@@ -29,6 +29,11 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
         private readonly ILazy<IFeatureSecurityServiceIde> _featureSecurityService;
         private readonly ILazy<IProjectManager> _projectManager;
 
+        private DynamicsConverterFactory()
+            : this(ServiceContainerCF.GetServiceLazy<IFeatureSecurityServiceIde>(), ServiceContainerCF.GetServiceLazy<IProjectManager>())
+        {
+        }
+
         private DynamicsConverterFactory(
             ILazy<IFeatureSecurityServiceIde> featureSecurityService,
             ILazy<IProjectManager> projectManager)

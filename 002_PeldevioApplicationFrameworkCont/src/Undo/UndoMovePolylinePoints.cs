@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Shapes;
 using Peldevio.ApplicationFramework.Controls.Layout;
-using Peldevio.Core.Component.Api.Design;
+using Core.Component.Api.Design;
 
 namespace Peldevio.ApplicationFramework.Controls.Undo
 {

@@ -19,6 +19,7 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         private string m_ToolTipDescription;
         private string m_FontIcon;
         private string m_FontIconVariation;
+        private FontFamily m_FontFamily;
 
         public event EventHandler CanExecuteChanged;
 
@@ -69,6 +70,13 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         {
             get { return m_FontIcon; }
             set { SetAndFirePropertyChanged("FontIcon", ref m_FontIcon, value); }
+        }
+
+        /// <summary>The icon font that FontIcon is a glyph of.</summary>
+        public FontFamily FontFamily
+        {
+            get { return m_FontFamily; }
+            set { SetAndFirePropertyChanged("FontFamily", ref m_FontFamily, value); }
         }
 
         public string FontIconVariation

@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Common.Commands
             return m_CanExecute == null || m_CanExecute();
         }
 
-        public void Execute(object parameter)
+        public virtual void Execute(object parameter)
         {
             m_Execute();
         }

@@ -1,20 +1,23 @@
 using System;
-using Peldevio.ApplicationFramework.Common.ViewModels;
+using System.ComponentModel;
 
 namespace Peldevio.ApplicationFramework.Common.Commands
 {
-    /// <summary>A command of a LocalViewModel: asked again whether it can run when the view model changes.</summary>
+    /// <summary>
+    /// A command of a view model (or a notifying control): asked again whether it can run each time a
+    /// property of its containing view model changes, instead of on every input event.
+    /// </summary>
     public class LocalDelegateCommand : CommandBase
     {
         private readonly Action m_Execute;
         private readonly Func<bool> m_CanExecute;
 
-        public LocalDelegateCommand(LocalViewModel containingViewModel, Action execute)
+        public LocalDelegateCommand(INotifyPropertyChanged containingViewModel, Action execute)
             : this(containingViewModel, execute, null)
         {
         }
 
-        public LocalDelegateCommand(LocalViewModel containingViewModel, Action execute, Func<bool> canExecute)
+        public LocalDelegateCommand(INotifyPropertyChanged containingViewModel, Action execute, Func<bool> canExecute)
         {
             if (containingViewModel == null)
                 throw new ArgumentNullException("containingViewModel");
@@ -22,7 +25,7 @@ namespace Peldevio.ApplicationFramework.Common.Commands
                 throw new ArgumentNullException("execute");
             m_Execute = execute;
             m_CanExecute = canExecute;
-            containingViewModel.RegisterCommand(this);
+            containingViewModel.PropertyChanged += OnContainingViewModelPropertyChanged;
         }
 
         protected override bool CanExecute(object parameter)
@@ -34,20 +37,25 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         {
             m_Execute();
         }
+
+        private void OnContainingViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            FireCanExecuteChanged();
+        }
     }
 
-    /// <summary>A command of a LocalViewModel taking a parameter of type T.</summary>
+    /// <summary>A local command taking a parameter of type T.</summary>
     public class LocalDelegateCommand<T> : CommandBase
     {
         private readonly Action<T> m_Execute;
         private readonly Func<T, bool> m_CanExecute;
 
-        public LocalDelegateCommand(LocalViewModel containingViewModel, Action<T> execute)
+        public LocalDelegateCommand(INotifyPropertyChanged containingViewModel, Action<T> execute)
             : this(containingViewModel, execute, null)
         {
         }
 
-        public LocalDelegateCommand(LocalViewModel containingViewModel, Action<T> execute, Func<T, bool> canExecute)
+        public LocalDelegateCommand(INotifyPropertyChanged containingViewModel, Action<T> execute, Func<T, bool> canExecute)
         {
             if (containingViewModel == null)
                 throw new ArgumentNullException("containingViewModel");
@@ -55,7 +63,7 @@ namespace Peldevio.ApplicationFramework.Common.Commands
                 throw new ArgumentNullException("execute");
             m_Execute = execute;
             m_CanExecute = canExecute;
-            containingViewModel.RegisterCommand(this);
+            containingViewModel.PropertyChanged += OnContainingViewModelPropertyChanged;
         }
 
         protected override bool CanExecute(object parameter)
@@ -66,6 +74,11 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         protected override void Execute(object parameter)
         {
             m_Execute(CommandParameter.Convert<T>(parameter));
+        }
+
+        private void OnContainingViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            FireCanExecuteChanged();
         }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Windows.Input;
-using Peldevio.ApplicationFramework.Common.ViewModels;
+using System.ComponentModel;
 
 namespace Peldevio.ApplicationFramework.Common.Commands
 {
@@ -13,8 +13,13 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         private readonly Action<T> m_Preview;
         private readonly Action m_CancelPreview;
 
-        public PreviewLocalDelegateCommand(LocalViewModel containingViewModel, Action<T> execute, Action<T> preview, Action cancelPreview)
-            : base(containingViewModel, execute)
+        public PreviewLocalDelegateCommand(INotifyPropertyChanged containingViewModel, Action<T> execute, Action<T> preview, Action cancelPreview)
+            : this(containingViewModel, execute, null, preview, cancelPreview)
+        {
+        }
+
+        public PreviewLocalDelegateCommand(INotifyPropertyChanged containingViewModel, Action<T> execute, Func<T, bool> canExecute, Action<T> preview, Action cancelPreview)
+            : base(containingViewModel, execute, canExecute)
         {
             m_Preview = preview;
             m_CancelPreview = cancelPreview;

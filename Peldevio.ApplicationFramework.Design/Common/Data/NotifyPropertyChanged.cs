@@ -9,12 +9,6 @@ namespace Peldevio.ApplicationFramework.Common.Data
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        /// <summary>The name of the property that the expression (() => Property) reads.</summary>
-        public static string GetPropertyName<T>(Expression<Func<T>> property)
-        {
-            return NotifyPropertyChangedHelper.GetPropertyName(property);
-        }
-
         protected virtual void OnPropertyChanged(PropertyChangedEventArgs e)
         {
             PropertyChangedEventHandler handler = PropertyChanged;
@@ -30,13 +24,13 @@ namespace Peldevio.ApplicationFramework.Common.Data
         /// <summary>Raises PropertyChanged for the property the expression reads; an expression that reads no single property raises it for all of them.</summary>
         protected void FirePropertyChanged<T>(Expression<Func<T>> property)
         {
-            FirePropertyChanged(GetPropertyName(property) ?? string.Empty);
+            FirePropertyChanged(NotifyPropertyChangedHelper.GetPropertyName(property) ?? string.Empty);
         }
 
         /// <summary>Stores the value and raises PropertyChanged when it differs from the field; true if it did.</summary>
         protected bool SetAndFirePropertyChanged<T>(Expression<Func<T>> property, ref T field, T value)
         {
-            return SetAndFirePropertyChanged(GetPropertyName(property), ref field, value);
+            return SetAndFirePropertyChanged(NotifyPropertyChangedHelper.GetPropertyName(property), ref field, value);
         }
 
         protected bool SetAndFirePropertyChanged<T>(string propertyName, ref T field, T value)

@@ -3,9 +3,8 @@ using System.Windows;
 
 namespace Peldevio.ApplicationFramework.Interfaces.WindowManagement
 {
-    public interface IWindowServiceIde
+    public interface IWindowServiceIde : IWindowService
     {
-        Window MainWindow { get; }
         IEnumerable<IToolWindow> ToolWindows { get; }
         void ChildWindowOpened(object childWindow);
         void ChildWindowClosed(object childWindow);

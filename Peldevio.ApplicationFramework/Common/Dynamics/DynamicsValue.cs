@@ -5,7 +5,7 @@ using Peldevio.ApplicationFramework.Interfaces;
 namespace Peldevio.ApplicationFramework.Common.Dynamics
 {
     /// <summary>Reads the value a converter is given (a VariantValue or a plain value) as a number.</summary>
-    internal static class DynamicsValue
+    public static class DynamicsValue
     {
         public static bool TryGetNumber(object value, out double number)
         {

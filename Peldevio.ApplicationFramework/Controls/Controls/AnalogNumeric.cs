@@ -26,6 +26,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public AnalogNumeric()
         {
             MaxValue = 100;
+            TextHorizontalAlignment = "Center";
         }
 
         public AnalogNumericDisplayFormat DisplayFormat

@@ -6,10 +6,10 @@ using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
-    /// A bar inside IndicatorMargin filled in IndicatorColor in proportion to Value between Minimum and Maximum (from the
-    /// left when horizontal, from the bottom when vertical). With ScaleVisible it draws MajorTickCount major ticks
-    /// (inside MajorScaleMarginSecond) with their values (inside TextScaleMargin, in Foreground) and MinorTickCount
-    /// minor ticks between each two (inside MinorScaleMarginSecond), in ScaleColor.
+    /// A bar (in Background) inside IndicatorMargin filled in IndicatorColor in proportion to Value between Minimum and
+    /// Maximum (from the left when horizontal, from the bottom when vertical). With ScaleVisible it draws MajorTickCount
+    /// major ticks (inside MajorScaleMarginSecond) with their values (inside TextScaleMargin, in Foreground) and
+    /// MinorTickCount minor ticks between each two (inside MinorScaleMarginSecond), in ScaleColor.
     /// </summary>
     public class LinearMeterCF : BaseObject
     {
@@ -143,10 +143,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public override void Draw(Graphics graphics)
         {
-            Rectangle bounds = Bounds;
-            DrawEffect(graphics, bounds);
+            Rectangle bounds = Bounds, bar = Deflate(m_IndicatorMargin, bounds);
+            DrawEffect(graphics, bar);
             if (m_Background != null)
-                m_Background.Fill(graphics, bounds);
+                m_Background.Fill(graphics, bar);
             Rectangle indicator = IndicatorBounds;
             if (m_IndicatorColor != null && indicator.Width > 0 && indicator.Height > 0)
                 m_IndicatorColor.Fill(graphics, indicator);

@@ -54,9 +54,14 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
                 return new SolidBrush(StartColor);
             if (FillDirection == FillDirection.Radial)
             {
-                GraphicsPath path = new GraphicsPath();
-                path.AddEllipse(bounds);
-                return new PathGradientBrush(path) { CenterColor = StartColor, SurroundColors = new[] { EndColor } };
+                // A unit circle stretched over the bounds: libgdiplus blends a long ellipse only around its centre.
+                using (GraphicsPath path = new GraphicsPath())
+                {
+                    path.AddEllipse(0, 0, 1, 1);
+                    PathGradientBrush radial = new PathGradientBrush(path) { CenterColor = StartColor, SurroundColors = new[] { EndColor } };
+                    radial.Transform = new Matrix(bounds.Width, 0, 0, bounds.Height, bounds.X, bounds.Y);
+                    return radial;
+                }
             }
             // The rectangle is widened by a pixel so that the last row/column gets the end colour, not a wrapped start.
             Rectangle area = new Rectangle(bounds.X - 1, bounds.Y - 1, bounds.Width + 2, bounds.Height + 2);

@@ -1,0 +1,7 @@
+namespace Core.Api.Service
+{
+    public static class CharConstants
+    {
+        public const char period = '.';
+    }
+}

@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces.WindowManagement
+{
+    public interface IDocumentWindow
+    {
+        bool IsCurrentPaneScreenDesigner { get; }
+    }
+}
