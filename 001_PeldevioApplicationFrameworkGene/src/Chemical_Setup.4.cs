@@ -1,4 +1,5 @@
 using System;
+using Peldevio.ApplicationFramework.Tools.OpcClient;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
@@ -15,52 +16,42 @@ namespace Peldevio.ApplicationFramework.Generated
 
         // Each button steps its chemical's status as Chemical_Setup2 does for chemicals 7-12:
         // below 1 (Manual) it rises by one to Auto, otherwise it drops back to 0.
+        private static void StepStatus(GlobalDataItem status)
+        {
+            if (status.Value < 1)
+                status.Value = status.Value + 1;
+            else
+                status.Value = 0;
+        }
+
         private void btnChem1_Click(object sender, EventArgs e)
         {
-            if (Globals.Tags.RT_Chem1Status.Value < 1)
-                Globals.Tags.RT_Chem1Status.Value = Globals.Tags.RT_Chem1Status.Value + 1;
-            else
-                Globals.Tags.RT_Chem1Status.Value = 0;
+            StepStatus(Globals.Tags.RT_Chem1Status);
         }
 
         private void btnChem2_Click(object sender, EventArgs e)
         {
-            if (Globals.Tags.RT_Chem2Status.Value < 1)
-                Globals.Tags.RT_Chem2Status.Value = Globals.Tags.RT_Chem2Status.Value + 1;
-            else
-                Globals.Tags.RT_Chem2Status.Value = 0;
+            StepStatus(Globals.Tags.RT_Chem2Status);
         }
 
         private void btnChem3_Click(object sender, EventArgs e)
         {
-            if (Globals.Tags.RT_Chem3Status.Value < 1)
-                Globals.Tags.RT_Chem3Status.Value = Globals.Tags.RT_Chem3Status.Value + 1;
-            else
-                Globals.Tags.RT_Chem3Status.Value = 0;
+            StepStatus(Globals.Tags.RT_Chem3Status);
         }
 
         private void btnChem4_Click(object sender, EventArgs e)
         {
-            if (Globals.Tags.RT_Chem4Status.Value < 1)
-                Globals.Tags.RT_Chem4Status.Value = Globals.Tags.RT_Chem4Status.Value + 1;
-            else
-                Globals.Tags.RT_Chem4Status.Value = 0;
+            StepStatus(Globals.Tags.RT_Chem4Status);
         }
 
         private void btnChem5_Click(object sender, EventArgs e)
         {
-            if (Globals.Tags.RT_Chem5Status.Value < 1)
-                Globals.Tags.RT_Chem5Status.Value = Globals.Tags.RT_Chem5Status.Value + 1;
-            else
-                Globals.Tags.RT_Chem5Status.Value = 0;
+            StepStatus(Globals.Tags.RT_Chem5Status);
         }
 
         private void btnChem6_Click(object sender, EventArgs e)
         {
-            if (Globals.Tags.RT_Chem6Status.Value < 1)
-                Globals.Tags.RT_Chem6Status.Value = Globals.Tags.RT_Chem6Status.Value + 1;
-            else
-                Globals.Tags.RT_Chem6Status.Value = 0;
+            StepStatus(Globals.Tags.RT_Chem6Status);
         }
     }
 }

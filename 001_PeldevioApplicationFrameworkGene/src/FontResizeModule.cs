@@ -54,26 +54,13 @@ namespace Peldevio.ApplicationFramework.Generated
             if (string.IsNullOrEmpty(shown))
                 return size;
             for (; size > 1; size--)
-                using (Font font = CreateFont(text, size))
+                using (Font font = FontObject.CreateFont(text.FontFamily, size, text.Bold))
                 {
                     SizeF needed = text.WordWrap ? graphics.MeasureString(shown, font, text.Width) : graphics.MeasureString(shown, font);
                     if (needed.Width <= text.Width && needed.Height <= text.Height)
                         break;
                 }
             return size;
-        }
-
-        private static Font CreateFont(TextBase text, int size)
-        {
-            FontStyle style = text.Bold ? FontStyle.Bold : FontStyle.Regular;
-            try
-            {
-                return new Font(string.IsNullOrEmpty(text.FontFamily) ? "Arial" : text.FontFamily, size, style, GraphicsUnit.Pixel);
-            }
-            catch (System.ArgumentException)
-            {
-                return new Font(System.Drawing.FontFamily.GenericSansSerif, size, style, GraphicsUnit.Pixel);
-            }
         }
     }
 }

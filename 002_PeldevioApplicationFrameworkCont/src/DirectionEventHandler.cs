@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Interfaces.UIConfigYard;
 
 namespace Peldevio.ApplicationFramework.Controls
 {

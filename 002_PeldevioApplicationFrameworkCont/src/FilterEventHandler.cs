@@ -1,5 +1,4 @@
 using System.Windows;
-using Peldevio.ApplicationFramework.Interfaces.UIConfigYard;
 
 namespace Peldevio.ApplicationFramework.Controls
 {

@@ -14,6 +14,10 @@ namespace Peldevio.ApplicationFramework.Interfaces
         void AddActionType(Type actionType);
         void SetActionList(object component, ActionList actionList);
         IAction CreateAction(string actionName);
+        IMultiAction CreateMultiAction();
+        IConditionAction CreateConditionAction();
+        IEnumerable<IActionTemplate> GetActionTemplates(object component);
+        bool ApplyActionTemplate(object component, IActionTemplate actionTemplate, ActionList actions);
         IAction CreateAction(string actionName, string eventName);
         IActionEditor CreateActionEditor(string actionName);
         IActionInfo GetActionInfo(string actionName);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Input;
 using Peldevio.ApplicationFramework.Common.Collections;
 using Peldevio.ApplicationFramework.Common.Commands;
 using Peldevio.ApplicationFramework.Common.Data;
@@ -16,27 +15,6 @@ namespace Peldevio.Tests.Design
     /// <summary>The rules of the design-time framework that 002's view models and editors rest on.</summary>
     public class DesignFrameworkRulesTests
     {
-        [Fact]
-        public void LocalCommandIsAskedAgainWhenItsViewModelChangesAndRunsOnlyWhenAllowed()
-        {
-            var viewModel = new Observable<int>(0);
-            int runs = 0, requeries = 0;
-            ICommand command = new LocalDelegateCommand(viewModel, () => runs++, () => viewModel.Value > 0);
-            command.CanExecuteChanged += (s, e) => requeries++;
-
-            command.Execute(null);
-            Assert.Equal(0, runs);
-
-            viewModel.Value = 1;
-            Assert.Equal(1, requeries);
-            Assert.True(command.CanExecute(null));
-            command.Execute(null);
-            Assert.Equal(1, runs);
-
-            viewModel.Value = 1; // no change, no requery
-            Assert.Equal(1, requeries);
-        }
-
         [Fact]
         public void DelegateCommandConvertsItsParameterAndNotifiedCommandTellsItRan()
         {

@@ -18,6 +18,11 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
     /// </remarks>
     public class CommandFacade
     {
+        /// <summary>
+        /// The sign between a property name and its value in a property text; an undo description shows the name without it.
+        /// </summary>
+        public const string PropertyEquals = "=";
+
         private static CommandFacade _instance;
         private IProjectManager _projectService;
         private ScreenEditorOptions _screenEditorOption;

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using Peldevio.ApplicationFramework.Common.Commands.Interfaces;
 using Peldevio.ApplicationFramework.Controls.Expressions;
 
 namespace Peldevio.ApplicationFramework.Controls.DataGrids

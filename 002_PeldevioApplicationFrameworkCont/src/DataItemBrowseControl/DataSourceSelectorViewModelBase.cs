@@ -816,6 +816,32 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
         }
 
         /// <summary>
+        ///     Binds to the given description; without one (the text names no listed item), the text
+        ///     is added as a new item of the default data source and bound once the add completes.
+        /// </summary>
+        /// <param name="description">The description, or null.</param>
+        private void CommitBindingSourceDescription(BindingSourceDescription description)
+        {
+            if (description != null)
+            {
+                this.BindIfSupported(description);
+                return;
+            }
+
+            if (!this.CanAdd())
+            {
+                this.ApplyReset(false);
+                return;
+            }
+
+            this.UpdateDropDownDataSources();
+            var defaultSource = this.DropDownViewModel.DataSources.First(dataSource => dataSource.IsDefault);
+
+            this.RefreshBindingsAsync(this.Text, defaultSource)
+                .ContinueWith(this.OnRefreshBindingsComplete, TaskScheduler.FromCurrentSynchronizationContext());
+        }
+
+        /// <summary>
         ///     Binds to the given description if it is supported by the targets, otherwise
         ///     updates the selection from the primary target.
         /// </summary>

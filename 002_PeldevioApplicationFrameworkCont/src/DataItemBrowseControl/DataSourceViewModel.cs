@@ -400,7 +400,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
             ? Task.FromResult(Enumerable.Empty<BindingSourceDescriptionViewModelBase>())
             : buildListTask.ContinueWith(tl => this.representationBuilder.BuildTreeAsync(this.dataSource.Items)).Unwrap();
 
-            Action finishFor = () =>
+            System.Action finishFor = () =>
             {
                 string hierarchicalName = null;
 
@@ -481,7 +481,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
                 this.BindingSourceDescriptions.FirstOrDefault(item => item == this.SelectedHierarchicalBindingSourceDescription);
         }
 
-        private void OnHierarchicalBindingSourceDescriptionsFilter(object sender, FilterEventArgs e)
+        private void OnHierarchicalBindingSourceDescriptionsFilter(object sender, System.Windows.Data.FilterEventArgs e)
         {
             // Null or whitespace filter text accepts every item; items that are not hierarchical
             // view models keep the default Accepted value.

@@ -1,5 +1,4 @@
 using System;
-using Peldevio.ApplicationFramework.Controls.AlarmViewer;
 
 namespace Peldevio.ApplicationFramework.Controls.Designer
 {

@@ -1,6 +1,4 @@
 using System;
-using Peldevio.ApplicationFramework.Controls.Button;
-using Peldevio.ApplicationFramework.Controls.ScrollBar;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Controls.Designer

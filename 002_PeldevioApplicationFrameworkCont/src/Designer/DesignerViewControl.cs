@@ -1224,8 +1224,7 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
             if (IsDisposed)
                 return;
 
-            // This calls the parameterless EnableDisableButtons overload, which is defined in the
-            // designer partial and not in the part shown here.
+            // The buttons follow the newly focused view.
             EnableDisableButtons();
             SelectItems();
         }
@@ -1582,6 +1581,14 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
             _addButton.Enabled = false;
             _showSelectionButton.Enabled = false;
             _syncButton.Enabled = false;
+        }
+
+        /// <summary>
+        /// Enables the buttons while the focused view is a grid view that they act on.
+        /// </summary>
+        public void EnableDisableButtons()
+        {
+            EnableDisableButtons(GridView != null);
         }
 
         /// <summary>

@@ -10,5 +10,6 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
     /// </summary>
     DesignerDescription,
     DesignerTabControl,
+    SettingsPanel,
   }
 }

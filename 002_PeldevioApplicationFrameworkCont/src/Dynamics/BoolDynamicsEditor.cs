@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Controls.Commands;
-using Peldevio.ApplicationFramework.Controls.Base.Dynamics;
 
 namespace Peldevio.ApplicationFramework.Controls.Dynamics
 {

@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Common.Resources;
 using Peldevio.ApplicationFramework.Interfaces;
 using System.ComponentModel;
 using System.Globalization;

@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Common.Resources;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Controls.Expressions;
 using Peldevio.ApplicationFramework.Interfaces;

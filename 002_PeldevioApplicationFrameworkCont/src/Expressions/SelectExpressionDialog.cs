@@ -2,7 +2,6 @@ using Core.Api.Service;
 using Core.Api.Utilities;
 using Peldevio.ApplicationFramework.Common.Dialogs;
 using Peldevio.ApplicationFramework.Controls.Expressions;
-using Peldevio.ApplicationFramework.Controls.Security.Controls;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Controls.Expressions

@@ -260,7 +260,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
          // through the data command facade.
          m_Bindings = new NonCommittingDataSourceSelectorViewModel(observer, () => "Values")
          {
-            ExpressionName = new ExpressionHelper().GetExpressionName(m_Target, ExpressionHelper.ExpressionSamples),
+            ExpressionName = new ExpressionHelper().GetExpressionName(m_Target, TargetPropertyName),
             DropDownWidth = 300
          };
 

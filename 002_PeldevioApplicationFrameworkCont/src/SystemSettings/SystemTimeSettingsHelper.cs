@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using Core.Api.Platform;
 using Core.Api.ProjectTarget;
 using Core.Api.Service;
-using Peldevio.ApplicationFramework.Controls.Settings;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Controls.SystemSettings

@@ -16,6 +16,11 @@ namespace Peldevio.ApplicationFramework.Controls.SystemSettings
         public string DisplayName { get; set; }
 
         /// <summary>
+        /// Gets sets the operating system's id of the timezone.
+        /// </summary>
+        public string OSId { get; set; }
+
+        /// <summary>
         /// Get sets whether the timezone supports Daylight Saving Time or not.
         /// </summary>
         public bool SupportsDaylightSavingTime { get; set; }       

@@ -1,7 +1,6 @@
 using System.Windows;
 using Core.Component.Api.Design;
 using log4net;
-using Peldevio.ApplicationFramework.Controls.Environment;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Controls.Undo

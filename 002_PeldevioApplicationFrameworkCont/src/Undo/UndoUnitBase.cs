@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Controls.Screen.Design;
 using Peldevio.ApplicationFramework.Interfaces;
 using System;
 using System.Collections;

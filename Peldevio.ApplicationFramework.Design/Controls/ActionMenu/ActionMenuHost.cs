@@ -5,9 +5,9 @@ namespace Peldevio.ApplicationFramework.Controls.ActionMenu
     /// <summary>The design-time action menu: groups of entries, each shown with its symbol.</summary>
     public class ActionMenuHost : Control
     {
-        private readonly ActionGroupList m_Groups = new ActionGroupList();
+        private readonly SortableBindingList<IActionGroup> m_Groups = new SortableBindingList<IActionGroup>();
 
-        public ActionGroupList Groups
+        public SortableBindingList<IActionGroup> Groups
         {
             get { return m_Groups; }
         }

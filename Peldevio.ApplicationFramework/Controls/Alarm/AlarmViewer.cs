@@ -23,7 +23,6 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
         private readonly FlowLayoutPanel m_Buttons = new FlowLayoutPanel();
         private readonly System.Windows.Forms.Button m_AcknowledgeAllButton = new System.Windows.Forms.Button();
         private readonly System.Windows.Forms.Button m_AcknowledgeSelectedButton = new System.Windows.Forms.Button();
-        private readonly System.Windows.Forms.Label m_SummaryRow = new System.Windows.Forms.Label();
         private AlarmServer m_AlarmServer;
         private AlarmEventFilter m_AlarmEventFilter = new AlarmEventFilter();
         private IColumnInfo[] m_VisibleColumns = new IColumnInfo[0];
@@ -47,10 +46,7 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
             m_AcknowledgeSelectedButton.Click += delegate { AcknowledgeSelected(); };
             m_Buttons.Controls.Add(m_AcknowledgeAllButton);
             m_Buttons.Controls.Add(m_AcknowledgeSelectedButton);
-            m_SummaryRow.Dock = DockStyle.Top;
-            m_SummaryRow.Visible = false;
             Controls.Add(m_List);
-            Controls.Add(m_SummaryRow);
             Controls.Add(m_Buttons);
             ButtonWidth = 150;
             ButtonHeight = 40;
@@ -145,12 +141,8 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
             set { m_List.TabStop = value; }
         }
 
-        /// <summary>Shows a row above the list with the number of events per state.</summary>
-        public bool SummaryRowVisible
-        {
-            get { return m_SummaryRow.Visible; }
-            set { m_SummaryRow.Visible = value; }
-        }
+        /// <summary>Whether a row with the number of events per state is offered (this viewer offers none).</summary>
+        public bool SummaryRowVisible { get; set; }
 
         public bool EnabledDynamicsValue
         {
@@ -212,7 +204,6 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
             foreach (AlarmEvent alarmEvent in m_AlarmEventFilter.Apply(events))
                 m_List.Items.Add(CreateRow(alarmEvent));
             m_List.EndUpdate();
-            m_SummaryRow.Text = Summary(events);
         }
 
         private ListViewItem CreateRow(AlarmEvent alarmEvent)
@@ -238,21 +229,6 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
                     : alarmEvent.State == AlarmState.Inactive ? group.InactiveForeColor : group.AcknowledgeForeColor;
             }
             return row;
-        }
-
-        private static string Summary(AlarmEvent[] events)
-        {
-            int active = 0, inactive = 0, acknowledged = 0;
-            foreach (AlarmEvent alarmEvent in events)
-            {
-                if (alarmEvent.State == AlarmState.Active)
-                    active++;
-                else if (alarmEvent.State == AlarmState.Inactive)
-                    inactive++;
-                else if (alarmEvent.State == AlarmState.Acknowledged)
-                    acknowledged++;
-            }
-            return string.Format("Active: {0}   Inactive: {1}   Acknowledged: {2}", active, inactive, acknowledged);
         }
 
         private void OnAlarmEventsChanged(object sender, EventArgs e)
@@ -289,8 +265,6 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
             m_List.Font = font;
             m_AcknowledgeAllButton.Font = buttonFont;
             m_AcknowledgeSelectedButton.Font = buttonFont;
-            m_SummaryRow.Font = font;
-            m_SummaryRow.Height = font.Height + 4;
         }
 
         public void BeginInit()

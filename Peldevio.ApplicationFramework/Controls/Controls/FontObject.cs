@@ -39,7 +39,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
         }
 
-        internal static Font CreateFont(string family, int sizePixels, bool bold)
+        public static Font CreateFont(string family, int sizePixels, bool bold)
         {
             FontStyle style = bold ? FontStyle.Bold : FontStyle.Regular;
             float size = System.Math.Max(1, sizePixels);

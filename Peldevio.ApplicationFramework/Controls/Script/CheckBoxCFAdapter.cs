@@ -1,4 +1,3 @@
-using System;
 using Peldevio.ApplicationFramework.Controls.Controls;
 
 namespace Peldevio.ApplicationFramework.Controls.Script
@@ -10,8 +9,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
 
         public CheckBoxCFAdapter(CheckBox adapted)
         {
-            if (adapted == null)
-                throw new ArgumentNullException("adapted");
             m_Adapted = adapted;
         }
 

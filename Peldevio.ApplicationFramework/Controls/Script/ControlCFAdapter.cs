@@ -15,8 +15,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
 
         public ControlCFAdapter(DrawablePrimitive adapted)
         {
-            if (adapted == null)
-                throw new ArgumentNullException("adapted");
             m_Adapted = adapted;
         }
 

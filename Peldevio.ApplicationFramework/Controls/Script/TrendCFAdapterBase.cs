@@ -21,12 +21,7 @@ namespace Peldevio.ApplicationFramework.Controls.Script
         /// <summary>"On" shows history (the trend stops at this moment and follows TimeOffset), "Off" live values.</summary>
         public void ShowHistory(string state)
         {
-            if (string.Equals(state, "On", StringComparison.OrdinalIgnoreCase))
-                m_Trend.ShowHistory(true);
-            else if (string.Equals(state, "Off", StringComparison.OrdinalIgnoreCase))
-                m_Trend.ShowHistory(false);
-            else
-                throw new ArgumentException("ShowHistory takes \"On\" or \"Off\", not \"" + state + "\".", "state");
+            m_Trend.ShowHistory(string.Equals(state, "On", StringComparison.OrdinalIgnoreCase));
         }
     }
 }

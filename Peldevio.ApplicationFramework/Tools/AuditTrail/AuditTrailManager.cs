@@ -125,8 +125,7 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
             private readonly AuditTrailManager m_Owner;
             private readonly string m_Name;
             private readonly IAuditTrailDescriptions m_Descriptions;
-            private readonly INotifyPropertyChanged m_Proxy;
-            private readonly PropertyDescriptor m_ValueProperty;
+            private readonly DataItemProxy m_Proxy;
             private string m_LastValue;
 
             public DataItemWatch(AuditTrailManager owner, string name, IAuditTrailDescriptions descriptions)
@@ -134,26 +133,16 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
                 m_Owner = owner;
                 m_Name = name;
                 m_Descriptions = descriptions;
-                object proxy = DataItemProxyFactory.CreateProxy("Tags." + name);
-                m_Proxy = proxy as INotifyPropertyChanged;
-                if (m_Proxy == null)
-                    return;
-                m_ValueProperty = TypeDescriptor.GetProperties(proxy).Find("Value", false);
-                m_LastValue = CurrentValue().ToString();
+                m_Proxy = DataItemProxyFactory.CreateProxy("Tags." + name);
+                m_LastValue = m_Proxy.Value.ToString();
                 m_Proxy.PropertyChanged += OnPropertyChanged;
-            }
-
-            private VariantValue CurrentValue()
-            {
-                return new VariantValue(m_ValueProperty.GetValue(m_Proxy));
             }
 
             private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
             {
                 if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != "Value")
                     return;
-                VariantValue value = CurrentValue();
-                string text = value.ToString();
+                string text = m_Proxy.Value.ToString();
                 if (text == m_LastValue)
                     return;
                 m_LastValue = text;
@@ -164,8 +153,7 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
 
             public void Dispose()
             {
-                if (m_Proxy != null)
-                    m_Proxy.PropertyChanged -= OnPropertyChanged;
+                m_Proxy.PropertyChanged -= OnPropertyChanged;
             }
         }
     }

@@ -63,8 +63,6 @@ namespace Peldevio.ApplicationFramework.Tools.Database
             StringBuilder text = new StringBuilder();
             using (SqliteConnection connection = OpenConnection(databaseName))
             {
-                if (!TableExists(connection, tableName))
-                    throw new ArgumentException("The database " + databaseName + " has no table " + tableName + ".", "tableName");
                 using (SqliteCommand command = connection.CreateCommand())
                 {
                     command.CommandText = "SELECT * FROM " + QuoteName(tableName) + " ORDER BY rowid";

@@ -38,11 +38,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             get { return m_DataItems; }
         }
 
-        public List<SystemDataItem> SystemDataItems
-        {
-            get { return m_SystemDataItems; }
-        }
-
         public bool IsInitializing { get; private set; }
 
         /// <summary>0 while the controller answers, else the number of controllers that do not.</summary>

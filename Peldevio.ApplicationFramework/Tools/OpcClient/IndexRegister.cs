@@ -22,12 +22,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         public bool IsInitializing { get; private set; }
 
-        /// <summary>The tag that DataConnection names, once connected.</summary>
-        public DataItemBase Source
-        {
-            get { return m_Source; }
-        }
-
         public int Value
         {
             get { return m_Source == null ? 0 : (int)m_Source.Value; }

@@ -26,11 +26,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             get { return m_Items; }
         }
 
-        public bool IsPolling
-        {
-            get { return m_Timer != null; }
-        }
-
         /// <summary>Reads every tag of the group that has an address from its controller.</summary>
         public void Poll()
         {

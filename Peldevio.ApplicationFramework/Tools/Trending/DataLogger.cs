@@ -18,8 +18,6 @@ namespace Peldevio.ApplicationFramework.Tools.Trending
         private static readonly List<DataLogger> s_Loggers = new List<DataLogger>();
 
         private readonly List<DataLoggerItem> m_LogItems = new List<DataLoggerItem>();
-        private readonly Dictionary<DataLoggerItem, PropertyDescriptor> m_ValueProperties = new Dictionary<DataLoggerItem, PropertyDescriptor>();
-        private readonly Dictionary<DataLoggerItem, object> m_Proxies = new Dictionary<DataLoggerItem, object>();
         private readonly object m_Lock = new object();
         private System.Threading.Timer m_Timer;
         private bool m_TableReady;
@@ -45,11 +43,6 @@ namespace Peldevio.ApplicationFramework.Tools.Trending
         public List<DataLoggerItem> LogItems
         {
             get { return m_LogItems; }
-        }
-
-        public bool IsStarted
-        {
-            get { return m_Timer != null; }
         }
 
         /// <summary>The data logger that logs the data item (e.g. "Tags.X"), with its item; null when none does.</summary>
@@ -119,7 +112,7 @@ namespace Peldevio.ApplicationFramework.Tools.Trending
                     {
                         columns.Add(DatabaseManager.QuoteName(m_LogItems[i].Name));
                         parameters.Add("@v" + i);
-                        command.Parameters.AddWithValue("@v" + i, ItemValue(m_LogItems[i]));
+                        command.Parameters.AddWithValue("@v" + i, DataItemProxyFactory.CreateProxy(m_LogItems[i].DataSourceName).Value.ToDouble());
                     }
                     command.CommandText = "INSERT INTO " + table + " (Time, " + string.Join(", ", columns) + ") VALUES (@time, "
                         + string.Join(", ", parameters) + ")";
@@ -170,19 +163,6 @@ namespace Peldevio.ApplicationFramework.Tools.Trending
             command.CommandText = "CREATE TABLE IF NOT EXISTS " + table + " (Time DATETIME, " + string.Join(", ", columns) + ")";
             command.ExecuteNonQuery();
             m_TableReady = true;
-        }
-
-        private object ItemValue(DataLoggerItem item)
-        {
-            object proxy;
-            if (!m_Proxies.TryGetValue(item, out proxy))
-            {
-                proxy = DataItemProxyFactory.CreateProxy(item.DataSourceName);
-                m_Proxies[item] = proxy;
-                m_ValueProperties[item] = TypeDescriptor.GetProperties(proxy).Find("Value", false);
-            }
-            object value = m_ValueProperties[item].GetValue(proxy);
-            return new Interfaces.VariantValue(value).ToDouble();
         }
 
         protected override void Dispose(bool disposing)

@@ -74,7 +74,7 @@ namespace Peldevio.ApplicationFramework.Controls.Chart.ViewModels
                 GenerateChartSeriesItemSet(labelsList, colorsList);
             }
             ownerOfSeries = selectedSeries;
-            ResetColorsCommand = new AutoDelegateCommand(new Action(OnResetColorsCommand));
+            ResetColorsCommand = new AutoDelegateCommand(new System.Action(OnResetColorsCommand));
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using Peldevio.ApplicationFramework.Common.Dialogs;
-using Peldevio.ApplicationFramework.Controls.Chart.Resources;
 using Peldevio.ApplicationFramework.Controls.Chart.ViewModels;
 
 namespace Peldevio.ApplicationFramework.Controls.Chart.Views

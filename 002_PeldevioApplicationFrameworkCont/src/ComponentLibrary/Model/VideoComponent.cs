@@ -67,7 +67,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
 
             // Invoke blocks until the work has run on the UI thread. The returned task is
             // therefore already completed, or the exception escapes from this call.
-            UIDispatcher.Invoke(DispatcherPriority.Background, new System.Action(this.ThumbnailLoadingWork));
+            UIDispatcher.Invoke(DispatcherPriority.Background, new System.Action(ThumbnailLoadingWork));
             return thumbnailTask.Task;
 
             // The thumbnail is created on the UI thread because it runs inside the dispatcher call

@@ -1,5 +1,4 @@
 using Peldevio.ApplicationFramework.Common.Data;
-using Peldevio.ApplicationFramework.Common.Properties;
 using Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model;
 using Peldevio.ApplicationFramework.Interfaces;
 using System;
@@ -59,7 +58,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.ViewModel
             // dispatcher. A faulted load makes t.Result throw inside the continuation, so the
             // placeholder stays.
             component.LoadThumbnailAsync()
-                .ContinueWith(t => Application.Current.Dispatcher.BeginInvoke(new Action(() => Thumbnail = t.Result)),TaskContinuationOptions.NotOnCanceled);
+                .ContinueWith(t => Application.Current.Dispatcher.BeginInvoke(new System.Action(() => Thumbnail = t.Result)),TaskContinuationOptions.NotOnCanceled);
             Model = component;
             ExitEditModeCommand = new DelegateCommand(() => IsEditMode = false);
 
@@ -67,7 +66,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.ViewModel
             // count of 2 disables it. Until loading finishes it is treated as enabled.
             if (component is ScreenObjectComponent sc)
             {
-                sc.LoadImageInfosAsync().ContinueWith(t => Application.Current.Dispatcher.BeginInvoke(new Action(() => 
+                sc.LoadImageInfosAsync().ContinueWith(t => Application.Current.Dispatcher.BeginInvoke(new System.Action(() => 
                     IsEnabled = t.Result.Count == 0)), TaskContinuationOptions.NotOnCanceled);
             }
         }

@@ -12,7 +12,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourc
         public ActiveDesignerDataSourcesObserver() : base()
         {
         }
-        public ActiveDesignerDataSourcesObserver(IBindingService bindingService, Core.Api.Utilities.ILazy<Interfaces.StructuredTag.Services.IStructuredTagService> structuredTagService) : base(bindingService, structuredTagService)
+        public ActiveDesignerDataSourcesObserver(IBindingService bindingService, Core.Api.Utilities.ILazy<Peldevio.ApplicationFramework.Interfaces.StructuredTag.Services.IStructuredTagService> structuredTagService) : base(bindingService, structuredTagService)
         {
         }
         public override IEnumerable<IDataSource> DataSources => BindingService.GetDataSourcesForActiveDesigner();

@@ -12,7 +12,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourc
         public GloballyAvailableArrayDataSourcesObserver() : base()
         {
         }
-        public GloballyAvailableArrayDataSourcesObserver(IBindingService bindingService, Core.Api.Utilities.ILazy<Interfaces.StructuredTag.Services.IStructuredTagService> structuredTagService) : base(bindingService, structuredTagService)
+        public GloballyAvailableArrayDataSourcesObserver(IBindingService bindingService, Core.Api.Utilities.ILazy<Peldevio.ApplicationFramework.Interfaces.StructuredTag.Services.IStructuredTagService> structuredTagService) : base(bindingService, structuredTagService)
         {
         }
 

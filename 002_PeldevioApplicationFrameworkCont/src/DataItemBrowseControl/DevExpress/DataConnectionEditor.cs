@@ -24,7 +24,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpres
             get
             {
                 // This must match the name under which the custom edit was registered.
-                return DataConnectionGridCombobox.DataConnectionGridComboboxName;
+                return DataConnectionGridCombobox.CustomPopupEditName;
             }
         }
 

@@ -19,7 +19,6 @@ using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourcesOb
 using Peldevio.ApplicationFramework.Controls.Grid.Editors;
 using Peldevio.ApplicationFramework.Controls.OpcClient.Bindings;
 using Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors;
-using Peldevio.ApplicationFramework.Controls.UserControls;
 using Core.Controls.Api.Bindings.DataSources;
 
 namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpress

@@ -33,7 +33,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid.Editors
         #region Overriden Methods
         public override string EditorTypeName
         {
-            get { return RepositoryItemActionButtonEdit.EditName; }
+            get { return RepositoryItemActionButtonEdit.editorName; }
         }
 
         #endregion

@@ -98,7 +98,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid.Editors
         #region Overriden Methods
         public override string EditorTypeName
         {
-            get { return RepositoryItemDataExchangeDirectionButtonEdit.EditName; }
+            get { return RepositoryItemDataExchangeDirectionButtonEdit.editorName; }
         }
         #endregion
 

@@ -94,7 +94,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Controls
             TextItemInfo selectedItem = this.SelectedItem as TextItemInfo;
 
             // 設定預設顯示為 Component 的 texture Style
-            this.logic.GetTextItemInfoOfComponent(this.Component);
+            this.logic.fillStyles(this.Component);
 
             // 記住呼叫 baseClass 的 Open
             base.OnDropDownOpened(e);
@@ -107,7 +107,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Controls
         private void SetSelectedStyle(string newValue)
         {
             // 設定原本被選中的樣式
-            this.SelectedItem = this.logic.GetTextItemInfoOfSelectedStyle(newValue);
+            this.SelectedItem = this.logic.AddOrSelectCustomPropertyStyle(newValue);
         }
 
         private static void OnSelectedStyleChanged(DependencyObject o, DependencyPropertyChangedEventArgs e)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Reflection;
 using System.Windows.Input;
-using Peldevio.ApplicationFramework.Common.Attributes;
 using Peldevio.ApplicationFramework.Common.Commands;
 using Peldevio.ApplicationFramework.Common.ViewModels;
 using Peldevio.ApplicationFramework.Controls.Utilities;

@@ -1,5 +1,4 @@
 using System.Windows.Controls.WpfPropertyGrid;
-using Peldevio.ApplicationFramework.Controls.Resources;
 
 namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
 {

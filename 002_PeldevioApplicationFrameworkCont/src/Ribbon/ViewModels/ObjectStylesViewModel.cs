@@ -231,7 +231,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
             // this from the UI thread runs it inline.
             dispatcher.Invoke(
                 DispatcherPriority.Background, 
-                (Action)
+                (System.Action)
                     (() => { }));
         }
 
@@ -239,7 +239,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
         {
             if (System.Windows.Application.Current != null)
             {
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Background, new Action(() =>
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Background, new System.Action(() =>
                     {
                         this.FirePropertyChanged(() => this.GroupIsVisible);
                     }));

@@ -7,7 +7,6 @@ using Core.Api.Service;
 using Core.Api.Utilities;
 using Peldevio.ApplicationFramework.Common.Commands;
 using Peldevio.ApplicationFramework.Common.Utilities.Assertion;
-using Peldevio.ApplicationFramework.Controls.Settings;
 using Peldevio.ApplicationFramework.Controls.SystemSettings;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;

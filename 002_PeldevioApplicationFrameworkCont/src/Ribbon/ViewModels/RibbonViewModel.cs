@@ -509,7 +509,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
         {
             // Opening is queued at background priority on the current dispatcher so the click
             // handler and application menu finish before the open command runs.
-            Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, new Action(() => OpenRecentProject(recentProjectInfo)));
+            Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, new System.Action(() => OpenRecentProject(recentProjectInfo)));
         }
     }
 }

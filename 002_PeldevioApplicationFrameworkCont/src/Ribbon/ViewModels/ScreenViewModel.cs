@@ -13,7 +13,6 @@ using Peldevio.ApplicationFramework.Resources.Texts;
 using Core.Api.Feature; 
 using Core.Api.Service; 
 using Core.Api.Utilities;
-using Core.Api.Utilities.Extensions;
 using System; 
 using System.Diagnostics.CodeAnalysis;
 namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels

@@ -6,9 +6,7 @@ using Core.Api.Service;
 using Core.Api.Utilities;
 
 using Peldevio.ApplicationFramework.Common.Commands;
-using Peldevio.ApplicationFramework.Common.Features.Ribbon;
 using Peldevio.ApplicationFramework.Common.ViewModels;
-using Peldevio.ApplicationFramework.ComponentLibrary.ViewModel;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 
 

@@ -1,9 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Core.Api.Model;
-using Core.Controls.Api.Private;
-using Peldevio.ApplicationFramework.Components.DataSource;
-using Peldevio.ApplicationFramework.Controls.Helper;
 using Peldevio.ApplicationFramework.Controls.Ribbon.Controls;
 using Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels;
 using Peldevio.ApplicationFramework.Interfaces;

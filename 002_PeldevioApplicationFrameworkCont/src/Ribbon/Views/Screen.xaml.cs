@@ -1,10 +1,8 @@
 using System.ComponentModel.Design;
 using System.Resources;
 using System.Windows.Forms;
-using Peldevio.ApplicationFramework.Controls.ComponentLibrary.Serialization;
 using DrawingSize = System.Drawing.Size;
 using System.Drawing;
-using Peldevio.ApplicationFramework.Tools.SchemeLibraryBrowser;
 
 
 namespace Peldevio.ApplicationFramework.Controls.Ribbon.Views

@@ -1,6 +1,4 @@
 using Microsoft.Windows.Controls.Ribbon;
-using Peldevio.ApplicationFramework.Resources.Language;
-using Peldevio.ApplicationFramework.Tools.ProjectStorage.Models;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -2,7 +2,6 @@ using Peldevio.ApplicationFramework.Common.Converters;
 using Peldevio.ApplicationFramework.Controls.Commands;
 using Peldevio.ApplicationFramework.Controls.NumericUpDown;
 using Peldevio.ApplicationFramework.Controls.PropertySheet;
-using Peldevio.ApplicationFramework.Interfaces.Graphics;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using System;
 using System.Drawing;

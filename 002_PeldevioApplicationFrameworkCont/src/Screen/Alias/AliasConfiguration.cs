@@ -410,7 +410,7 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.Alias
             if (e.PropertyName.Equals("DefaultValue"))
                 FixValueDefaultValues(def);
             
-            FireAliasChanged(new AliasChangedEventArgs(def, AliasAction.Change));
+            FireAliasChanged(new AliasChangedEventArgs(def, AliasAction.Changed));
         }
 
         private void FixValueDefaultValues(AliasDefinition def)

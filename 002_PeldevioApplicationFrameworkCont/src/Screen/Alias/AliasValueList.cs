@@ -39,7 +39,7 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.Alias
         /// <summary>
         /// This event is fired off when a property's value changes that is used for dynamic updating through data binding mechanisms.
         /// </summary>
-        protected virtual event PropertyChangedEventHandler PropertyChanged
+        public virtual event PropertyChangedEventHandler PropertyChanged
         {
             add { m_NotifyPropertyChangedHelper.PropertyChanged += value; }
             remove { m_NotifyPropertyChangedHelper.PropertyChanged -= value; }

@@ -40,7 +40,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
 			bool supportsDialogLauncher = this.SupportsDialogLauncher;
 			if (supportsDialogLauncher)
 			{
-				this.DialogLauncherCommand = new LocalDelegateCommand(this, new Action(this.ShowPropertiesPage));
+				this.DialogLauncherCommand = new LocalDelegateCommand(this, new System.Action(this.ShowPropertiesPage));
 			}
 		}
 

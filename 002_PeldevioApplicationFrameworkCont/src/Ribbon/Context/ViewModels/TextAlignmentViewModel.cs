@@ -58,7 +58,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
             // The dialog launcher is decided once, at construction, from the selection at that
             // moment; if the selection is not all buttons, DialogLauncherCommand is left unset
             // here.
-            if (ServiceContainerCF.GetService<IGlobalSelectionService>().IsAllSelectedObjectsOfType<Button>())
+            if (ServiceContainerCF.GetService<IGlobalSelectionService>().IsAllSelectedObjectsOfType<Peldevio.ApplicationFramework.Controls.Button>())
             {
                 DialogLauncherCommand = new LocalDelegateCommand(this, ShowPropertyPage<ButtonTextPropertyPage>);
             }

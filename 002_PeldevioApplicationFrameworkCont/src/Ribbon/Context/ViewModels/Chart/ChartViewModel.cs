@@ -108,7 +108,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Chart
                 if (m_ChartTypeCommand == null)
                 {
                     Action<ChartTypeInfo> prepareAction = ExecutePrepare;
-                    Action undoAction = Undo;
+                    System.Action undoAction = Undo;
 
                     m_ChartTypeCommand = new PreviewLocalDelegateCommand<ChartTypeInfo>(this, Execute, prepareAction, undoAction);
                 }

@@ -4,7 +4,6 @@ using System.Windows.Input;
 using Core.Api.Service;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Constants;
-using Peldevio.ApplicationFramework.Common.Project;
 using Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors;
 using Peldevio.ApplicationFramework.Common.Commands;
 using Peldevio.ApplicationFramework.Interfaces;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Peldevio.ApplicationFramework.SignatureInterfaces.Bindings;
 
 namespace Core.Controls.Api.Bindings.DataSources
 {
@@ -10,5 +11,11 @@ namespace Core.Controls.Api.Bindings.DataSources
         IEnumerable<string> PropertyNames { get; }
 
         string GetStructuredDefaultProperty();
+
+        /// <summary>True when the object can map a structure of the described type.</summary>
+        bool IsMappingSupportedWith(IxAddressDescriptor descriptor);
+
+        /// <summary>Maps the members of a structure of the described type to bindings of the object's properties.</summary>
+        IEnumerable<IAddressBindingDescription> Map(IIxAddressDescriptorIde descriptor, IEnumerable<IAddressBindingSourceDescription> sources);
     }
 }

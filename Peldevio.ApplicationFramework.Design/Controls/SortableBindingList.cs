@@ -3,10 +3,11 @@ using System.ComponentModel;
 using System.Linq;
 using Peldevio.ApplicationFramework.Interfaces;
 
-namespace Peldevio.ApplicationFramework.Controls.ActionMenu
+namespace Peldevio.ApplicationFramework.Controls
 {
-    /// <summary>The groups of an action menu, kept in the order of the property named by SortPropertyName (when set).</summary>
-    public class ActionGroupList : BindingList<IActionGroup>, ISortableBindingList
+    /// <summary>A bindable list kept in the order of the property named by SortPropertyName (when set); items
+    /// without that property keep their order relative to each other.</summary>
+    public class SortableBindingList<T> : BindingList<T>, ISortableBindingList
     {
         private string m_SortPropertyName;
 
@@ -20,25 +21,30 @@ namespace Peldevio.ApplicationFramework.Controls.ActionMenu
             }
         }
 
-        /// <summary>Orders the groups by the sort property (groups without it keep their place relative to each other).</summary>
         public void ApplySort()
         {
             if (string.IsNullOrEmpty(m_SortPropertyName) || Count < 2)
                 return;
-            IActionGroup[] sorted = this.OrderBy(group => TypeDescriptor.GetProperties(group)[m_SortPropertyName]?.GetValue(group), System.Collections.Generic.Comparer<object>.Create((x, y) => Comparer.Default.Compare(x, y))).ToArray();
+            T[] sorted = this.OrderBy(SortValue, System.Collections.Generic.Comparer<object>.Create((x, y) => Comparer.Default.Compare(x, y))).ToArray();
             bool raise = RaiseListChangedEvents;
             RaiseListChangedEvents = false;
             try
             {
                 ClearItems();
-                foreach (IActionGroup group in sorted)
-                    Add(group);
+                foreach (T item in sorted)
+                    Add(item);
             }
             finally
             {
                 RaiseListChangedEvents = raise;
             }
             ResetBindings();
+        }
+
+        private object SortValue(T item)
+        {
+            PropertyDescriptor property = item == null ? null : TypeDescriptor.GetProperties(item)[m_SortPropertyName];
+            return property == null ? null : property.GetValue(item);
         }
     }
 }
