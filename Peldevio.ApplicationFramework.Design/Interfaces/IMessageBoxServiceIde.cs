@@ -1,13 +1,11 @@
+using Core.Api.Service;
 using System;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IMessageBoxServiceIde
+    public interface IMessageBoxServiceIde : IMessageBoxServiceCF
     {
         event EventHandler LastDialogClosed;
-        PeldevioDialogResult Show(string text);
-        PeldevioDialogResult Show(string text, string caption);
-        PeldevioDialogResult Show(string text, string caption, PeldevioMessageBoxButtons buttons, PeldevioMessageBoxIcon icon, PeldevioDialogResult defaultResult);
         PeldevioDialogResult Show(string text, string caption, PeldevioMessageBoxButtons buttons, PeldevioMessageBoxIcon icon, PeldevioMessageBoxDefaultButton defaultButton, PeldevioDialogResult defaultResult);
     }
 }

@@ -141,6 +141,25 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
         }
 
         /// <summary>
+        /// Rebuilds the menu: one item per column, checked when shown; mandatory columns, and all
+        /// columns while a cell is edited, can't be chosen.
+        /// </summary>
+        /// <param name="isEditing">true while a cell is edited</param>
+        private void UpdateMenuItems(bool isEditing)
+        {
+            _contextMenu.Items.Clear();
+            if (ColumnConfigurator == null)
+            {
+                return;
+            }
+
+            foreach (var name in ColumnConfigurator.ColumnNames)
+            {
+                _contextMenu.Items.Add(CreateMenuItem(name, !isEditing && !ColumnConfigurator.IsColumnMandatory(name), ColumnConfigurator.IsColumnVisible(name)));
+            }
+        }
+
+        /// <summary>
         /// Called when a menu item has been clicked
         /// </summary>
         /// <param name="sender"><see cref="MenuItem"/> sending the event</param>
