@@ -12,13 +12,13 @@ namespace Peldevio.ApplicationFramework.Controls
 		private string[] _availableColumns;
 		private BindingList<string> _selectedColumnsList;
 		private IContainer components;
-		private Button _moveUpButton;
-		private Button _moveDownButton;
-		private Button _addButton;
-		private Button _removeButton;
+		private System.Windows.Forms.Button _moveUpButton;
+		private System.Windows.Forms.Button _moveDownButton;
+		private System.Windows.Forms.Button _addButton;
+		private System.Windows.Forms.Button _removeButton;
 		private ListBox _availableColumnsListBox;
-		private Label _selectedColumnsLabel;
-		private Label _availableColumnsLabel;
+		private System.Windows.Forms.Label _selectedColumnsLabel;
+		private System.Windows.Forms.Label _availableColumnsLabel;
 		private TableLayoutPanel _tableLayoutPanel;
 		private ListBox _selectedColumnsListBox;
 
@@ -285,14 +285,14 @@ namespace Peldevio.ApplicationFramework.Controls
 		private void InitializeComponent()
 		{
 			_availableColumnsListBox = new ListBox();
-			_selectedColumnsLabel = new Label();
-			_availableColumnsLabel = new Label();
+			_selectedColumnsLabel = new System.Windows.Forms.Label();
+			_availableColumnsLabel = new System.Windows.Forms.Label();
 			_tableLayoutPanel = new TableLayoutPanel();
 			_selectedColumnsListBox = new ListBox();
-			_removeButton = new Button();
-			_moveDownButton = new Button();
-			_moveUpButton = new Button();
-			_addButton = new Button();
+			_removeButton = new System.Windows.Forms.Button();
+			_moveDownButton = new System.Windows.Forms.Button();
+			_moveUpButton = new System.Windows.Forms.Button();
+			_addButton = new System.Windows.Forms.Button();
 			_tableLayoutPanel.SuspendLayout();
 			SuspendLayout();
 

@@ -17,7 +17,7 @@ namespace Peldevio.ApplicationFramework.Controls
 		protected EventHandler m_SelectionDone;
 		private IContainer components;
 
-		private Label m_Description;
+		private System.Windows.Forms.Label m_Description;
 		private Panel panelDescription;
 		private Panel panelMain;
 		private Panel panelSearch;

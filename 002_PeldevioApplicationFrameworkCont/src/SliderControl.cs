@@ -9,8 +9,8 @@ namespace Peldevio.ApplicationFramework.Controls
     /// Control that can be used to increase or decrease an integer by zooming in or out.
     /// </summary>
     [TemplatePart(Name = PART_Slider, Type = typeof(Slider))]
-    [TemplatePart(Name = PART_ZoomOutButton, Type = typeof(Button))]
-    [TemplatePart(Name = PART_ZoomInButton, Type = typeof(Button))]
+    [TemplatePart(Name = PART_ZoomOutButton, Type = typeof(System.Windows.Controls.Button))]
+    [TemplatePart(Name = PART_ZoomInButton, Type = typeof(System.Windows.Controls.Button))]
     public class SliderControl : Control, IDisposable
     {
         #region Public Fields
@@ -26,8 +26,8 @@ namespace Peldevio.ApplicationFramework.Controls
         private bool disposed;
         private readonly DispatcherTimer mouseTimer;
         private Slider m_Slider;
-        private Button btnZoomOut;
-        private Button btnZoomIn;
+        private System.Windows.Controls.Button btnZoomOut;
+        private System.Windows.Controls.Button btnZoomIn;
 
         #endregion Private Fields
 
@@ -257,8 +257,8 @@ namespace Peldevio.ApplicationFramework.Controls
             // Every part is optional: a missing or wrongly typed part yields null and is simply
             // not wired up.
             m_Slider = GetTemplateChild(PART_Slider) as Slider;
-            btnZoomIn = GetTemplateChild(PART_ZoomInButton) as Button;
-            btnZoomOut = GetTemplateChild(PART_ZoomOutButton) as Button;
+            btnZoomIn = GetTemplateChild(PART_ZoomInButton) as System.Windows.Controls.Button;
+            btnZoomOut = GetTemplateChild(PART_ZoomOutButton) as System.Windows.Controls.Button;
             if (btnZoomOut != null)
             {
                 btnZoomOut.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(BtnZoomOutMouseLeftButtonDown);

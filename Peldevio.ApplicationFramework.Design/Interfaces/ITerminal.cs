@@ -1,4 +1,6 @@
 using Core.Api.Service;
+using Peldevio.ApplicationFramework.Common.Enums;
+using System.Collections.Generic;
 using System.Windows;
 
 namespace Peldevio.ApplicationFramework.Interfaces
@@ -6,6 +8,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public interface ITerminal
     {
         bool IsPC { get; }
+        IDictionary<ComPort, IComPortSettings> ComPortModes { get; }
         bool IsHeadless { get; }
         bool IsKeyPanel { get; }
         PanelTypeGroup PanelTypeGroup { get; }

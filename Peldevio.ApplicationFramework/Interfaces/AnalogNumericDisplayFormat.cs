@@ -8,6 +8,12 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         Text = 0,
         Decimal = 2,
+        Binary = 3,
+        Hexadecimal = 4,
+        Scientific = 5,
+        FloatingPoint = 6,
+        DateTime = 7,
+        UTCTime = 8,
 
         Target = Decimal,
         Integer = Decimal,

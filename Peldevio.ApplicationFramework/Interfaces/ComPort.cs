@@ -4,5 +4,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         COM1 = 1,
         COM2 = 2,
+        COM3 = 3,
+        COM4 = 4,
+        COM5 = 5,
+        COM6 = 6,
     }
 }

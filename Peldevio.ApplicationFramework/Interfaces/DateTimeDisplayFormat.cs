@@ -7,5 +7,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         LongTime,
         ShortDate,
         LongDate,
+
+        // No format chosen: the clock's own default.
+        None = LongTime,
     }
 }

@@ -16,6 +16,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         // Solid: the value the screens pair with an empty end colour.
         Solid = None,
+        ModeNone = None,
         Normal = None,
         Downwards = None,
         Downward = None,
@@ -28,6 +29,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         Linear_D1_P0_RelativeAngle = None,
 
         LeftToRight = Horizontal,
+        RightToLeft = Horizontal,
         Right = Horizontal,
         ToLeft = Horizontal,
         ToRightAngle = Horizontal,

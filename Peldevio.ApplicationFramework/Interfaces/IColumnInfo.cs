@@ -5,10 +5,10 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// </summary>
     public interface IColumnInfo
     {
-        string HeaderName { get; }
+        string HeaderName { get; set; }
 
         string MappingName { get; }
 
-        int ColumnWidth { get; }
+        int ColumnWidth { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     {
         RS232,
         RS485_Half_Duplex,
+        SerialMode,
     }
 }

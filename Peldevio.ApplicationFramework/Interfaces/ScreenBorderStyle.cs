@@ -12,5 +12,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
         Block = 5,
         Floating = 6,
         Custom = 7,
+        DropShadow = 8,
     }
 }

@@ -1058,6 +1058,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class GridBandCollection : List<GridBand>
     {
         public GridBand AddBand(string caption) { var band = new GridBand { Caption = caption }; Add(band); return band; }
+        public GridBand this[string name] { get { return Find(band => band.Name == name); } }
         public void MoveTo(int newIndex, GridBand band)
         {
             if (!Remove(band)) return;

@@ -74,6 +74,15 @@ namespace Microsoft.Windows.Controls.Ribbon
             DependencyProperty.Register("GalleryItemTemplate", typeof(DataTemplate), typeof(RibbonGallery));
         public static readonly DependencyProperty MinColumnCountProperty =
             DependencyProperty.Register("MinColumnCount", typeof(int), typeof(RibbonGallery), new FrameworkPropertyMetadata(1));
+        public static readonly RoutedEvent SelectionChangedEvent = EventManager.RegisterRoutedEvent(
+            "SelectionChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(RibbonGallery));
+        public static readonly DependencyProperty SelectedItemProperty =
+            DependencyProperty.Register("SelectedItem", typeof(object), typeof(RibbonGallery), new FrameworkPropertyMetadata(null,
+                (d, e) => ((RibbonGallery)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, SelectionChangedEvent))));
+
+        public object SelectedItem { get { return GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
+
+        public event RoutedPropertyChangedEventHandler<object> SelectionChanged { add { AddHandler(SelectionChangedEvent, value); } remove { RemoveHandler(SelectionChangedEvent, value); } }
 
         public System.Windows.Input.ICommand Command { get { return (System.Windows.Input.ICommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
     }

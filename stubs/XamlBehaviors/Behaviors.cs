@@ -1,5 +1,5 @@
 // A stand-in for Microsoft.Xaml.Behaviors (the XAML behaviors library), not the real thing: Behavior<T> as 002
-// derives from it, and the Interaction.Triggers / EventTrigger / InvokeCommandAction that 002's XAML names.
+// derives from it, Interaction.Behaviors, and the Interaction.Triggers / EventTrigger / InvokeCommandAction that 002's XAML names.
 using System;
 using System.Collections.Specialized;
 using System.Reflection;
@@ -120,8 +120,37 @@ namespace Microsoft.Xaml.Behaviors
         }
     }
 
+    public class BehaviorCollection : FreezableCollection<Behavior>
+    {
+        internal DependencyObject Owner;
+
+        public BehaviorCollection()
+        {
+            ((INotifyCollectionChanged)this).CollectionChanged += (s, e) =>
+            {
+                if (Owner == null) return;
+                if (e.OldItems != null) foreach (Behavior b in e.OldItems) b.Detach();
+                if (e.NewItems != null) foreach (Behavior b in e.NewItems) b.Attach(Owner);
+            };
+        }
+    }
+
     public static class Interaction
     {
+        private static readonly DependencyProperty BehaviorsProperty =
+            DependencyProperty.RegisterAttached("ShadowBehaviors", typeof(BehaviorCollection), typeof(Interaction));
+
+        public static BehaviorCollection GetBehaviors(DependencyObject obj)
+        {
+            var behaviors = (BehaviorCollection)obj.GetValue(BehaviorsProperty);
+            if (behaviors == null)
+            {
+                behaviors = new BehaviorCollection { Owner = obj };
+                obj.SetValue(BehaviorsProperty, behaviors);
+            }
+            return behaviors;
+        }
+
         private static readonly DependencyProperty TriggersProperty =
             DependencyProperty.RegisterAttached("ShadowTriggers", typeof(TriggerCollection), typeof(Interaction));
 

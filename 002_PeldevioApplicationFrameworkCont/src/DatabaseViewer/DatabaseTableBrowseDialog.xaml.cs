@@ -13,7 +13,6 @@ using Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 using Peldevio.ApplicationFramework.Controls.Logic;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
-using Storage.Common;
 
 namespace Peldevio.ApplicationFramework.Controls.DatabaseViewer
 {

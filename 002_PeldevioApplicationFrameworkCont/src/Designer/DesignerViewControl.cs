@@ -335,7 +335,7 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
         /// <summary>
         /// Gets or sets the max size label.
         /// </summary>
-        public Label MaxSizeLabel
+        public System.Windows.Forms.Label MaxSizeLabel
         {
             get { return _maxSizeLabel; }
             private set { _maxSizeLabel = value; }
@@ -344,7 +344,7 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
         /// <summary>
         /// Gets or sets the max size unit label.
         /// </summary>
-        public Label MaxSizeUnitLabel
+        public System.Windows.Forms.Label MaxSizeUnitLabel
         {
             get { return _maxSizeUnitLabel; }
             private set { _maxSizeUnitLabel = value; }

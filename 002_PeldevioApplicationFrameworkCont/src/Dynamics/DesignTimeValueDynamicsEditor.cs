@@ -151,7 +151,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
             PerformLayout();
         }
         protected TextBox m_DefaultValue;
-        protected Label m_DefaultValueLabel;
+        protected System.Windows.Forms.Label m_DefaultValueLabel;
         protected Panel m_DefaultValuePanel;
         #endregion
     }

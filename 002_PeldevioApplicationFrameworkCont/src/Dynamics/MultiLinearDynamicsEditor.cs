@@ -15,6 +15,7 @@ using Peldevio.ApplicationFramework.Controls.Ribbon.Controls;
 using Peldevio.ApplicationFramework.Controls.Validators;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
+using Core.Controls.Api.Bindings.DataSources;
 using DevComponents.DotNetBar;
 using TextBox = System.Windows.Forms.TextBox;
 using DialogResult = System.Windows.Forms.DialogResult;

@@ -32,8 +32,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         private Dictionary<string, string> toolTipDictionary = null;
 
         private IContainer components;
-        private Label lblColumnHeader;
-        private Label lblColumnWidth;
+        private System.Windows.Forms.Label lblColumnHeader;
+        private System.Windows.Forms.Label lblColumnWidth;
         private TextBox txtColumnHeader;
         private TextBox txtColumnWidth;
 
@@ -478,8 +478,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             this.columnOrderSetup = new ColumnOrderSetup();
             this.txtColumnHeader = new TextBox();
             this.txtColumnWidth = new TextBox();
-            this.lblColumnHeader = new Label();
-            this.lblColumnWidth = new Label();
+            this.lblColumnHeader = new System.Windows.Forms.Label();
+            this.lblColumnWidth = new System.Windows.Forms.Label();
             this.SuspendLayout();
             //
             // columnOrderSetup

@@ -26,8 +26,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         #region Fields
 
         private IContainer components;
-        private Button deleteButton;
-        private Button addEntry;
+        private System.Windows.Forms.Button deleteButton;
+        private System.Windows.Forms.Button addEntry;
         private PeldevioGridControl grid1;
         private PeldevioGridCellSelectionView PeldevioGridView;
         private DataSet dataSet;
@@ -180,8 +180,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(WebBrowserPredefinedAddressesEditor));
-            this.deleteButton = new Button();
-            this.addEntry = new Button();
+            this.deleteButton = new System.Windows.Forms.Button();
+            this.addEntry = new System.Windows.Forms.Button();
             this.grid1 = new PeldevioGridControl(this.components);
             this.dataSet = new DataSet();
             this.dataTable = new DataTable();

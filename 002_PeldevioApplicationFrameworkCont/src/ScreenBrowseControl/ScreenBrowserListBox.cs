@@ -3,7 +3,6 @@ namespace Peldevio.ApplicationFramework.Controls.ScreenBrowseControl
     using System.ComponentModel.Design;
     using System.Windows.Controls;
     using Interfaces;
-    using LayoutSystem;
 
     /// <summary>
     /// Displays the screens of the project as a list.

@@ -1,3 +1,4 @@
+using Assertion = Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using Assertion = Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 using Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 using Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels.Helpers;
 using Peldevio.ApplicationFramework.Controls.Screen;

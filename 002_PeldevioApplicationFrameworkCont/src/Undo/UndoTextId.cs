@@ -1,3 +1,4 @@
+using Assertion = Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 using System.Windows;
 using System.Windows.Data;
 using Core.Api.Service;

@@ -3,7 +3,7 @@ using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 namespace Peldevio.ApplicationFramework.Common.Dynamics
 {
     /// <summary>A range of values shown with a brush.</summary>
-    public class BrushCFInterval : IntervalBaseCF<BrushCF>
+    public class BrushCFInterval : Interval<BrushCF>
     {
     }
 }

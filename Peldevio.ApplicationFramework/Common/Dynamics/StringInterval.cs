@@ -1,7 +1,7 @@
 namespace Peldevio.ApplicationFramework.Common.Dynamics
 {
     /// <summary>A range of values shown with a text.</summary>
-    public class StringInterval : IntervalBaseCF<string>
+    public class StringInterval : Interval<string>
     {
     }
 }

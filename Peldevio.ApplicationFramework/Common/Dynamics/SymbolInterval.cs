@@ -1,7 +1,7 @@
 namespace Peldevio.ApplicationFramework.Common.Dynamics
 {
     /// <summary>A range of values shown with a picture.</summary>
-    public class SymbolInterval : IntervalBaseCF<MultiSymbolItem>
+    public class SymbolInterval : Interval<MultiSymbolItem>
     {
     }
 }

@@ -770,8 +770,8 @@ namespace Peldevio.ApplicationFramework.Controls.Chart.Views
             gcThickness = new PeldevioGridColumn();
             gcAxisType = new PeldevioGridColumn();
             repositoryItemImageComboBox1 = new RepositoryItemImageComboBox();
-            btnAddSignal = new Button();
-            btnClearList = new Button();
+            btnAddSignal = new System.Windows.Forms.Button();
+            btnClearList = new System.Windows.Forms.Button();
             repositoryItemColorEdit1 = new PeldevioRepositoryColorEdit();
             gridColumnRestoreColors = new PeldevioGridColumn();
             repositoryItemCheckEdit1 = new RepositoryItemCheckEdit();
@@ -1029,10 +1029,10 @@ namespace Peldevio.ApplicationFramework.Controls.Chart.Views
         private PeldevioGridColumn gcThickness;
         private PeldevioGridColumn gcAxisType;
         private BindingSource bindingSource;
-        private Button btnAddSignal;
+        private System.Windows.Forms.Button btnAddSignal;
         private GloballyAvailableArrayDataSourcesObserver globalDataSourcesObserver1;
         private DataConnectionGridCombobox repGlobalDataSourceComboBox;
-        private Button btnClearList;
+        private System.Windows.Forms.Button btnClearList;
         private PeldevioGridColumn gridColumnLabels;
         private RepositoryItemImageComboBox repositoryItemImageComboBox1;
         private PeldevioGridColumn gcSize;

@@ -1,7 +1,6 @@
 using Peldevio.ApplicationFramework.Controls.Commands;
 using Peldevio.ApplicationFramework.Controls.RibbonContent;
 using Peldevio.ApplicationFramework.Controls.Symbol;
-using Peldevio.ApplicationFramework.Controls.Symbol.ViewModels;
 using Peldevio.ApplicationFramework.Controls.Utilities;
 using Peldevio.ApplicationFramework.Interfaces;
 using System.Windows;

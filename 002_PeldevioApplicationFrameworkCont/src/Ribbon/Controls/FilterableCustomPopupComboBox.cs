@@ -279,6 +279,26 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Controls
         }
         #endregion
 
+        #region Filter description
+
+        /// <summary>
+        /// The filter description shows in place of the text while the text box is empty, has no
+        /// keyboard focus and the list is closed.
+        /// </summary>
+        protected virtual void UpdateIsShowingFilterDescription()
+        {
+            IsShowingFilterDescription = tbText != null && !ControlHasFocus && !IsDropDownOpen && string.IsNullOrEmpty(tbText.Text);
+        }
+
+        /// <summary>
+        /// Takes over the text box's focus, which hides the filter description while the user types.
+        /// </summary>
+        private void SetFilterDescription()
+        {
+            ControlHasFocus = tbText != null && tbText.IsKeyboardFocused;
+        }
+        #endregion
+
         #region fields and properties
 
         private System.Windows.Controls.Primitives.Popup m_Popup;

@@ -26,7 +26,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 			
 			Title = CommandTextsIde.BuzzerGroupTitle;
 
-            FontIcon = Resources.Fonts.FontIconCharacters.HEART_PULSE24_REGULAR;
+            FontIcon = Peldevio.ApplicationFramework.Resources.Fonts.FontIconCharacters.HEART_PULSE24_REGULAR;
 			
 			// if a project is already open when this is created, we still need to initialize our command states
 			if (IsProjectOpen)

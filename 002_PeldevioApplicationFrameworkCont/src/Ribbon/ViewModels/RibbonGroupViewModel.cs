@@ -49,7 +49,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 		{
             // Every group starts with the regular Fluent icon font, so a derived group that sets
             // only FontIcon still gets a glyph; a derived constructor may replace it.
-            FontFamily = Resources.Fonts.FontIconFamilies.FluentSystemIconsRegular;
+            FontFamily = Peldevio.ApplicationFramework.Resources.Fonts.FontIconFamilies.FluentSystemIconsRegular;
         }
 
         /// <summary>

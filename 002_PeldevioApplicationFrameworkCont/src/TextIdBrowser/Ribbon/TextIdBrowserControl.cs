@@ -10,6 +10,7 @@ using System.Windows.Data;
 using System.Windows.Input;
 using Core.Api.Service;
 using Core.Api.Utilities;
+using Core.Controls.Api.Bindings.DataSources;
 using Microsoft.Windows.Controls.Ribbon;
 using Peldevio.ApplicationFramework.Common.Commands;
 using Peldevio.ApplicationFramework.Common.Dynamics;

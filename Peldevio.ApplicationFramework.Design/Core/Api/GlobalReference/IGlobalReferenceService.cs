@@ -7,7 +7,7 @@ namespace Core.Api.GlobalReference
     {
         T GetObject<T>(string fullName) where T : class;
 
-        IEnumerable<T> GetObjects<T>(bool includeUnavailable = true) where T : class;
+        T[] GetObjects<T>(bool includeUnavailable = true) where T : class;
 
         bool Exists(string fullName);
     }

@@ -30,7 +30,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         /// Resolved on first use, so the platform factory is not reached while the ribbon group is
         /// being built.
         /// </summary>
-        private readonly Lazy<IDatabaseViewerLogic> databaseViewerLogic = new Lazy<IDatabaseViewerLogic>(() => ServiceContainerCF.GetService<IPlatformFactoryService>().Create<IDatabaseViewerLogic>());
+        private readonly Lazy<IDatabaseViewerLogic> databaseViewerLogic = new Lazy<IDatabaseViewerLogic>(() => ServiceContainerCF.GetService<Peldevio.ApplicationFramework.Interfaces.IPlatformFactoryService>().Create<IDatabaseViewerLogic>());
 
         /// <inheritdoc/>
         public DatabaseViewerSettingsViewModel()

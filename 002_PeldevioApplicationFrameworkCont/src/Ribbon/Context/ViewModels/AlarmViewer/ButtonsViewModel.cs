@@ -31,7 +31,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Alarm
             // Title and images are fixed at construction, while all property values come from
             // UpdateContent.
             Title = CommandTextsIde.ButtonsGroupTitle;
-            FontIcon = 0xe18b;
+            FontIcon = ((char)0xe18b).ToString();
             // The image path is a relative pack URI into the Controls assembly, so the resource
             // must keep this path.
             LargeImage = new Uri(@"/Peldevio.ApplicationFramework.Controls;component/Ribbon/Dialog/Alarms/Resources/Alarm_Buttons_empty.png", UriKind.Relative);        

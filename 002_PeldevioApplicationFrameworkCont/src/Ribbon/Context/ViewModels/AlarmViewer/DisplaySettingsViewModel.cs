@@ -46,7 +46,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Alarm
          get
          {
             return _configureColumnsCommand ?? (_configureColumnsCommand = new LocalDelegateCommand<object>(this, a => ShowConfigureColumns(a))
-                                                {FontIcon = (char) 0xCAC7});
+                                                {FontIcon = ((char) 0xCAC7).ToString()});
          }
       }
 
@@ -76,7 +76,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Alarm
          get
          {
             return _filterSettingsCommand ?? (_filterSettingsCommand = new LocalDelegateCommand<object>(this, a => ShowFilterSettings(a))
-                                                {FontIcon = (char) 0xD35B});
+                                                {FontIcon = ((char) 0xD35B).ToString()});
          }
       }
 

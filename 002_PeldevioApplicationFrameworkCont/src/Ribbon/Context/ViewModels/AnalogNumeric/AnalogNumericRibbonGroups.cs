@@ -3,8 +3,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Analo
   using System;
   using System.Windows.Controls.Primitives;
   using Peldevio.ApplicationFramework.Common.Commands;
-  using Peldevio.ApplicationFramework.Controls.ValueCurveAreaPrivate;
-  using Resources.Texts;
+  using Peldevio.ApplicationFramework.Resources.Texts;
 
 
   /// <summary>

@@ -6,7 +6,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Audit
   using Peldevio.ApplicationFramework.Common.Commands;
   using Peldevio.ApplicationFramework.Controls.RibbonContent;
   using Peldevio.ApplicationFramework.Interfaces;
-  using Resources.Texts;
+  using Peldevio.ApplicationFramework.Resources.Texts;
 
   /// <summary>
   /// Ribbon group that opens the column setup dialog for the audit log viewer.

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace Peldevio.ApplicationFramework.Common.Dynamics
+{
+    public class StringIntervalList : List<StringInterval>
+    {
+    }
+}
