@@ -19,6 +19,13 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 
+    /// <summary>Application-wide look settings of the editors.</summary>
+    public static class WindowsFormsSettings
+    {
+        public static DevExpress.Utils.DefaultBoolean AllowRoundedWindowCorners { get; set; }
+        public static DevExpress.Utils.DefaultBoolean CompactUIMode { get; set; }
+    }
+
     public class BaseEdit : Control
     {
         private RepositoryItem m_Properties;

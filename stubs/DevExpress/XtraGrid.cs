@@ -346,6 +346,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; private set; }
         protected virtual GridColumn CreateColumn() { return new GridColumn(); }
         public GridColumn this[int index] { get { return (GridColumn)List[index]; } }
+        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
 
         public void Add(GridColumn column) { List.Add(column); }
         public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) Add(c); }

@@ -77,6 +77,16 @@ namespace System.Windows.Controls.WpfPropertyGrid
         public int Order { get; private set; }
     }
 
+    /// <summary>The editor of a property, by type or by type name.</summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property)]
+    public class PropertyEditorAttribute : Attribute
+    {
+        public PropertyEditorAttribute(Type editorType) { EditorType = editorType; }
+        public PropertyEditorAttribute(string editorTypeName) { EditorTypeName = editorTypeName; }
+        public Type EditorType { get; private set; }
+        public string EditorTypeName { get; private set; }
+    }
+
     [AttributeUsage(AttributeTargets.Property)]
     public class PropertyOrderAttribute : Attribute
     {

@@ -2,6 +2,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using System.Security.Permissions;
+using Peldevio.ApplicationFramework.Controls.Grid;
 
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {

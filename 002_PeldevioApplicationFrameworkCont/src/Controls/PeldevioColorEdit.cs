@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using System.Drawing;
+using Peldevio.ApplicationFramework.Controls.Grid;
 
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {

@@ -84,7 +84,7 @@ public abstract class DynamicsBinder : IDynamicsBinder
 		}
 	}
 
-	protected virtual DependencyProperty DependencyProperty
+	public virtual DependencyProperty DependencyProperty
 	{
 		get
 		{

@@ -63,7 +63,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
         /// and makes X1 follow. Other properties pass through with no dependent end. This relies on
         /// m_Line being set first, so FrameworkElement must be assigned before DependencyProperty.
         /// </summary>
-        protected override DependencyProperty DependencyProperty
+        public override DependencyProperty DependencyProperty
         {
             set 
             {

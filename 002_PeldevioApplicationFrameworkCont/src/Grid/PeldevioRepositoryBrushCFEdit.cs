@@ -8,6 +8,7 @@ using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.ViewInfo;
 using Peldevio.ApplicationFramework.Controls.Dynamics;
 using Peldevio.ApplicationFramework.Controls.RibbonContent;
+using Peldevio.ApplicationFramework.Controls.Controls;
 
 namespace Peldevio.ApplicationFramework.Controls.Grid
 {
@@ -111,7 +112,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
         /// </summary>
         public static void RegisterCustomEdit()
         {
-            EditorRegistrationInfo.Default.Editors.Add(new EditorClassInfo(RegisterCustomEditName, typeof(PeldevioBrushCFEdit), typeof(PeldevioRepositoryBrushCFEdit), typeof(PopupContainerEditViewInfo), new PeldevioBrushCFEditPainter(), true, null, typeof(PopupEditAccessible)));
+            EditorRegistrationInfo.Default.Editors.Add(new EditorClassInfo(EditNameString, typeof(PeldevioBrushCFEdit), typeof(PeldevioRepositoryBrushCFEdit), typeof(PopupContainerEditViewInfo), new PeldevioBrushCFEditPainter(), true, null, typeof(PopupEditAccessible)));
         }
 
         /// <summary>

@@ -145,7 +145,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
 
 		public static void RegisterCustomEdit()
 		{
-			EditorClassInfo editorclassinfo = new EditorClassInfo(EditNameString, typeof(PeldevioColorEdit), typeof(PeldevioRepositoryColorEdit), typeof(PopupContainerEditViewInfo), new PeldevioColorEditPainter(), true, null, typeof(PopupEditAccessible));
+			EditorClassInfo editorclassinfo = new EditorClassInfo(EditNameString, typeof(Controls.PeldevioColorEdit), typeof(PeldevioRepositoryColorEdit), typeof(PopupContainerEditViewInfo), new PeldevioColorEditPainter(), true, null, typeof(PopupEditAccessible));
 			//We register our control
 			EditorRegistrationInfo.Default.Editors.Add(editorclassinfo);
 		}

@@ -243,6 +243,17 @@ namespace Peldevio.ApplicationFramework.Controls.Help
             return helpTopic;
         }
 
+        /// <summary>
+        /// The help topic that the control's class (or its nearest base class that has one) names
+        /// with its HelpID attribute; null when none does.
+        /// </summary>
+        private static string FindHelpTopicGuidOfControl(object control)
+        {
+            var attribute = (Core.Controls.Api.Attributes.HelpIDAttribute)Attribute.GetCustomAttribute(
+                control.GetType(), typeof(Core.Controls.Api.Attributes.HelpIDAttribute), true);
+            return attribute != null ? attribute.HelpId : null;
+        }
+
         private string FindHelpTopicForWinControl(Control control)
         {
             return control != null ? FindHelpTopicGuidOfControl(control) : null;

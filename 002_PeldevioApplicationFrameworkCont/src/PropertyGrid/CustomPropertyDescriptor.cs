@@ -9,7 +9,6 @@ using Peldevio.ApplicationFramework.Controls.Commands;
 using Peldevio.ApplicationFramework.Interfaces;
 using System.Windows.Controls.WpfPropertyGrid;
 using Core.Api.Service;
-using Core.Api.Logging;
 
 namespace Peldevio.ApplicationFramework.Controls.PropertyGrid
 {
@@ -364,7 +363,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid
                     return primarySelection.GetDisabledPropertyDefaultValue(this.Name);
                 }
             }
-            return PropertyFacade.GetProperty(component, m_BasePropertyDescriptor);
+            return PropertyFacade.GetProperty(component, m_BasePropertyDescriptor, null);
 		}
 
 		/// <summary>

@@ -154,6 +154,15 @@ namespace Peldevio.ApplicationFramework.Controls.Undo
         }
 
         /// <summary>
+        /// The element's properties as WPF describes them: every dependency property, set or not,
+        /// besides the CLR properties.
+        /// </summary>
+        private static PropertyDescriptorCollection GetWPFPropertyDescriptors(FrameworkElement frameworkElement)
+        {
+            return TypeDescriptor.GetProperties(frameworkElement, new Attribute[] { new PropertyFilterAttribute(PropertyFilterOptions.All) });
+        }
+
+        /// <summary>
         /// Determines if the <see cref="FrameworkElement"/> has a binding on the property that is not a multi language binding
         /// </summary>
         /// <param name="frameworkElement">the framework element to be checked</param>

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Data;
+using Peldevio.ApplicationFramework.Controls.AttributeConverters;
 
 namespace Peldevio.ApplicationFramework.Common.Dynamics
 {
@@ -8,6 +9,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     /// Shows, enables or blinks an object in the designer as the runtime will: the condition is true when the
     /// data value equals TrueValue; without a value (no data at design time) DefaultValue holds.
     /// </summary>
+    [DynamicsConverter("Bool", "True when the value equals the true value", "Peldevio.ApplicationFramework.Controls.Dynamics.BoolDynamicsEditor, Peldevio.ApplicationFramework.Controls")]
     public class BoolDynamicsConverter : IValueConverter
     {
         public BoolDynamicsConverter()

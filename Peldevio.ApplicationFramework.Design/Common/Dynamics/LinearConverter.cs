@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Data;
+using Peldevio.ApplicationFramework.Controls.AttributeConverters;
 
 namespace Peldevio.ApplicationFramework.Common.Dynamics
 {
@@ -8,6 +9,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     /// Moves or sizes an object in proportion to a value: StartDataValue gives StartPropertyValue,
     /// EndDataValue gives EndPropertyValue, and values between (or beyond) lie on the same line.
     /// </summary>
+    [DynamicsConverter("Linear", "Scales the value linearly to the property", "Peldevio.ApplicationFramework.Controls.Dynamics.LinearDynamicsEditor, Peldevio.ApplicationFramework.Controls")]
     public class LinearConverter : ILinearConverter, IValueConverter
     {
         public double StartDataValue { get; set; }

@@ -1,12 +1,34 @@
 using System;
+using System.ComponentModel;
+using Core.Api.Service;
 using Peldevio.ApplicationFramework.Common.Data;
 
 namespace Peldevio.ApplicationFramework.Common.ViewModels
 {
-    /// <summary>A view model that its view disposes; its LocalDelegateCommands follow its property changes.</summary>
+    /// <summary>
+    /// A view model that its view disposes; its LocalDelegateCommands follow its property changes, and with a command
+    /// manager each change also asks the application's commands again whether they can run.
+    /// </summary>
     public abstract class LocalViewModel : NotifyPropertyChanged, IDisposable
     {
+        private readonly ICommandManagerService m_CommandManagerService;
         private bool m_IsDisposed;
+
+        protected LocalViewModel()
+        {
+        }
+
+        protected LocalViewModel(ICommandManagerService commandManagerService)
+        {
+            m_CommandManagerService = commandManagerService;
+        }
+
+        protected override void OnPropertyChanged(PropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            if (m_CommandManagerService != null)
+                m_CommandManagerService.RefreshCommandStates();
+        }
 
         public void Dispose()
         {

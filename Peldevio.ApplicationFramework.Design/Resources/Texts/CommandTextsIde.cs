@@ -143,6 +143,7 @@ namespace Peldevio.ApplicationFramework.Resources.Texts
         public static string MaxNoOfRows => ResourceManager.GetString(nameof(MaxNoOfRows), Culture);
         public static string MaxValue => ResourceManager.GetString(nameof(MaxValue), Culture);
         public static string MediaPlayerBrowse => ResourceManager.GetString(nameof(MediaPlayerBrowse), Culture);
+        public static string MediaPlayerBrowseTooltip => ResourceManager.GetString(nameof(MediaPlayerBrowseTooltip), Culture);
         public static string MediaPlayerSource => ResourceManager.GetString(nameof(MediaPlayerSource), Culture);
         public static string MediaSettingsGroupTitle => ResourceManager.GetString(nameof(MediaSettingsGroupTitle), Culture);
         public static string MidRegionColorTooltipTitle => ResourceManager.GetString(nameof(MidRegionColorTooltipTitle), Culture);

@@ -34,6 +34,28 @@ namespace System.Windows
                 new WindowInteropHelper(window).Owner = handle;
         }
 
+        /// <summary>Makes the application's active window the owner (a dialog opened over another dialog stays above it); else the main window.</summary>
+        public static void MakeActiveWindowOwner(this Window window)
+        {
+            Window active = null;
+            if (Application.Current != null)
+                foreach (Window candidate in Application.Current.Windows)
+                    if (candidate.IsActive && candidate != window)
+                        active = candidate;
+            if (active != null)
+                window.Owner = active;
+            else
+                window.MakeMainWindowOwner();
+        }
+
+        /// <summary>Gives the window the application's (brand) icon, the one its main window shows.</summary>
+        public static void AssignBrandIconToWindow(this Window window)
+        {
+            Window mainWindow = Application.Current != null ? Application.Current.MainWindow : null;
+            if (mainWindow != null && mainWindow != window && mainWindow.Icon != null)
+                window.Icon = mainWindow.Icon;
+        }
+
         public static void MakeMainWindowOwner(this System.Windows.Forms.Form form)
         {
             IntPtr handle = MainWindowHandle;

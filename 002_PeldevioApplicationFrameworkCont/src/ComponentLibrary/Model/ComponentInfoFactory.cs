@@ -156,14 +156,14 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
                 // The serialized XAML and the rendered preview both come from the same viewbox, so
                 // it must already be sized and laid out.
                 string xaml = XamlWriter.Save(symbolViewbox);
-                BitmapSource imageSource = new BitmapHelper().CreateBitmapSourceUsingVisualBrush(symbolViewbox, Common.Constants.ComponentLibraryPreviewWidth, Common.Constants.ComponentLibraryPreviewHeight);
+                BitmapSource imageSource = new BitmapHelper().CreateBitmapSourceUsingVisualBrush(symbolViewbox, Constants.ComponentLibraryPreviewWidth, Constants.ComponentLibraryPreviewHeight);
                 IScreenDataObject symbolDataObject = new ScreenDataObject(xaml, imageSource, fileNameWithoutExtension);
                 symbolDataObject.AdditionalFiles.AddRange(additionalFilePaths.Select(additionalFilePath => new SymbolAdditionalFileInfo(additionalFilePath)));
 
                 // The package is written to the temp folder with the same name each time for a
                 // given symbol name, so an earlier package of that name is replaced.
                 string destinationFolder = Path.GetTempPath();
-                string swdynSymbolName = Path.ChangeExtension(fileNameWithoutExtension, Common.Constants.ComponentLibraryFileExtension);
+                string swdynSymbolName = Path.ChangeExtension(fileNameWithoutExtension, Constants.ComponentLibraryFileExtension);
                 outPath = Path.Combine(destinationFolder, swdynSymbolName);
                 ScreenObjectComponent.SaveZipFile(outPath, symbolDataObject);
                 return true;

@@ -74,7 +74,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
             // above.
             void ThumbnailLoadingWork()
             {
-                BitmapSource thumbnail = new ThumbnailCreator().GetBitmapSourceThumbnail(this.FullFileName, Common.Constants.ComponentLibraryThumbnailWidth, Common.Constants.ComponentLibraryThumbnailHeight, true);
+                BitmapSource thumbnail = new ThumbnailCreator().GetBitmapSourceThumbnail(this.FullFileName, Constants.ComponentLibraryThumbnailWidth, Constants.ComponentLibraryThumbnailHeight, true);
                 thumbnailTask.SetResult(thumbnail);
             }
         }

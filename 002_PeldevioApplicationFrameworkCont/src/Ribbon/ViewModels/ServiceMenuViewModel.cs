@@ -88,6 +88,17 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
             FirePropertiesChanged();
         }
 
+        /// <summary>
+        /// The pincode and whether it can be edited depend on the project and the target, so all
+        /// of them are told as changed.
+        /// </summary>
+        private void FirePropertiesChanged()
+        {
+            FirePropertyChanged(() => Pincode);
+            FirePropertyChanged(() => SupportsPincode);
+            FirePropertyChanged(() => IsPincodeEditable);
+        }
+
         protected override void OnProjectOpened(object sender, ProjectOpenedEventArgs e)
         {
             OnProjectOpened();

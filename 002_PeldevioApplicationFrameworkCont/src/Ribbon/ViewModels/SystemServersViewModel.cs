@@ -134,6 +134,18 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
         {
             UpdateAvailabilty();
         }
+
+        /// <summary>
+        /// Takes from the current target and the loaded project which servers apply, by the rules
+        /// of <see cref="ServersViewModel"/>; without a loaded project nothing has a display and
+        /// the servers are off.
+        /// </summary>
+        private void UpdateAvailabilty()
+        {
+            IsCe = TargetService.CurrentTarget.Id == Core.Api.Service.TargetIdentifier.CeDevice;
+            IsCeWithDisplay = IsCe && IsProjectLoaded && !ProjectManager.Project.IsHeadless;
+            IsServersEnabled = IsProjectLoaded && ProjectManager.Project.Terminal.PanelTypeGroup != Core.Api.Service.PanelTypeGroup.xp;
+        }
         
         private void FtpAction()
         {

@@ -10,6 +10,9 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
     /// </summary>
     public class PositionViewModel : ContextualRibbonGroupViewModel
     {
+        /// <summary>The value of a coordinate the selection does not have: the default of its primitive type.</summary>
+        private const double GENERIC_PRIMITIVE_DEFAULT_VALUE = default(double);
+
         #region constructor
 
         /// <summary>
