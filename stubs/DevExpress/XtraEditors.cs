@@ -82,6 +82,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateDefaultProperties() { return new RepositoryItemTextEdit(); }
         public TextBox MaskBox { get; protected set; }
         public void SelectAll() { MaskBox?.SelectAll(); }
+        public void Select(int start, int length) { MaskBox?.Select(start, length); }
         protected virtual void UpdateMaskBoxProperties(bool always) { }
         protected virtual bool AcceptsReturn { get { return false; } }
         protected virtual bool AcceptsTab { get { return false; } }

@@ -7,8 +7,6 @@ using Peldevio.ApplicationFramework.Controls.Layout;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Core.Controls.Api.Bindings.DataSources;
 using Peldevio.ApplicationFramework.Interfaces;
-using Core.Api.Commands;
-using Peldevio.ApplicationFramework.Common.WPFDrawingToCommon;
 
 namespace Peldevio.ApplicationFramework.Controls.Dynamics
 {

@@ -298,7 +298,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
 
 		protected override BaseView CreateDefaultView()
 		{
-			return CreateView(GridView.GridViewName);
+			return CreateView(PeldevioGridViewBase.PeldevioGridViewBaseString);
 		}
 
 		protected override EditorContainerHelper CreateHelper()
@@ -899,7 +899,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
 			}
 			else if (e.KeyCode == Keys.Subtract)
 			{
-				((GridView.ParentView as GridView).CollapseMasterRow((GridView.SourceRowHandle)));
+				(GridView.ParentView as GridView).CollapseMasterRow(GridView.SourceRowHandle);
 				e.Handled = true;
 			}
 		}

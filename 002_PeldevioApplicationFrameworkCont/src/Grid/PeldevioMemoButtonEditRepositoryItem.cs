@@ -15,6 +15,11 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
 	{
 		#region Fields
 
+		/// <summary>
+		/// The name the editor is registered under; it is the editor's own EditorTypeName.
+		/// </summary>
+		internal const string EditorName = "PeldevioMemoButtonEdit";
+
 		private DevExpress.XtraEditors.Controls.EditorButton buttonGlyph;
 
 		/// <summary>

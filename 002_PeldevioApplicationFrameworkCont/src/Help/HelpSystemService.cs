@@ -13,12 +13,10 @@ using DockPanel = System.Windows.Controls.DockPanel;
 using Peldevio.ApplicationFramework.Common.Help;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Controls.Expressions;
-using Peldevio.ApplicationFramework.Controls.Expressions.DynamicProperties;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Help;
 using Peldevio.ApplicationFramework.Interfaces.WindowManagement;
 using Core.Api.Service;
-using Core.Component.Engine.Design;
 using Core.Controls.Api.Designer;
 
 

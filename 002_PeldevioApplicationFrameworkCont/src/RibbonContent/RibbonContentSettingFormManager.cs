@@ -127,7 +127,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             return result;
         }
 
-        public static System.Windows.Forms.DialogResult ShowDialog(object sender, Control hostedControl, DropDownStyle dropDownStyle, FormStartPosition formStartPosition)
+        public static System.Windows.Forms.DialogResult ShowDialog(object sender, Control hostedControl, DropDownStyle dropDownStyle = DropDownStyle.Default, FormStartPosition formStartPosition = FormStartPosition.Manual)
         {
             // The using block disposes a manager that ShowDialog already disposed; Dispose
             // tolerates the repeat because settingForm is null by then.

@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Common.Commands
     /// <summary>
     /// A command that also carries what a ribbon button shows for it: text, images, font icon and tooltip.
     /// </summary>
-    public abstract class CommandBase : NotifyPropertyChanged, ICommand
+    public abstract class CommandBase : NotifyPropertyChanged, ICommand, ICommandStateNotification
     {
         private string m_Text;
         private Uri m_SmallImageUri;
@@ -101,6 +101,11 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         }
 
         public void RaiseCanExecuteChanged()
+        {
+            FireCanExecuteChanged();
+        }
+
+        void ICommandStateNotification.NotifyCanExecuteChanged()
         {
             FireCanExecuteChanged();
         }

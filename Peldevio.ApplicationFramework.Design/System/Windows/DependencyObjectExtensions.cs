@@ -6,7 +6,8 @@ namespace System.Windows
 {
     /// <summary>
     /// Services and dependency properties of the elements of a designed screen. An element's services are those of
-    /// the nearest element up its tree that offers them: one that is a service provider itself or a sited component.
+    /// the nearest element up its tree (for a dynamics interval, its owner) that offers them: one that is a service
+    /// provider itself or a sited component.
     /// </summary>
     public static class DependencyObjectExtensions
     {
@@ -80,7 +81,9 @@ namespace System.Windows
             DependencyObject parent = LogicalTreeHelper.GetParent(dependencyObject);
             if (parent == null && (dependencyObject is Visual || dependencyObject is Media.Media3D.Visual3D))
                 parent = VisualTreeHelper.GetParent(dependencyObject);
-            return parent;
+            // A dynamics interval belongs to the element whose property holds it.
+            Peldevio.ApplicationFramework.Common.Dynamics.Interval interval = dependencyObject as Peldevio.ApplicationFramework.Common.Dynamics.Interval;
+            return parent ?? (interval == null ? null : interval.Owner);
         }
     }
 }

@@ -594,6 +594,14 @@ namespace Peldevio.ApplicationFramework.Controls.PropertySheet.ViewModels
                 : Visibility.Collapsed;
         }
 
+        /// <summary>
+        /// Lists the terminals the project can be moved to.
+        /// </summary>
+        private void SetTerminalTypes()
+        {
+            TerminalTypes = UpdateTerminalTypes();
+        }
+
         private IList<ITerminal> UpdateTerminalTypes()
         {
             // Non-headless projects are not offered headless terminals; headless projects see

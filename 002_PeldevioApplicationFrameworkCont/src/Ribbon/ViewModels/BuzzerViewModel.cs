@@ -57,6 +57,21 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 
 		#region Private methods
 
+		/// <summary>
+		/// Shows the loaded project's touch beep; the field is set directly, so nothing is written
+		/// back to the project.
+		/// </summary>
+		private void PopulateValues()
+		{
+			if (!IsProjectLoaded)
+			{
+				return;
+			}
+
+			touchBeep = ProjectManager.Project.TouchBeep;
+			FirePropertyChanged(() => TouchBeep);
+		}
+
 		private void SendTouchBeepChanged(bool state)
 		{
 			// With no project loaded the value changes only in this view model and is not written

@@ -505,6 +505,25 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
             IsCe = platform == TargetPlatform.CEX64;
         }
 
+        /// <summary>
+        /// The panel flags come from the current target's terminal; without one the target is no
+        /// panel.
+        /// </summary>
+        private void SetIsPanel()
+        {
+            IsPanel = Terminal != null && !Terminal.IsPC;
+        }
+
+        private void SetIsKeyPanel()
+        {
+            IsKeyPanel = Terminal != null && Terminal.IsKeyPanel;
+        }
+
+        private void SetIsHeadless()
+        {
+            IsHeadless = Terminal != null && Terminal.IsHeadless;
+        }
+
         private void RecentProjectImpl(RecentProjectInfo recentProjectInfo)
         {
             // Opening is queued at background priority on the current dispatcher so the click

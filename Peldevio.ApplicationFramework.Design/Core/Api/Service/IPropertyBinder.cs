@@ -19,7 +19,7 @@ namespace Core.Api.Service
 
         BindingSourceDescription GetBindingSourceDescription(object target, string propertyName);
 
-        object GetValueConverter(object target, string propertyName);
+        Core.Controls.Api.Bindings.PropertyBinders.IValueConverterCF GetValueConverter(object target, string propertyName);
 
         /// <summary>The type of value the binding's source delivers.</summary>
         Type GetDataSourceType(BindingDescription description);

@@ -111,7 +111,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         /// <summary>
         /// The expression only supplies the property name; it is never evaluated.
         /// </summary>
-        protected void UpdateValue<T>(Expression<Func<T>> propertyExpression, T newValue, string undoDescription)
+        protected void UpdateValue<T>(Expression<Func<T>> propertyExpression, T newValue, string undoDescription = null)
         {
             UpdateValue(propertyExpression.GetPropertyName(), newValue, undoDescription);
         }
@@ -135,7 +135,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         /// <summary>
         /// A null or empty name returns defaultValue without querying the selection.
         /// </summary>
-        protected T GetValue<T>(string propertyName, T defaultValue)
+        protected T GetValue<T>(string propertyName, T defaultValue = default(T))
         {
             if (string.IsNullOrEmpty(propertyName))
             {

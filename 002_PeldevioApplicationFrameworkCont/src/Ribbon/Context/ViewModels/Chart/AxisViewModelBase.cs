@@ -171,6 +171,22 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Chart
         protected abstract string GetAxisName();
 
         /// <summary>
+        /// The minimum and maximum can be edited on an available axis that does not scale itself.
+        /// </summary>
+        private void SetMinMaxIsEnable()
+        {
+            IsMinMaxEnabled = IsAxisAvailable && !IsAxisAutomatic;
+        }
+
+        /// <summary>
+        /// The grid of an axis can be switched only while the axis is available and shown.
+        /// </summary>
+        private void SetAxisGroupEnableStatus()
+        {
+            IsGridVisibilityEnabled = IsAxisAvailable && IsAxisVisible;
+        }
+
+        /// <summary>
         /// Loads the chart's values into the properties. The defaults (0.0, false) apply when
         /// GetValue falls back to them.
         /// </summary>
