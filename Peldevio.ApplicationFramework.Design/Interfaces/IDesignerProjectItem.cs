@@ -1,11 +1,11 @@
-using System.ComponentModel.Design;
+using Core.Component.Api.Design;
 using System;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IDesignerProjectItem : IProjectItem
     {
-        IDesignerHost DesignerHost { get; }
+        IPeldevioDesignerHost DesignerHost { get; }
         Type DesignerType { get; }
         bool IsLoaded { get; }
         void Load();

@@ -3,6 +3,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public interface IEffectsInfo : IAppearanceInfo
     {
         BevelStyle BevelStyle { get; set; }
-        int BevelWidth { get; set; }
+        double BevelWidth { get; set; }
     }
 }

@@ -2,7 +2,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface INameService
     {
-        object GetObjectName(object component);
+        string GetObjectName(object component);
         string GetProjectName();
         bool IsRenameAllowed(object component);
         void RenameObject(object component, string newName, string undoDescription);

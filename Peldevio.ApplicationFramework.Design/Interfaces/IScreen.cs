@@ -1,5 +1,3 @@
-using System.Windows;
-
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface IScreen
@@ -7,8 +5,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         string Name { get; }
         string ScreenTitle { get; set; }
         ushort? ScreenID { get; set; }
-        Point ScreenPosition { get; set; }
-        Size ScreenSize { get; set; }
+        System.Drawing.Point ScreenPosition { get; set; }
+        System.Drawing.Size ScreenSize { get; set; }
         bool ModalScreen { get; set; }
         bool PopupScreen { get; set; }
         SecurityGroups SecurityGroups { get; set; }

@@ -10,6 +10,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         IScreenDesignerView DefaultView { get; }
         IEnumerable<FrameworkElement> Elements { get; }
         FrameworkElement FindElementByName(string name);
+        void Select(FrameworkElement element);
         void Select(ICollection<FrameworkElement> elements);
         void Select(ICollection<FrameworkElement> elements, SelectionTypes selectionType);
         void SelectOneElement();

@@ -9,6 +9,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         bool IsUndoAvailable();
         bool IsRedoAvailable();
         void Undo();
+        /// <summary>Undoes the last count actions.</summary>
+        void Undo(int count);
         IList<string> UndoDescriptions();
         void RegisterUndoUnit(IUndoUnit undoUnit);
         IParentUndoUnit OpenParentUndo(string undoDescription);

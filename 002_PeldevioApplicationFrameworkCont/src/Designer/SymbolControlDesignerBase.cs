@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Common.Common;
 using Peldevio.ApplicationFramework.Common.Graphics;
 using Peldevio.ApplicationFramework.Common.Constants;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -12,7 +11,6 @@ using Core.Api.Service;
 
 namespace Peldevio.ApplicationFramework.Controls.Designer
 {
-    using DataSource;
 
     /// <summary>
     /// Base class for controls that displays symbols.

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl;
-using Peldevio.ApplicationFramework.Controls.DynamicsDataBinding;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using System.Windows;
 

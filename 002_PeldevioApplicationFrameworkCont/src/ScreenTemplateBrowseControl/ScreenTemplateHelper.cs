@@ -9,7 +9,6 @@ using Peldevio.ApplicationFramework.Common.Constants;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Resources.Texts;
-using Error = Peldevio.ApplicationFramework.Interfaces.Error;
 using Core.Api.ProjectTarget;
 using Peldevio.ApplicationFramework.Controls.ScreenBrowseControl;
 using System.Windows.Controls;

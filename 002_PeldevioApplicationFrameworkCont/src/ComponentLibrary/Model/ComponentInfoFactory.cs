@@ -6,7 +6,6 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
     using log4net;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Graphics;
-    using Peldevio.ApplicationFramework.Common.Symbol;
     using Peldevio.ApplicationFramework.Common.Xaml.Serializer;
     using Peldevio.ApplicationFramework.Controls.ComponentLibrary.Utilities;
     using Peldevio.ApplicationFramework.Interfaces;

@@ -210,7 +210,7 @@ public partial class OpcBrowseTreeView : UserControl, IDisposable
         get
         {
             if (m_OpcDaService == null)
-                m_OpcDaService = Service.ServiceContainerCF.GetServiceSafe<IControllerManagerServiceOpcDa>();
+                m_OpcDaService = ServiceContainerCF.GetServiceSafe<IControllerManagerServiceOpcDa>();
 
             return m_OpcDaService;
         }

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Peldevio.ApplicationFramework.Common.Commands;
-using Peldevio.ApplicationFramework.Controls.Settings;
 using Peldevio.ApplicationFramework.Controls.SystemSettings;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.SNTP;

@@ -15,7 +15,6 @@ using Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources;
 using Peldevio.ApplicationFramework.Resources.Texts;
-using Peldevio.ApplicationFramework.Tools.Property;
 
 namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 {

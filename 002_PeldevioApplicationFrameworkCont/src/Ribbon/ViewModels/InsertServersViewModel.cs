@@ -2,7 +2,6 @@ using Core.Api.Feature;
 using Core.Api.Service;
 using Core.Api.Utilities;
 using Peldevio.ApplicationFramework.Common.Commands;
-using Peldevio.ApplicationFramework.Common.Features.Ribbon;
 using Peldevio.ApplicationFramework.Common.ViewModels;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;

@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Controls.Grid.ViewModels;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Core.Api.Service;

@@ -5,7 +5,6 @@ using Core.Api.Utilities;
 using Core.Api.Service;
 using System.Collections.Generic;
 using Core.Api.Feature;
-using Peldevio.ApplicationFramework.Common.Annotations;
 using Peldevio.ApplicationFramework.Common.ViewModels;
 using Peldevio.ApplicationFramework.Controls.PropertySheet;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -20,7 +19,6 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 	using global::System.Collections.Generic;
 	using global::Core.Api.Feature;
 	using global::Core.Component.Api.Attributes;
-	using global::Peldevio.ApplicationFramework.Common.Annotations;
 	using global::Peldevio.ApplicationFramework.Common.ViewModels;
 	using global::Peldevio.ApplicationFramework.Controls.PropertySheet;
 	using global::Peldevio.ApplicationFramework.Interfaces;

@@ -3,7 +3,6 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 	using global::System;
 	using global::Core.Api.Service;
 	using global::Core.Api.Utilities;
-	using global::Peldevio.ApplicationFramework.Common.Annotations;
 	using global::Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 	using global::Peldevio.ApplicationFramework.Interfaces;
 	using global::Peldevio.ApplicationFramework.Resources.Texts;

@@ -4,7 +4,6 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
     using global::System.Linq;
     using global::Core.Api.Service;
     using global::Core.Component.Api.Attributes;
-    using global::Peldevio.ApplicationFramework.Common.Annotations;
     using global::Peldevio.ApplicationFramework.Common.Commands;
     using global::Peldevio.ApplicationFramework.Controls.Ribbon.Commands;
     using global::Peldevio.ApplicationFramework.Interfaces;

@@ -4,7 +4,6 @@ using Core.Api.ProjectTarget;
 using Core.Api.Service;
 using Core.Component.Api.Design;
 using Peldevio.ApplicationFramework.Common.ViewModels;
-using Peldevio.ApplicationFramework.Common.Wpf.ViewModels;
 using Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels;
 using Peldevio.ApplicationFramework.Resources.Fonts;
 using Peldevio.ApplicationFramework.Resources.Texts;

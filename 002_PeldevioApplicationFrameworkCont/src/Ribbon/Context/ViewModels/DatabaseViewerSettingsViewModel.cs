@@ -13,7 +13,6 @@ using Peldevio.ApplicationFramework.Controls.DatabaseViewer;
 using Peldevio.ApplicationFramework.Controls.Logic;
 using Peldevio.ApplicationFramework.Interfaces.Storage;
 using Peldevio.ApplicationFramework.Resources.Texts;
-using Peldevio.ApplicationFramework.Tools.DataPointBinding.ViewModels.DataControl;
 
 namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
 {

@@ -4,7 +4,6 @@ using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Controls.Screen.Alias;
 using System.ComponentModel.Design;
 using Core.Api.Utilities;
-using Peldevio.ApplicationFramework.Common.Localization;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using System.Globalization;
 

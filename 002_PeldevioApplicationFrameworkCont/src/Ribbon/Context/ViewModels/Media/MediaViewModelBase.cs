@@ -96,7 +96,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Media
             get
             {
                 // Throws if no project is loaded, because Project is dereferenced without a check.
-                return Path.Combine(this.ProjectManager.Project.FolderPath, JPG.ImageDirectoryName);
+                return Path.Combine(this.ProjectManager.Project.FolderPath, ComponentLibrary.GlobalServices.ComponentLibraryConstants.ProjectFilesCategoryName);
             }
         }
         #endregion

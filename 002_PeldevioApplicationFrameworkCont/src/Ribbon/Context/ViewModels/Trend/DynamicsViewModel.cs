@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 using Peldevio.ApplicationFramework.Common.Commands;
-using Peldevio.ApplicationFramework.Common.PropertyPage;
 using Peldevio.ApplicationFramework.Controls.Trend.PropertyPage;
 using Peldevio.ApplicationFramework.Resources.Texts;
 
