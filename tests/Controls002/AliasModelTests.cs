@@ -76,6 +76,26 @@ namespace Peldevio.Tests.Controls002
             Assert.Equal("Tags.LeftLevel", instance.Values.Single().Value);
         }
 
+        [Fact]
+        public void TheInstanceGridReadsAndWritesEachAliasByNameAndItsTypesGoByTheirShownNames()
+        {
+            var instance = new AliasInstance { Name = "Left" };
+            instance.Values.Add(new AliasValue { Name = "Tank", Value = "Tags.LeftLevel" });
+            var tank = new AliasInstancePropertyDescriptor<AliasInstance>("Tank");
+            Assert.Equal("Tags.LeftLevel", tank.GetValue(instance));
+            tank.SetValue(instance, "Tags.RightLevel");
+            tank.SetValue(instance, 5);
+            Assert.Equal("Tags.RightLevel", instance.Values.Single().Value);
+            Assert.Null(new AliasInstancePropertyDescriptor<AliasInstance>("tank").GetValue(instance));
+
+            Assert.Contains("Float", AliasDataTypeHelper.GetDefaultTypeNames());
+            Assert.DoesNotContain("Single", AliasDataTypeHelper.GetDefaultTypeNames());
+            Assert.Equal(typeof(float), AliasDataTypeHelper.GetTypeBasedOnName("Float"));
+            Assert.Equal(typeof(short), AliasDataTypeHelper.GetTypeBasedOnName("Int16"));
+            Assert.Equal("Float", AliasDataTypeHelper.GetDisplayNameFromFullName("System.Single"));
+            Assert.Equal("Boolean", AliasDataTypeHelper.GetDisplayNameFromFullName("System.Boolean"));
+        }
+
         private sealed class NoGlobalObjects : IGlobalReferenceService
         {
             public T GetObject<T>(string fullName) where T : class => null;

@@ -61,7 +61,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
 
         public void Remove(T item)
         {
-            this.DynamicCollection.Remove(item);
+            this.DynamicCollection.RemoveProxiedItem(item);
         }
 
         public void RemoveRange(IEnumerable<T> items)

@@ -39,7 +39,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
             {
                 // A virtual node must have a non-empty name, because its full name and display
                 // name are built from it.
-                Assert.IsNotNullOrEmpty(name);
+                Assert.IsNotNullOrEmpty(name, nameof(name));
                 this.Name = name;
                 // The "$" prefix on the full name marks a virtual node that has no real source
                 // behind it; the plain name is still used for Name and DisplayName.

@@ -4,7 +4,6 @@ using System.Windows.Media;
 using System;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-using Peldevio.ApplicationFramework.Controls.Base.Dynamics;
 using Peldevio.ApplicationFramework.Common.Utilities;
 
 namespace Peldevio.ApplicationFramework.Controls.Dynamics

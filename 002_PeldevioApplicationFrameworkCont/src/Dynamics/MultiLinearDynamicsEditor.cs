@@ -79,7 +79,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 
             dataSourceSelector.FocusChanged += SecondaryDataSourceSelectorOnFocusChanged;
             UpdateDropDownWidth();
-            dataSourceSelector.DisplayMemberPath = nameof(BindingSourceDescription.Description);
+            dataSourceSelector.DisplayMemberPath = nameof(BindingSourceDescription.DisplayName);
             UpdateZOrder();
 
             // The data command facade is resolved once and used to bracket bind operations into

@@ -5,7 +5,6 @@ using System.Windows.Data;
 using Core.Controls.Api.Bindings.DataSources;
 
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Tools.PropertyGrid.DataGrid;
 
 #pragma warning disable SA1652 // Enable XML documentation output
 #pragma warning disable SA1600 // Elements should be documented

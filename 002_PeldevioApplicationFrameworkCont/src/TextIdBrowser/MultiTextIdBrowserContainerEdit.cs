@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Registrator;
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Common.Multitext;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 using Peldevio.ApplicationFramework.Controls.Bindings;

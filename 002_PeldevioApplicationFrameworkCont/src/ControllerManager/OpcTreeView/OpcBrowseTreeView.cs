@@ -129,7 +129,7 @@ public partial class OpcBrowseTreeView : UserControl, IDisposable
             return;
 
         var selectedOpcItem = m_OpcTreeView.SelectedValue as OpcItem;
-        Assert.IsNotNull<OpcItem>( selectedOpcItem, "Selection should never be null!" ); //$NON-NLS-1$
+        Assert.IsNotNull( selectedOpcItem, "Selection should never be null!" ); //$NON-NLS-1$
 
         // A group node is never a valid pick, but it gets no error message either.
         if (!selectedOpcItem.IsItem)

@@ -33,7 +33,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 
         protected DynamicsViewModelBase(IDataCommandFacade dataCommandFacade)
         {
-            Assertion.Assert.IsNotNull<IDataCommandFacade>(dataCommandFacade, "dataCommandFacade");
+            Assertion.Assert.IsNotNull(dataCommandFacade, "dataCommandFacade");
             dynamicsSupportHelper = new DynamicsSupportHelperIde();
             this.dataCommandFacade = dataCommandFacade;
         }

@@ -27,7 +27,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
 
 		public SymbolPickerState(ISelectionService selectionService)
 		{
-			Assert.IsNotNull<ISelectionService>(selectionService, "selectionService");
+			Assert.IsNotNull(selectionService, "selectionService");
 
 			this.selectionService = selectionService;
 			this.symbolPickerStateAttributeList = new List<SymbolPickerStateAttribute>();
