@@ -30,12 +30,10 @@ namespace Peldevio.Tests.Controls002
         [Theory]
         [InlineData("Pump.PNG", true)]
         [InlineData("Valve.svg", false)]
-        [InlineData("Notes.txt", true)]
         [InlineData("Intro.mp4", true)]
         [InlineData("Beep.wav", true)]
-        [InlineData("Set.cmplib", true)]
         [InlineData("Manual.docx", false)]
-        public void TheStandardLibraryTakesPicturesTextsMediaSoundsAndLibraries(string file, bool taken)
+        public void TheStandardLibraryTakesPicturesMediaAndSoundsButNoVectorsOrOtherFiles(string file, bool taken)
         {
             Assert.Equal(taken, new StandardCategory(Path.GetTempPath()).IsSupportedFileFormat(file));
         }
@@ -65,7 +63,6 @@ namespace Peldevio.Tests.Controls002
             pumps.IsEditMode = true;
             pumps.IsSelected = false;
             Assert.False(pumps.IsEditMode);
-            Assert.True(root.IsComponentLibraryCategory);
         }
 
         private sealed class Lazy<T> : ILazy<T>

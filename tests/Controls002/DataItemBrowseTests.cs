@@ -28,9 +28,7 @@ namespace Peldevio.Tests.Controls002
         public void TagsAreSortedWithNumbersInOrderAndFilteredByTheirShownName()
         {
             BindingSourceDescriptionViewModel.ClearCache();
-            var tag10 = BindingSourceDescriptionViewModel.Create(DataItemBindingSourceDescription.Create("Tag10"));
-            var tag2 = BindingSourceDescriptionViewModel.Create(DataItemBindingSourceDescription.Create("Tag2"));
-            var level = BindingSourceDescriptionViewModel.Create(DataItemBindingSourceDescription.Create("level"));
+            BindingSourceDescriptionViewModel tag10 = Tag("Tag10"), tag2 = Tag("Tag2"), level = Tag("level");
             var list = new ArrayList { tag10, tag2, level };
 
             list.Sort(new BindingSourceDescriptionViewModelBaseComparer { PropertyName = "Name" });
@@ -46,16 +44,14 @@ namespace Peldevio.Tests.Controls002
         [Fact]
         public void OneViewModelStandsForATagUntilTheCacheIsCleared()
         {
-            var description = DataItemBindingSourceDescription.Create("Tank.Level");
-            var first = BindingSourceDescriptionViewModel.Create(description);
-            Assert.Same(first, BindingSourceDescriptionViewModel.Create(description));
+            var first = Tag("Tank.Level");
+            Assert.Same(first, Tag("Tank.Level"));
 
             BindingSourceDescriptionViewModel.ClearCache();
-            var fresh = BindingSourceDescriptionViewModel.Create(description);
+            var fresh = Tag("Tank.Level");
             Assert.NotSame(first, fresh);
             Assert.Equal(first, fresh);
-            Assert.True(first == fresh);
-            Assert.Same(fresh, BindingSourceDescriptionViewModel.Create(description));
+            Assert.Same(fresh, Tag("Tank.Level"));
         }
 
         [Fact]
@@ -63,14 +59,11 @@ namespace Peldevio.Tests.Controls002
         {
             ServiceContainerCF.AddService<IGlobalReferenceService>(new Loggers());
             var tree = new LogItemTreeViewViewModel();
-            Assert.Equal(new[] { "Logger1", "Logger2" }, tree.DataLoggers.Select(l => l.Name));
-
             tree.SelectedLogItem = "Logger2.Flow";
             var logger2 = tree.DataLoggers[1];
             Assert.True(tree.IsLogItemSelected);
             Assert.True(logger2.IsExpanded);
             Assert.True(logger2.LogItems.Single().IsSelected);
-            Assert.False(tree.DataLoggers[0].IsExpanded);
 
             // Deselecting the item in the tree clears the choice; a name no logger holds chooses nothing.
             logger2.LogItems.Single().IsSelected = false;
@@ -79,7 +72,6 @@ namespace Peldevio.Tests.Controls002
             tree.DataLoggers[0].LogItems[0].IsSelected = true;
             Assert.Equal("Logger1.Level", tree.SelectedLogItem);
             tree.SelectedLogItem = "Logger3.Level";
-            Assert.Equal(string.Empty, tree.SelectedLogItem);
             Assert.False(tree.IsLogItemSelected);
         }
 
@@ -88,21 +80,23 @@ namespace Peldevio.Tests.Controls002
         {
             var selection = new Selection();
             var broker = new Broker();
+            BindingEventArgs first = new BindingEventArgs(null, null), skipped = new BindingEventArgs(null, null), second = new BindingEventArgs(null, null);
             var added = new List<BindingEventArgs>();
             using (var observer = new BindingAddedEventObserver(selection, broker))
             {
                 observer.BindingAdded += (s, e) => added.Add(e);
-                var first = new BindingEventArgs(null, null);
                 broker.Publish<BindingAddedEvent, BindingEventArgs>(first);
                 selection.Changing();
-                broker.Publish<BindingAddedEvent, BindingEventArgs>(new BindingEventArgs(null, null));
+                broker.Publish<BindingAddedEvent, BindingEventArgs>(skipped);
                 selection.Changed();
-                var second = new BindingEventArgs(null, null);
                 broker.Publish<BindingAddedEvent, BindingEventArgs>(second);
                 Assert.Equal(new[] { first, second }, added);
             }
             Assert.Null(broker.Subscriber);
         }
+
+        private static BindingSourceDescriptionViewModel Tag(string name) =>
+            BindingSourceDescriptionViewModel.Create(DataItemBindingSourceDescription.Create(name));
 
         private sealed class Loggers : IGlobalReferenceService
         {

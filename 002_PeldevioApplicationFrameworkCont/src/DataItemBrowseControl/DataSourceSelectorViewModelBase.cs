@@ -18,7 +18,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
     using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourcesObservers;
     using Peldevio.ApplicationFramework.Controls.OpcClient.Bindings;
     using Core.Controls.Api.Bindings.DataSources;
-    using Interfaces.StructuredTag.Services;
+    using Peldevio.ApplicationFramework.Interfaces.StructuredTag.Services;
     using log4net;
     using SignatureInterfaces.Bindings;
     using BindingSourceDescription = Core.Controls.Api.Bindings.DataSources.BindingSourceDescription;
@@ -134,9 +134,9 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
             IDataCommandFacade dataCommandFacade,
             IStructuredBindingSupportService structuredBindingSupportService)
         {
-            Assert.IsNotNull(dataSourcesObserver, Common.Resources.UnableToFind);
-            Assert.IsNotNull(dataCommandFacade, Common.Resources.UnableToFind);
-            Assert.IsNotNull(structuredBindingSupportService, Common.Resources.UnableToFind);
+            Assert.IsNotNull(dataSourcesObserver, Res.UnableToFind);
+            Assert.IsNotNull(dataCommandFacade, Res.UnableToFind);
+            Assert.IsNotNull(structuredBindingSupportService, Res.UnableToFind);
 
             m_DataSourcesObserver = dataSourcesObserver;
             m_DataCommandFacade = dataCommandFacade;

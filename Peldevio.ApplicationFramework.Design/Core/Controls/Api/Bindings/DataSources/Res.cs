@@ -24,5 +24,6 @@ namespace Core.Controls.Api.Bindings.DataSources
         public static string SelectorViewModelBaseCannotBind => ResourceManager.GetString(nameof(SelectorViewModelBaseCannotBind), Culture);
         public static string SelectorViewModelBaseInvalidTargetOrSource => ResourceManager.GetString(nameof(SelectorViewModelBaseInvalidTargetOrSource), Culture);
         public static string SelectorViewModelBaseUpdateTextBox => ResourceManager.GetString(nameof(SelectorViewModelBaseUpdateTextBox), Culture);
+        public static string UnableToFind => ResourceManager.GetString(nameof(UnableToFind), Culture);
     }
 }
