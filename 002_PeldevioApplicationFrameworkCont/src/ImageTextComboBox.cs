@@ -19,10 +19,10 @@ namespace Peldevio.ApplicationFramework.Controls
         /// receive these.
         /// </summary>
         public static readonly RoutedEvent PropertyEditingStartedEvent =
-            PropertyGrid.PropertyEditingStartedEvent.AddOwner(typeof(ImageTextComboBox));
+            System.Windows.Controls.WpfPropertyGrid.PropertyGrid.PropertyEditingStartedEvent.AddOwner(typeof(ImageTextComboBox));
 
         public static readonly RoutedEvent PropertyEditingFinishedEvent =
-            PropertyGrid.PropertyEditingFinishedEvent.AddOwner(typeof(ImageTextComboBox));
+            System.Windows.Controls.WpfPropertyGrid.PropertyGrid.PropertyEditingFinishedEvent.AddOwner(typeof(ImageTextComboBox));
 
         /// <summary>
         /// Same identity as the DoubleEditor property, so bindings and styles set up for it also

@@ -3,7 +3,7 @@ using System;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public interface IObject
+    public interface IObject : IDisposable
     {
         string Name { get; set; }
         string TypeName { get; }

@@ -28,7 +28,7 @@ namespace Peldevio.Tests.Controls002
         }
 
         [Theory]
-        [InlineData("Pump.PNG", true)]
+        [InlineData("Logo.ICO", true)]
         [InlineData("Valve.svg", false)]
         [InlineData("Intro.mp4", true)]
         [InlineData("Beep.wav", true)]

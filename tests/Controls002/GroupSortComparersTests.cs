@@ -31,7 +31,7 @@ namespace Peldevio.Tests.Controls002
         {
             var list = new ArrayList
             {
-                Action("Beep", null), Action("Print", TextsIde.OtherActionGroup), Action("Stop", "Tags"),
+                Action("Beep", null), Action("Stop", "Tags"), Action("Print", TextsIde.OtherActionGroup),
                 Action("Show", TextsIde.ScreenActionGroup), Action("Close", TextsIde.ScreenActionGroup),
                 Action("Nothing", TextsIde.None), Action("Start", "Alarms"), Action("Last", TextsIde.RecentActionsGroupName),
                 Action("Apply", null),

@@ -10,7 +10,6 @@ using Peldevio.ApplicationFramework.Resources.Texts;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Peldevio.ApplicationFramework.Tools.Common;
 
 
 #pragma warning disable 1591
@@ -338,7 +337,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                 {
                     if (item.HeaderName == header)
                     {
-                        item.ColumnWidth = convertedWidth;
+                        item.ColumnWidth = (int)convertedWidth;
                         break;
                     }
                 }
@@ -347,7 +346,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                 {
                     if (item.HeaderName == header)
                     {
-                        item.ColumnWidth = convertedWidth;
+                        item.ColumnWidth = (int)convertedWidth;
                         break;
                     }
                 }

@@ -7,7 +7,10 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.GlobalServices
 
         public const string SymbolLibraryCategoryName = "Symbol Library";
 
-        /// <summary>Files whose names start with this are unused components (hidden when that feature is on).</summary>
-        public const string FLD_UNUSED_COMPONENTS_PREFIX = "_";
+        /// <summary>
+        /// Files whose names start with this are unused components, hidden while HidePrefixedComponentFeature is on
+        /// (the prefix that feature names as its FilterValue).
+        /// </summary>
+        public const string FLD_UNUSED_COMPONENTS_PREFIX = "tem_";
     }
 }
