@@ -4,7 +4,7 @@ using System.Windows.Input;
 
 namespace Peldevio.ApplicationFramework.Controls
 {
-    public class ComboTextBox : TextBox
+    public class ComboTextBox : System.Windows.Controls.TextBox
     {
         public static readonly DependencyProperty IsAllTextSelectedProperty = DependencyProperty.Register(
                 "IsAllTextSelected",

@@ -3,7 +3,7 @@ namespace Peldevio.ApplicationFramework.Controls
     using System.Windows;
     using System.Windows.Controls;
 
-    public class DescriptionTextBox : TextBox
+    public class DescriptionTextBox : System.Windows.Controls.TextBox
     {
         public static readonly DependencyProperty EmptyTextProperty = DependencyProperty.Register(
                         "EmptyText", typeof(string), typeof(DescriptionTextBox), new UIPropertyMetadata(string.Empty));

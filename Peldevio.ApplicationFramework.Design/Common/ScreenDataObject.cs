@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Common
 
         public string Name { get; private set; }
 
-        public string Xaml { get; private set; }
+        public string Xaml { get; set; }
 
         /// <summary>The screen the objects were copied from; null when they come from elsewhere.</summary>
         public string OriginatingScreenName { get; set; }

@@ -8,9 +8,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
         double Top { get; set; }
         double Width { get; set; }
         double Height { get; set; }
-        int RotationAngle { get; }
+        double RotationAngle { get; }
         void Resize(double width, double height, Corner fixedCorner);
-        object GetValue(DependencyProperty dependencyProperty);
+        double GetValue(DependencyProperty dependencyProperty);
         void SetValue(DependencyProperty dependencyProperty, double value);
     }
 }

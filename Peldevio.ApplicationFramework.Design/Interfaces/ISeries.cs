@@ -7,7 +7,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         string DisplayName { get; }
         int Thickness { get; }
         int? Size { get; }
-        Color[] ColorSet { get; set; }
+        System.Drawing.Color[] ColorSet { get; set; }
         LabelsList Labels { get; set; }
         double[] XValues { get; }
         double[] YValues { get; }

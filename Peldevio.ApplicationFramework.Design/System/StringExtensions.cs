@@ -12,6 +12,12 @@ namespace System
             return !string.IsNullOrEmpty(text) && text.All(c => c >= '0' && c <= '9');
         }
 
+        /// <summary>True when the text holds any of the characters.</summary>
+        public static bool Contains(this string text, char[] anyOf)
+        {
+            return text.IndexOfAny(anyOf) >= 0;
+        }
+
         /// <summary>string.Format with the invariant culture.</summary>
         public static string InvariantFormat(this string format, params object[] args)
         {

@@ -50,7 +50,16 @@ namespace Microsoft.Windows.Controls.Ribbon
         public bool IsCollapsed { get { return (bool)GetValue(IsCollapsedProperty); } set { SetValue(IsCollapsedProperty, value); } }
     }
 
-    public class RibbonButton : Button { }
+    public class RibbonButton : Button
+    {
+        public static readonly DependencyProperty SmallImageSourceProperty =
+            DependencyProperty.Register("SmallImageSource", typeof(System.Windows.Media.ImageSource), typeof(RibbonButton));
+        public static readonly DependencyProperty LargeImageSourceProperty =
+            DependencyProperty.Register("LargeImageSource", typeof(System.Windows.Media.ImageSource), typeof(RibbonButton));
+
+        public System.Windows.Media.ImageSource SmallImageSource { get { return (System.Windows.Media.ImageSource)GetValue(SmallImageSourceProperty); } set { SetValue(SmallImageSourceProperty, value); } }
+        public System.Windows.Media.ImageSource LargeImageSource { get { return (System.Windows.Media.ImageSource)GetValue(LargeImageSourceProperty); } set { SetValue(LargeImageSourceProperty, value); } }
+    }
 
     public class RibbonMenuButton : ItemsControl
     {

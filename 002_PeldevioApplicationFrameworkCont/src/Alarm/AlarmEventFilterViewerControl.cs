@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Views.Grid;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors;
-using Peldevio.ApplicationFramework.Controls.Common;
 
 using Peldevio.ApplicationFramework.Resources.Texts;
 namespace Peldevio.ApplicationFramework.Controls.Alarm
@@ -197,7 +196,7 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
                     aValues[aName].ShowInactiveAlarms = aValue.ShowInactiveAlarms;
                     aValues[aName].ShowActiveAlarms = aValue.ShowActiveAlarms;
                     aValues[aName].ShowNormalAlarms = aValue.ShowNormalAlarms;
-                    aValues[aName].ShowAcknowledgedAlarms = aValue.ShowAcknowledgedAlarms;
+                    aValues[aName].ShowAcknowlegedAlarms = aValue.ShowAcknowledgedAlarms;
                 }
             }
 

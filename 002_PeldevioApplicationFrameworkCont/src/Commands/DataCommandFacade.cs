@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using Peldevio.ApplicationFramework.Common.Bindings;
 using Peldevio.ApplicationFramework.Common.Data;
-using Peldevio.ApplicationFramework.Common.Interfaces.Bindings;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Common.Utilities.Assertion;
 using Peldevio.ApplicationFramework.Controls.Bindings;
@@ -459,7 +458,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
          bool valid = ScreenObjectValidator.ValidateDataTypeAgainstScreenObjectType(dataType, screenObject);
          if (!valid)
          {
-            string dataTypeName = BEDATATYPENameConverter.DataTypeToFriendlyName(dataType);
+            string dataTypeName = BEDATATYPETypeConverterHelper.GetFriendlyName(dataType);
             string message = string.Format(TextsIde.DataTypeIsNotValidMsgBoxText, dataTypeName, targetTypeName);
             MessageBoxService.Show(message, TextsIde.DataTypeIsNotValidMsgBoxCaption, PeldevioMessageBoxButtons.OK, PeldevioMessageBoxIcon.Error, PeldevioDialogResult.OK);
          }

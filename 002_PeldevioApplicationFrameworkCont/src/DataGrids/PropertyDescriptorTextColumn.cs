@@ -33,8 +33,8 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
 
         protected override FrameworkElement GenerateEditingElement(DataGridCell cell, object dataItem)
         {
-            var element = new TextBox();
-            ApplyBinding(element, TextBox.TextProperty);
+            var element = new System.Windows.Controls.TextBox();
+            ApplyBinding(element, System.Windows.Controls.TextBox.TextProperty);
             ApplyStyle(element, true);
             return element;
         }
@@ -44,7 +44,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
         /// </summary>
         protected override object PrepareCellForEdit(FrameworkElement editingElement, RoutedEventArgs editingEventArgs)
         {
-            TextBox textBox = editingElement as TextBox;
+            System.Windows.Controls.TextBox textBox = editingElement as System.Windows.Controls.TextBox;
             if (textBox != null)
             {
                 textBox.Focus();
@@ -77,11 +77,11 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
         /// </summary>
         protected override bool CommitCellEdit(FrameworkElement editingElement)
         {
-            if (editingElement is TextBox textBox)
+            if (editingElement is System.Windows.Controls.TextBox textBox)
             {
                 if (textBox != null)
                 {
-                    var bindingExpression = textBox.GetBindingExpression(TextBox.TextProperty);
+                    var bindingExpression = textBox.GetBindingExpression(System.Windows.Controls.TextBox.TextProperty);
                     if (bindingExpression != null)
                         bindingExpression.UpdateSource();
                     return !Validation.GetHasError(textBox);
@@ -96,18 +96,18 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
         /// </summary>
         protected override void CancelCellEdit(FrameworkElement editingElement, object uneditedValue)
         {
-            if (editingElement is TextBox textBox)
+            if (editingElement is System.Windows.Controls.TextBox textBox)
             {
                 if (textBox != null)
                 {
-                    var bindingExpression = textBox.GetBindingExpression(TextBox.TextProperty);
+                    var bindingExpression = textBox.GetBindingExpression(System.Windows.Controls.TextBox.TextProperty);
                     if (bindingExpression != null)
                         bindingExpression.UpdateTarget();
                 }
             }
         }
 
-        private static bool Click(TextBox textBox, Point point)
+        private static bool Click(System.Windows.Controls.TextBox textBox, Point point)
         {
             // Passing false makes the call return -1 for a point outside any character, rather
             // than the nearest one.
@@ -134,7 +134,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
 
         private static Style CreateDefaultEditingElementStyle()
         {
-            var style = new Style(typeof(TextBox))
+            var style = new Style(typeof(System.Windows.Controls.TextBox))
             {
                 Setters =
                 {

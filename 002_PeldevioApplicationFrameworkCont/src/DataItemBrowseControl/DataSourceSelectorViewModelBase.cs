@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
     using System.Windows.Input;
     using Common.Commands;
     using Common.Data;
-    using Common.Interfaces.Bindings;
     using Common.Utilities.Assertion;
     using Peldevio.ApplicationFramework.Controls.Bindings;
     using Peldevio.ApplicationFramework.Controls.Commands;

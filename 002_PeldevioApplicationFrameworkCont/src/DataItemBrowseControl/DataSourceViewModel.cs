@@ -422,8 +422,8 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
                     this.BindingSourceDescriptions.Add(bsd);
                 }
 
-                // Sorted once after all items are added, by Name with NaturalSortComparer.
-                this.bindingSourceDescriptions.Sort(b => b.Name, new NaturalSortComparer());
+                // Sorted once after all items are added, by Name with AlphaNumericStringComparer.
+                this.bindingSourceDescriptions.Sort(b => b.Name, new AlphaNumericStringComparer());
 
                 this.hierarchicalBindingSourceDescriptions.Clear();
 

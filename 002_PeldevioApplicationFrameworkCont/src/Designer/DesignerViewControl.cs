@@ -353,7 +353,7 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
         /// <summary>
         /// Gets or sets the max size text box.
         /// </summary>
-        public TextBox MaxSizeTextBox
+        public System.Windows.Forms.TextBox MaxSizeTextBox
         {
             get { return _maxSizeTextBox; }
             private set { _maxSizeTextBox = value; }

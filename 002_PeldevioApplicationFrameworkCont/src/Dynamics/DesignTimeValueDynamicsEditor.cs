@@ -150,7 +150,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
             ResumeLayout(false);
             PerformLayout();
         }
-        protected TextBox m_DefaultValue;
+        protected System.Windows.Forms.TextBox m_DefaultValue;
         protected System.Windows.Forms.Label m_DefaultValueLabel;
         protected Panel m_DefaultValuePanel;
         #endregion

@@ -17,11 +17,13 @@ using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Core.Controls.Api.Bindings.DataSources;
 using DevComponents.DotNetBar;
-using TextBox = System.Windows.Forms.TextBox;
 using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace Peldevio.ApplicationFramework.Controls.Dynamics
 {
+    // Inside the namespace, so it wins over Peldevio.ApplicationFramework.Controls.TextBox.
+    using TextBox = System.Windows.Forms.TextBox;
+
     /// <summary>
     /// Provides access to MultiLinear control required for dynamics
     /// </summary>

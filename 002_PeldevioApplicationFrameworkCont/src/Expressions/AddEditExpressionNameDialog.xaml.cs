@@ -195,7 +195,7 @@ namespace Peldevio.ApplicationFramework.Controls.Expressions
 
             // The script is always empty here; the public flag is true only when the box is
             // checked, so an indeterminate state counts as private.
-            var expression = new Expression(this.m_NameTextBox.Text, this.m_DescriptionTextBox.Text, expressionGroup, string.Empty, Expression.ExpressionGuidCurrentProject, (this.chkPublic.IsChecked == true));
+            var expression = new Expression(this.m_NameTextBox.Text, this.m_DescriptionTextBox.Text, expressionGroup, string.Empty, Expressions.Expression.ExpressionGuidCurrentProject, (this.chkPublic.IsChecked == true));
 
             return expression;
         }

@@ -20,5 +20,22 @@ namespace Peldevio.ApplicationFramework.Controls.Expressions
             // reads this property.
             get { return m_ProtectableItemService.Value; }
         }
+
+        /// <summary>
+        /// Shows whether the expression is protected (from the template project, not editable here):
+        /// the template label shows, and its script and edit/delete buttons stay disabled. Otherwise the
+        /// script box follows enabled.
+        /// </summary>
+        private void IsProtectedItem(IExpression expression, bool enabled)
+        {
+            bool isProtected = expression != null && !ProtectableItemService.IsEnabled(expression);
+            m_ExpressionFromTemplateProjectLabel.Visibility = isProtected ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+            m_EditExpressionTextBox.IsEnabled = enabled && !isProtected;
+            if (isProtected)
+            {
+                m_EditExpressionButton.IsEnabled = false;
+                m_DeleteExpressionButton.IsEnabled = false;
+            }
+        }
     }
 }

@@ -12,7 +12,6 @@ using Peldevio.ApplicationFramework.Common.Graphics.Controls;
 using Peldevio.ApplicationFramework.Controls.Commands;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourcesObservers;
 using Peldevio.ApplicationFramework.Controls.Properties;
-using Peldevio.ApplicationFramework.Controls.Security.Controls;
 using Peldevio.ApplicationFramework.Expressions.Compiler.Generator;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;

@@ -33,8 +33,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         private IContainer components;
         private System.Windows.Forms.Label lblColumnHeader;
         private System.Windows.Forms.Label lblColumnWidth;
-        private TextBox txtColumnHeader;
-        private TextBox txtColumnWidth;
+        private System.Windows.Forms.TextBox txtColumnHeader;
+        private System.Windows.Forms.TextBox txtColumnWidth;
 
         /// <summary>
         /// Event VisibleColumnsChanged
@@ -475,8 +475,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(ViewerColumnsSetup));
             this.columnOrderSetup = new ColumnOrderSetup();
-            this.txtColumnHeader = new TextBox();
-            this.txtColumnWidth = new TextBox();
+            this.txtColumnHeader = new System.Windows.Forms.TextBox();
+            this.txtColumnWidth = new System.Windows.Forms.TextBox();
             this.lblColumnHeader = new System.Windows.Forms.Label();
             this.lblColumnWidth = new System.Windows.Forms.Label();
             this.SuspendLayout();

@@ -158,6 +158,15 @@ namespace Peldevio.ApplicationFramework.Controls.Validators
         }
 
         /// <summary>
+        /// Adds a textbox that is only checked to hold a value of the type; the name labels the box and
+        /// no property is written.
+        /// </summary>
+        public void AddTextBox(System.Windows.Forms.TextBox textBox, string propertyName, System.Type type)
+        {
+            this.AddTextBox(textBox, propertyName, type, null, "", false);
+        }
+
+        /// <summary>
         /// Adds a textbox for validation, combined with a property
         /// </summary>
         /// <param name="textBox">The TextBox</param>

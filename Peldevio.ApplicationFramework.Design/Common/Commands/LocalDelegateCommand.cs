@@ -9,6 +9,7 @@ namespace Peldevio.ApplicationFramework.Common.Commands
     /// </summary>
     public class LocalDelegateCommand : CommandBase
     {
+        private readonly INotifyPropertyChanged m_ContainingViewModel;
         private readonly Action m_Execute;
         private readonly Func<bool> m_CanExecute;
 
@@ -23,9 +24,16 @@ namespace Peldevio.ApplicationFramework.Common.Commands
                 throw new ArgumentNullException("containingViewModel");
             if (execute == null)
                 throw new ArgumentNullException("execute");
+            m_ContainingViewModel = containingViewModel;
             m_Execute = execute;
             m_CanExecute = canExecute;
             containingViewModel.PropertyChanged += OnContainingViewModelPropertyChanged;
+        }
+
+        /// <summary>Stops following the containing view model's changes, when the view model drops the command.</summary>
+        public void Detach()
+        {
+            m_ContainingViewModel.PropertyChanged -= OnContainingViewModelPropertyChanged;
         }
 
         protected override bool CanExecute(object parameter)

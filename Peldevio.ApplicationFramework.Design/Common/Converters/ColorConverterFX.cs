@@ -3,7 +3,7 @@ namespace Peldevio.ApplicationFramework.Common.Converters
     /// <summary>Converts between the runtime's colours (System.Drawing) and WPF's.</summary>
     public static class ColorConverterFX
     {
-        public static System.Windows.Media.Color ConvertToFXColor(System.Drawing.Color color)
+        public static System.Windows.Media.Color ConvertToFXColor(this System.Drawing.Color color)
         {
             return System.Windows.Media.Color.FromArgb(color.A, color.R, color.G, color.B);
         }

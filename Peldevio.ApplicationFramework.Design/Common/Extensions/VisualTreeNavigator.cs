@@ -6,7 +6,7 @@ namespace Peldevio.ApplicationFramework.Common.Extensions
     public static class VisualTreeNavigator
     {
         /// <summary>The element at or below the given one in the visual tree that has the keyboard focus; null when none has.</summary>
-        public static IInputElement FindFocusedElementDownInTree(DependencyObject element)
+        public static UIElement FindFocusedElementDownInTree(DependencyObject element)
         {
             UIElement uiElement = element as UIElement;
             if (uiElement != null && uiElement.IsKeyboardFocused)
@@ -15,7 +15,7 @@ namespace Peldevio.ApplicationFramework.Common.Extensions
                 return null;
             for (int i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
             {
-                IInputElement focused = FindFocusedElementDownInTree(VisualTreeHelper.GetChild(element, i));
+                UIElement focused = FindFocusedElementDownInTree(VisualTreeHelper.GetChild(element, i));
                 if (focused != null)
                     return focused;
             }

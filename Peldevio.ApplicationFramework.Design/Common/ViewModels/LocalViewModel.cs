@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using Core.Api.Service;
 using Peldevio.ApplicationFramework.Common.Data;
@@ -41,6 +42,13 @@ namespace Peldevio.ApplicationFramework.Common.ViewModels
 
         protected virtual void Dispose(bool disposing)
         {
+        }
+
+        /// <summary>Lets go of commands the view model drops: they no longer follow its property changes.</summary>
+        protected void RemoveCommands(IEnumerable<Commands.LocalDelegateCommand> commands)
+        {
+            foreach (var command in commands)
+                command.Detach();
         }
     }
 }

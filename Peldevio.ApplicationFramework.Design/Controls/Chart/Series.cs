@@ -18,7 +18,7 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
         /// <summary>The most points shown (null: all of them).</summary>
         public int? Size { get; set; }
 
-        public Color[] ColorSet { get; set; }
+        public System.Drawing.Color[] ColorSet { get; set; }
 
         public LabelsList Labels
         {
@@ -52,7 +52,7 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
         public object Clone()
         {
             Series copy = (Series)MemberwiseClone();
-            copy.ColorSet = ColorSet == null ? null : (Color[])ColorSet.Clone();
+            copy.ColorSet = ColorSet == null ? null : (System.Drawing.Color[])ColorSet.Clone();
             copy.XValues = XValues == null ? null : (double[])XValues.Clone();
             copy.YValues = YValues == null ? null : (double[])YValues.Clone();
             if (Labels != null)

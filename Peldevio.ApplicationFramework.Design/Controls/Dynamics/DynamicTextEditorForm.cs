@@ -7,7 +7,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
     /// the one handed in is left as it was.</summary>
     public class DynamicTextEditorForm : Form
     {
-        private readonly TextBox m_TextBox = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
+        private readonly System.Windows.Forms.TextBox m_TextBox = new System.Windows.Forms.TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
         private DynamicString m_DynamicString;
 
         public DynamicTextEditorForm()

@@ -56,12 +56,12 @@ namespace Peldevio.ApplicationFramework.Controls.Layout
         }
 
         /// <summary>The angle (degrees) the element is turned by about its centre.</summary>
-        public int RotationAngle
+        public double RotationAngle
         {
             get
             {
                 RotateTransform rotation = m_Element.RenderTransform as RotateTransform;
-                return rotation == null ? 0 : (int)Math.Round(rotation.Angle);
+                return rotation == null ? 0 : rotation.Angle;
             }
             set
             {
@@ -98,11 +98,6 @@ namespace Peldevio.ApplicationFramework.Controls.Layout
         public void SetValue(DependencyProperty dependencyProperty, double value)
         {
             m_Element.SetValue(dependencyProperty, value);
-        }
-
-        object ILayoutObjectAdapter.GetValue(DependencyProperty dependencyProperty)
-        {
-            return GetValue(dependencyProperty);
         }
 
         int ILayoutObjectAdapterCF.Width

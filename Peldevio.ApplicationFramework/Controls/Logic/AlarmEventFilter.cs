@@ -18,6 +18,12 @@ namespace Peldevio.ApplicationFramework.Controls.Logic
             get { return m_Groups; }
         }
 
+        /// <summary>The group of that name, or null.</summary>
+        public AlarmEventFilterGroup this[string name]
+        {
+            get { return m_Groups.Find(group => group.Name == name); }
+        }
+
         public int MaximumAlarmRows { get; set; }
 
         /// <summary>The events shown, in the order given (newest first).</summary>

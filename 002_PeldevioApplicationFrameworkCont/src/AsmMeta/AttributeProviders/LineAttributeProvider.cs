@@ -18,14 +18,14 @@ namespace Peldevio.ApplicationFramework.Controls.AsmMeta.AttributeProviders
 
         /// <summary>
         /// Iterator method, so each enumeration creates new attribute instances. Lines map to the
-        /// framework Line control, cannot save variations, are scripted through LineAdapter and are
+        /// framework Line control, cannot save variations, are scripted through LineCFAdapter and are
         /// marked non-rotatable.
         /// </summary>
         public IEnumerable<Attribute> ProvideFor(Type type)
         {
             yield return new MappedCFTypeAttribute(typeof (Peldevio.ApplicationFramework.Controls.Controls.Line));
             yield return new SupportsSaveVariationAttribute(false);
-            yield return new ScriptAdapterAttribute(typeof (Script.LineAdapter));
+            yield return new ScriptAdapterAttribute(typeof (Script.LineCFAdapter));
             yield return new NonRotatableAttribute();
         }
     }

@@ -9,7 +9,6 @@ using Peldevio.ApplicationFramework.Common.FrameworkDialogs;
 using Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
-using Peldevio.Common.CommandHandler;
 using Core.Api.Service;
 using Core.Api.Utilities;
 

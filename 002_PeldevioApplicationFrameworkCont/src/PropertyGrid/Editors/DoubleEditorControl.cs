@@ -17,11 +17,11 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
         {
             if (e.Key == Key.Enter)
             {
-                TextBox textBox = Keyboard.FocusedElement as TextBox;
+                System.Windows.Controls.TextBox textBox = Keyboard.FocusedElement as System.Windows.Controls.TextBox;
                 if (textBox != null)
                 {
                     // Text uses a multi-binding; pushing it to the source saves the typed value.
-                    MultiBindingExpression binding = BindingOperations.GetMultiBindingExpression(textBox, TextBox.TextProperty);
+                    MultiBindingExpression binding = BindingOperations.GetMultiBindingExpression(textBox, System.Windows.Controls.TextBox.TextProperty);
                     if (binding != null)
                     {
                         binding.UpdateSource();

@@ -36,11 +36,11 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
         /// <param name="messageBoxService">The <see cref="IMessageBoxServiceIde"/> implementation to use internally.</param>
         public MediaPlayerFileBrowseEditorViewModel(IProjectManager projectManager, IMessageBoxServiceIde messageBoxService)
         {
-            Assert.IsNotNull(projectManager, Keys.ParameterCannotBeNull);
+            Assert.IsNotNull(projectManager, Texts.ArgumentNull);
             m_ProjectManager = projectManager;
 
             m_MessageBoxService = messageBoxService;
-            Assert.IsNotNull(messageBoxService, Keys.ParameterCannotBeNull);
+            Assert.IsNotNull(messageBoxService, Texts.ArgumentNull);
 
             m_SourceHelper = new MediaPlayerSourceHelper();
             m_BrowseCommand = new AutoDelegateCommand(Browse);

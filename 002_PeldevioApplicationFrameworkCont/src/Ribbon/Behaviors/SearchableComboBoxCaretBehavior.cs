@@ -6,7 +6,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Behaviors
     /// <summary>
     /// Resets the text box scroll position when keyboard focus leaves it.
     /// </summary>
-    public class SearchableComboBoxCaretBehavior : Behavior<TextBox>
+    public class SearchableComboBoxCaretBehavior : Behavior<System.Windows.Controls.TextBox>
     {
         protected override void OnAttached()
         {

@@ -29,6 +29,8 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Data
         private string fileSettingsServiceFilePath;
 
         private const string QuickStylesConfigFile = "QuickStylesConfiguration.xml";
+        // The file of the user's saved quick styles (name chosen; it is written and read only here).
+        private const string AppearanceStyleXsf = "AppearanceStyle.xsf";
         /// <summary>
         /// The built-in gallery is every QuickStyle value paired with each of these seven colours,
         /// in enum order then colour order.

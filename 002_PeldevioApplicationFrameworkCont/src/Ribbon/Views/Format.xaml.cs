@@ -1,12 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using Peldevio.ApplicationFramework.Controls.ComponentLibrary;
-using Peldevio.ApplicationFramework.Controls.ComponentLibrary.Serialization;
 using Peldevio.ApplicationFramework.Controls.Ribbon.Controls;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Controls;
-using TraceUtility = Peldevio.ApplicationFramework.Common.TraceExtension.TraceUtility;
-using Peldevio.ApplicationFramework.Controls.Configuration;
 
 namespace Peldevio.ApplicationFramework.Controls.Ribbon.Views
 {

@@ -6,7 +6,7 @@ using System.Windows.Media;
 namespace Peldevio.ApplicationFramework.Controls.Text.Controls
 {
 	[TemplatePart(Name = "PART_Cross", Type = typeof(Border))]
-	public class ClearableTextBox : TextBox
+	public class ClearableTextBox : System.Windows.Controls.TextBox
 	{
 		public static DependencyProperty LabelTextProperty;
 

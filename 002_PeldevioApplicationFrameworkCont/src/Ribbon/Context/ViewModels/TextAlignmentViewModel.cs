@@ -3,7 +3,6 @@ using System.Windows;
 using Core.Api.Service;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Commands;
-using Peldevio.ApplicationFramework.Common.Ribbon.Help;
 using Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;

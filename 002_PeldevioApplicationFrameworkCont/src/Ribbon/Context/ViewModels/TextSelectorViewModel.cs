@@ -10,9 +10,6 @@ using System;
 using System.Reflection;
 using System.Windows.Controls;
 using Label = Peldevio.ApplicationFramework.Controls.Label;
-using Peldevio.ApplicationFramework.Controls.SlsLspClient;
-using Peldevio.ApplicationFramework.Controls.SfcEditor;
-using Peldevio.ApplicationFramework.Common.Ribbon.Help;
 
 
 namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels

@@ -5,5 +5,8 @@ namespace Core.Api.Actions.Interfaces
         string Name { get; set; }
 
         IActionMethodInfo ActionMethodInfo { get; }
+
+        /// <summary>While true the action raises no change notification (PropertyChanged) for its edits.</summary>
+        bool SuppressChanged { get; set; }
     }
 }

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using System.Windows.Input;
 using Peldevio.ApplicationFramework.Common.Commands;
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Common.Geometry;
 using Peldevio.ApplicationFramework.Common.ViewModels;
 using Peldevio.ApplicationFramework.Controls.Commands;
 using Peldevio.ApplicationFramework.Controls.RibbonContent;
