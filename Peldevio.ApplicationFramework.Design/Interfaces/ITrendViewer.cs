@@ -4,7 +4,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 {
     public interface ITrendViewer
     {
-        IList<ICurve> Curves { get; }
+        Peldevio.ApplicationFramework.Controls.SortableBindingList<ICurve> Curves { get; }
         void AddCurve(ICurve curve);
         void RemoveCurve(ICurve curve);
     }

@@ -46,7 +46,7 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
             return lengthResult != 0 ? lengthResult : string.CompareOrdinal(x, y);
         }
 
-        int IComparer.Compare(object x, object y)
+        public int Compare(object x, object y)
         {
             return Compare(x == null ? null : x.ToString(), y == null ? null : y.ToString());
         }

@@ -20,6 +20,7 @@ namespace Peldevio.ApplicationFramework.Controls.ActionMenu
             m_Items.ListChanged += OnItemsChanged;
         }
 
+        [Localizable(true)]
         public string DisplayName
         {
             get { return (string)GetValue(DisplayNameProperty); }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows;
 
 namespace Peldevio.ApplicationFramework.Controls.ActionMenu
@@ -12,6 +13,7 @@ namespace Peldevio.ApplicationFramework.Controls.ActionMenu
         public static readonly DependencyProperty SymbolNameProperty =
             DependencyProperty.Register("SymbolName", typeof(string), typeof(ActionItem));
 
+        [Localizable(true)]
         public string DisplayName
         {
             get { return (string)GetValue(DisplayNameProperty); }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -23,6 +24,7 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
             set { SetValue(ChartTypeProperty, value); }
         }
 
+        [Localizable(true)]
         public string Header
         {
             get { return (string)GetValue(HeaderProperty); }

@@ -21,10 +21,6 @@ namespace Peldevio.ApplicationFramework.Controls.Trend
             get { return m_Curves; }
         }
 
-        IList<ICurve> ITrendViewer.Curves
-        {
-            get { return m_Curves; }
-        }
 
         public void AddCurve(ICurve curve)
         {

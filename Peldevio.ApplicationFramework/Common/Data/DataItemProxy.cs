@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Interop.DataSource;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
 
 namespace Peldevio.ApplicationFramework.Common.Data
@@ -37,6 +38,33 @@ namespace Peldevio.ApplicationFramework.Common.Data
                 if (m_DataItem == null)
                     Resolve();
                 return m_DataItem;
+            }
+        }
+
+        /// <summary>
+        /// The controller data type of the item's values (Bit, which has none of its own, as UINT8). While the item is not
+        /// there it is BEDT_INT8, a number, which no binding check refuses.
+        /// </summary>
+        public BEDATATYPE DataType
+        {
+            get
+            {
+                GlobalDataItem item = DataItem as GlobalDataItem;
+                if (item == null)
+                    return BEDATATYPE.BEDT_INT8;
+                switch (item.DataType)
+                {
+                    case Tools.OpcClient.DataType.String:
+                        return BEDATATYPE.BEDT_STRING;
+                    case Tools.OpcClient.DataType.Real:
+                        return BEDATATYPE.BEDT_REAL;
+                    case Tools.OpcClient.DataType.Int32:
+                        return BEDATATYPE.BEDT_INT32;
+                    case Tools.OpcClient.DataType.Int16:
+                        return BEDATATYPE.BEDT_INT16;
+                    default:
+                        return BEDATATYPE.BEDT_UINT8;
+                }
             }
         }
 
