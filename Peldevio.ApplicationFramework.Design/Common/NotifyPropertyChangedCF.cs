@@ -1,7 +1,4 @@
-using System;
 using System.ComponentModel;
-using System.Linq.Expressions;
-using Peldevio.ApplicationFramework.Common.Data;
 
 namespace Peldevio.ApplicationFramework.Common
 {
@@ -20,11 +17,6 @@ namespace Peldevio.ApplicationFramework.Common
         protected void FirePropertyChanged(string propertyName)
         {
             OnPropertyChanged(propertyName);
-        }
-
-        protected void FirePropertyChanged<T>(Expression<Func<T>> property)
-        {
-            OnPropertyChanged(NotifyPropertyChangedHelper.GetPropertyName(property));
         }
     }
 }

@@ -4,10 +4,7 @@ namespace Peldevio.ApplicationFramework.Common
     public enum WindowsMessages
     {
         WM_KEYDOWN = 0x0100,
-        WM_KEYUP = 0x0101,
         WM_SYSKEYDOWN = 0x0104,
-        WM_SYSKEYUP = 0x0105,
-        WM_MOUSEMOVE = 0x0200,
         WM_LBUTTONDOWN = 0x0201,
         WM_LBUTTONUP = 0x0202,
         WM_RBUTTONDOWN = 0x0204,

@@ -1,11 +1,8 @@
 namespace Peldevio.ApplicationFramework.Controls
 {
-    /// <summary>The direction button that was clicked (up, down, to top, to bottom).</summary>
+    /// <summary>The direction button that was clicked (up).</summary>
     public enum FilterDirection
     {
-        Up,
-        Down,
-        ToTop,
-        ToBottom
+        Up
     }
 }

@@ -11,8 +11,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         public static ScreenResolutions Instance { get; } = new ScreenResolutions();
 
-        public IEnumerable<ScreenResolution> Resolutions => m_Resolutions;
-
         public ScreenResolution ScreenResolution(Size size)
         {
             var candidate = new ScreenResolution(size.Width, size.Height);

@@ -10,29 +10,25 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Center }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum FormatType { None, Custom }
+    public enum WordWrap { Default, Wrap }
+    public enum Trimming { Default, None, Word }
+    public enum EditorShowMode { Default, MouseDown, Click }
 
     public class AppearanceOptions
     {
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
-        public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
     }
 
-    public enum SvgImageColorizationMode { Default, None, CommonPalette, Full }
+    public enum SvgImageColorizationMode { Default, None, Full }
 
     public class TextOptions
     {
         public WordWrap WordWrap { get; set; }
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
         public Trimming Trimming { get; set; }
     }
 
@@ -55,7 +51,6 @@ namespace DevExpress.Utils
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }
-        public string FormatString { get; set; }
     }
 
     public class KeyShortcut
@@ -163,8 +158,8 @@ namespace DevExpress.Utils.Frames
 
 namespace DevExpress.Data
 {
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum UnboundColumnType { Bound, Object }
+    public enum ColumnSortOrder { None, Descending }
 
     public enum CollectionChangeAction { Add, Remove, Refresh }
 
@@ -195,7 +190,7 @@ namespace DevExpress.Data
 
 namespace DevExpress.Data.Filtering
 {
-    public enum GroupOperatorType { And, Or }
+    public enum GroupOperatorType { Or }
 
     public abstract class CriteriaOperator { }
 
@@ -236,9 +231,9 @@ namespace DevExpress.Data.Filtering
 
 namespace DevExpress.Data.Filtering.Helpers
 {
-    public enum FilterColumnClauseClass { Generic, String, DateTime, Lookup, Blob }
+    public enum FilterColumnClauseClass { Generic, String, DateTime }
 
-    public enum ClauseType { Equals, DoesNotEqual, Greater, GreaterOrEqual, Less, LessOrEqual, Like, NotLike, Contains, DoesNotContain, BeginsWith, EndsWith, IsNull, IsNotNull, IsNullOrEmpty, IsNotNullOrEmpty, AnyOf, NoneOf }
+    public enum ClauseType { Equals, DoesNotEqual, Like, NotLike, BeginsWith, EndsWith, IsNull, IsNotNull, IsNullOrEmpty, IsNotNullOrEmpty, AnyOf, NoneOf }
 }
 
 namespace DevExpress.Data.Helpers
@@ -290,7 +285,6 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         private object m_EditValue;
-        public BarEditItem() { }
         public BarEditItem(BarManager manager, DevExpress.XtraEditors.Repository.RepositoryItem edit) { Manager = manager; Edit = edit; }
         public int Width { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
@@ -316,7 +310,6 @@ namespace DevExpress.XtraBars
     {
         public BarItemLink(BarItem item) { Item = item; }
         public BarItem Item { get; private set; }
-        public bool BeginGroup { get; set; }
     }
 
     public class BarItemLinkCollection : List<BarItemLink>
@@ -327,7 +320,6 @@ namespace DevExpress.XtraBars
 
     public class PopupMenu : Component, DevExpress.Utils.Menu.IDXDropDownControl
     {
-        public PopupMenu() { }
         public PopupMenu(BarManager manager) { Manager = manager; }
         public BarManager Manager { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();

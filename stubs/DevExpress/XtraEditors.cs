@@ -17,7 +17,7 @@ using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraEditors
 {
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
+    public enum PopupCloseMode { Normal, Cancel }
 
     /// <summary>Application-wide look settings of the editors.</summary>
     public static class WindowsFormsSettings
@@ -193,8 +193,8 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl InternalListBox { get; } = new CheckedListBoxControl();
     }
 
-    public enum DropDownArrowStyle { Default, SplitButton, Show, Hide }
-    public enum ImageAlignToText { None, LeftCenter, LeftTop, RightCenter, TopCenter, BottomCenter }
+    public enum DropDownArrowStyle { Default, Show }
+    public enum ImageAlignToText { None, LeftCenter }
 
     public class SimpleButtonImageOptions
     {
@@ -243,7 +243,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Plus, Minus, Delete, OK, Close, Right, Left, Up, Down, DropDown, Search, Clear, Redo, Undo }
+    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Plus, Delete, OK, Close, Right, Left, Redo }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public class EditorButton
@@ -303,7 +303,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
+    public enum ExceptionMode { DisplayError, NoAction }
 
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
@@ -322,12 +322,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
 
-    public class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; private set; }
-        public object NewValue { get; set; }
-    }
+    public class ChangingEventArgs : CancelEventArgs { }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
@@ -394,7 +389,6 @@ namespace DevExpress.XtraEditors.Repository
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event CancelEventHandler Validating;
 
-        public virtual void BeginInit() { }
         public virtual void EndInit() { }
 
         private int m_UpdateCount;
@@ -551,7 +545,6 @@ namespace DevExpress.XtraEditors.Registrator
     public class EditorClassInfoCollection : List<EditorClassInfo>
     {
         public EditorClassInfo this[string name] { get { return Find(e => e.Name == name); } }
-        public bool Contains(string name) { return this[name] != null; }
     }
 
     public class EditorRegistrationInfo

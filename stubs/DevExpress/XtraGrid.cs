@@ -99,10 +99,8 @@ namespace DevExpress.XtraGrid
     public class StyleFormatCondition
     {
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public GridColumn Column { get; set; }
-        public bool ApplyToRow { get; set; }
     }
 
     public class StyleFormatConditionCollection : List<StyleFormatCondition> { }
@@ -118,7 +116,6 @@ namespace DevExpress.XtraGrid
         private object m_DataSource;
 
         public GridControl() { }
-        public GridControl(IContainer container) : this() { container?.Add(this); }
 
         public InfoCollection AvailableViews
         {
@@ -233,11 +230,7 @@ namespace DevExpress.XtraGrid.Localization
 {
     public enum GridStringId
     {
-        MenuColumnColumnCustomization, MenuColumnBestFit, MenuColumnBestFitAllColumns, MenuColumnGroup, MenuColumnGroupBox,
-        MenuColumnSortAscending, MenuColumnSortDescending, MenuColumnClearSorting, MenuColumnFilterEditor, MenuColumnRemoveColumn,
-        MenuColumnAutoFilterRowShow, MenuColumnAutoFilterRowHide, MenuColumnFindFilterShow, MenuColumnFindFilterHide,
-        MenuColumnShowColumn, MenuColumnBandCustomization, MenuGroupPanelShow, MenuGroupPanelHide, MenuGroupPanelFullExpand,
-        MenuGroupPanelFullCollapse, MenuGroupPanelClearGrouping, MenuColumnClearFilter, MenuColumnFilter
+        MenuColumnColumnCustomization, MenuColumnBestFit, MenuColumnBestFitAllColumns, MenuColumnFindFilterShow, MenuColumnClearFilter
     }
 
     public class GridLocalizer
@@ -253,7 +246,6 @@ namespace DevExpress.XtraGrid.Registrator
     {
         public void Add(BaseInfoRegistrator registrator) { List.Add(registrator); }
         public void Remove(object registrator) { List.Remove(registrator); }
-        public BaseInfoRegistrator this[int index] { get { return (BaseInfoRegistrator)List[index]; } }
     }
 
     public abstract class BaseInfoRegistrator
@@ -282,10 +274,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class OptionsColumnFilter
@@ -326,7 +314,6 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
     }
@@ -365,7 +352,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { Default, ShowForFocusedRow }
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
@@ -419,8 +406,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
-        public int ListSourceRowIndex1 { get; set; }
-        public int ListSourceRowIndex2 { get; set; }
         public int Result { get; set; }
         public bool Handled { get; set; }
     }
@@ -432,7 +417,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; set; }
         public int ListSourceRowIndex { get; set; }
         public object Row { get; set; }
-        public bool IsGetData { get; set; }
         public bool IsSetData { get; set; }
         public object Value { get; set; }
     }
@@ -454,12 +438,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
         public object Cell { get; set; }
-        public object CellValue { get; set; }
         public string DisplayText { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public Rectangle Bounds { get; set; }
         public Graphics Graphics { get; set; }
-        public bool Handled { get; set; }
     }
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
@@ -482,8 +463,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class FilterControlEventArgs : EventArgs
     {
         public Form FilterBuilder { get; set; }
-        public Control FilterControl { get; set; }
-        public bool ShowFilterEditor { get; set; } = true;
     }
 
     public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
@@ -547,7 +526,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsBehavior
     {
-        public ColumnViewOptionsBehavior() { }
         public ColumnViewOptionsBehavior(ColumnView view) { View = view; }
         public ColumnView View { get; private set; }
         public virtual bool AutoSelectAllInEditor { get; set; } = true;
@@ -772,11 +750,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
     public enum NewItemRowPosition { None, Top, Bottom }
-    public enum GridMenuType { User, Summary, Column, Group, Row, AutoFilter }
+    public enum GridMenuType { Column, Group, Row }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
     {
-        public GridOptionsBehavior() { }
         public GridOptionsBehavior(ColumnView view) : base(view) { }
         public virtual bool FocusLeaveOnTab { get; set; }
         public virtual bool KeepFocusedRowOnUpdate { get; set; } = true;
@@ -828,7 +805,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances(BaseView view) : base(view) { }
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
@@ -843,7 +819,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DXPopupMenu Menu { get; set; }
         public GridHitInfo HitInfo { get; private set; }
         public GridColumn Column { get { return HitInfo == null ? null : HitInfo.Column; } }
-        public bool Allow { get; set; } = true;
     }
 
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
@@ -853,7 +828,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HighPriority { get; set; }
         public void CombineAppearance(AppearanceObject appearance) { Appearance.BackColor = appearance.BackColor; Appearance.ForeColor = appearance.ForeColor; }
     }
 
@@ -955,7 +929,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, GroupPanel, EmptyRow, Band }
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column }
 
     public class GridHitInfo
     {
@@ -965,7 +939,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; set; }
         public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
-        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
     }
 
     public class GridCellInfo
@@ -1036,7 +1009,7 @@ namespace DevExpress.XtraGrid.FilterEditor
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public enum BandedGridState { Normal, Editing, ColumnDragging, ColumnSizing, BandDragging, BandSizing, Selection }
+    public enum BandedGridState { Normal, Editing }
 
     public class GridBandColumnCollection : List<BandedGridColumn>
     {
@@ -1092,7 +1065,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class BandedGridView : GridView
     {
-        public BandedGridView() { }
         public BandedGridView(GridControl grid) : base(grid) { }
         protected override string ViewName { get { return "BandedGridView"; } }
         public new BandedGridOptionsView OptionsView { get { return (BandedGridOptionsView)base.OptionsView; } }

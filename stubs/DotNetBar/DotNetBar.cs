@@ -11,11 +11,11 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     public enum eOrientation { Horizontal, Vertical }
-    public enum eBorderSide { None = 0, Left = 1, Right = 2, Top = 4, Bottom = 8, All = 15 }
-    public enum eBorderType { None, SingleLine, DoubleLine, Raised, Sunken, Etched, Bump }
-    public enum eButtonStyle { Default, TextOnlyAlways, ImageAndText, Image }
+    public enum eBorderSide { None = 0, Left = 1, Right = 2, Top = 4, Bottom = 8 }
+    public enum eBorderType { None, SingleLine, Etched }
+    public enum eButtonStyle { Default, ImageAndText, Image }
     public enum ePopupSide { Default, Left, Right, Top, Bottom }
-    public enum eButtonColor { Blue, BlueWithBackground, Orange, OrangeWithBackground }
+    public enum eButtonColor { Blue, BlueWithBackground, OrangeWithBackground }
     public enum eTooltipColor { Default, Yellow }
     public enum eDotNetBarStyle { Office2007 }
     public enum eColorSchemePart { None, PanelBackground, PanelBackground2, PanelText, BarDockedBorder }

@@ -54,11 +54,8 @@ namespace Microsoft.Windows.Controls.Ribbon
     {
         public static readonly DependencyProperty SmallImageSourceProperty =
             DependencyProperty.Register("SmallImageSource", typeof(System.Windows.Media.ImageSource), typeof(RibbonButton));
-        public static readonly DependencyProperty LargeImageSourceProperty =
-            DependencyProperty.Register("LargeImageSource", typeof(System.Windows.Media.ImageSource), typeof(RibbonButton));
 
         public System.Windows.Media.ImageSource SmallImageSource { get { return (System.Windows.Media.ImageSource)GetValue(SmallImageSourceProperty); } set { SetValue(SmallImageSourceProperty, value); } }
-        public System.Windows.Media.ImageSource LargeImageSource { get { return (System.Windows.Media.ImageSource)GetValue(LargeImageSourceProperty); } set { SetValue(LargeImageSourceProperty, value); } }
     }
 
     public class RibbonMenuButton : ItemsControl
@@ -149,9 +146,7 @@ namespace Microsoft.Windows.Controls.Ribbon
             "CanAddToQuickAccessToolBarDirectly", typeof(bool), typeof(RibbonControlService), new FrameworkPropertyMetadata(true));
 
         public static bool GetCanAddToQuickAccessToolBarDirectly(DependencyObject element) { return (bool)element.GetValue(CanAddToQuickAccessToolBarDirectlyProperty); }
-        public static void SetCanAddToQuickAccessToolBarDirectly(DependencyObject element, bool value) { element.SetValue(CanAddToQuickAccessToolBarDirectlyProperty, value); }
 
         public static object GetQuickAccessToolBarId(DependencyObject element) { return element.GetValue(QuickAccessToolBarIdProperty); }
-        public static void SetQuickAccessToolBarId(DependencyObject element, object value) { element.SetValue(QuickAccessToolBarIdProperty, value); }
     }
 }

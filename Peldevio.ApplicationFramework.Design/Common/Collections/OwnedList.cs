@@ -20,11 +20,6 @@ namespace Peldevio.ApplicationFramework.Common.Collections
 
         public event EventHandler<ObjectEventArgs<T>> ItemRemoving;
 
-        public IComponent Owner
-        {
-            get { return m_Owner; }
-        }
-
         protected override void InsertItem(int index, T item)
         {
             IContainer container = OwnerContainer;

@@ -45,11 +45,6 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         private readonly Action<T> m_Execute;
         private readonly Func<T, bool> m_CanExecute;
 
-        public AutoDelegateCommand(Action<T> execute)
-            : this(execute, null)
-        {
-        }
-
         public AutoDelegateCommand(Action<T> execute, Func<T, bool> canExecute)
         {
             if (execute == null)

@@ -100,11 +100,6 @@ namespace Peldevio.ApplicationFramework.Common.Commands
                 handler(this, EventArgs.Empty);
         }
 
-        public void RaiseCanExecuteChanged()
-        {
-            FireCanExecuteChanged();
-        }
-
         void ICommandStateNotification.NotifyCanExecuteChanged()
         {
             FireCanExecuteChanged();

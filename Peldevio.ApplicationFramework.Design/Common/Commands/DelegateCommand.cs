@@ -72,12 +72,5 @@ namespace Peldevio.ApplicationFramework.Common.Commands
         {
             m_Execute(CommandParameter.Convert<T>(parameter));
         }
-
-        public void RaiseCanExecuteChanged()
-        {
-            EventHandler handler = CanExecuteChanged;
-            if (handler != null)
-                handler(this, EventArgs.Empty);
-        }
     }
 }

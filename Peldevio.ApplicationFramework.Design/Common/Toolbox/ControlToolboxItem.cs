@@ -8,10 +8,6 @@ namespace Peldevio.ApplicationFramework.Common.Toolbox
     [Serializable]
     public class ControlToolboxItem : PeldevioToolboxItem
     {
-        public ControlToolboxItem()
-        {
-        }
-
         public ControlToolboxItem(Type toolType)
             : base(toolType)
         {

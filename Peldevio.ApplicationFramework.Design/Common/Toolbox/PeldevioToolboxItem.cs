@@ -10,10 +10,6 @@ namespace Peldevio.ApplicationFramework.Common.Toolbox
         /// <summary>The data format under which a dragged toolbox item travels.</summary>
         public const string ToolboxItemFormat = "PeldevioToolboxItem";
 
-        public PeldevioToolboxItem()
-        {
-        }
-
         public PeldevioToolboxItem(Type toolType)
             : base(toolType)
         {

@@ -42,21 +42,6 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
             throw new ArgumentOutOfRangeException("dataType", dataType, null);
         }
 
-        /// <summary>The data type of a friendly name (case-insensitive); false for an unknown name.</summary>
-        public static bool TryGetDataType(string friendlyName, out BEDATATYPE dataType)
-        {
-            foreach (KeyValuePair<BEDATATYPE, string> pair in m_FriendlyNames)
-            {
-                if (string.Equals(pair.Value, friendlyName, StringComparison.OrdinalIgnoreCase))
-                {
-                    dataType = pair.Key;
-                    return true;
-                }
-            }
-            dataType = default(BEDATATYPE);
-            return false;
-        }
-
         /// <summary>The .NET types that the data types are held in, each once.</summary>
         public static IEnumerable<Type> GetAsTypes()
         {

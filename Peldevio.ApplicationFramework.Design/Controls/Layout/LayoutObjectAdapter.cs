@@ -19,11 +19,6 @@ namespace Peldevio.ApplicationFramework.Controls.Layout
             m_Element = element;
         }
 
-        protected FrameworkElement Element
-        {
-            get { return m_Element; }
-        }
-
         public virtual double Left
         {
             get { return ValueOrZero(Canvas.GetLeft(m_Element)); }

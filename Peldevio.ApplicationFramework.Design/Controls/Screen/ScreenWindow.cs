@@ -5,7 +5,7 @@ using Peldevio.ApplicationFramework.Interfaces;
 namespace Peldevio.ApplicationFramework.Controls.Screen
 {
     /// <summary>The design-time screen: its title and number, where and how big it opens, whether it opens as a popup or
-    /// modal, whether it is kept in the screen cache, the groups that may open it and the screen it is based on.</summary>
+    /// modal, and whether it is kept in the screen cache.</summary>
     public class ScreenWindow : UserControl, IScreenWindow
     {
         public static readonly DependencyProperty ScreenTitleProperty = Register("ScreenTitle", typeof(string), string.Empty);
@@ -15,8 +15,6 @@ namespace Peldevio.ApplicationFramework.Controls.Screen
         public static readonly DependencyProperty ScreenPositionProperty = Register("ScreenPosition", typeof(System.Drawing.Point), System.Drawing.Point.Empty);
         public static readonly DependencyProperty ScreenSizeProperty = Register("ScreenSize", typeof(System.Drawing.Size), System.Drawing.Size.Empty);
         public static readonly DependencyProperty IsCacheableProperty = Register("IsCacheable", typeof(bool), false);
-        public static readonly DependencyProperty SecurityGroupsProperty = Register("SecurityGroups", typeof(SecurityGroups), SecurityGroups.None);
-        public static readonly DependencyProperty TemplateScreenProperty = Register("TemplateScreen", typeof(ITemplateScreen), null);
 
         public string ScreenTitle { get { return (string)GetValue(ScreenTitleProperty); } set { SetValue(ScreenTitleProperty, value); } }
         public ushort? ScreenID { get { return (ushort?)GetValue(ScreenIDProperty); } set { SetValue(ScreenIDProperty, value); } }
@@ -25,8 +23,6 @@ namespace Peldevio.ApplicationFramework.Controls.Screen
         public System.Drawing.Point ScreenPosition { get { return (System.Drawing.Point)GetValue(ScreenPositionProperty); } set { SetValue(ScreenPositionProperty, value); } }
         public System.Drawing.Size ScreenSize { get { return (System.Drawing.Size)GetValue(ScreenSizeProperty); } set { SetValue(ScreenSizeProperty, value); } }
         public bool IsCacheable { get { return (bool)GetValue(IsCacheableProperty); } set { SetValue(IsCacheableProperty, value); } }
-        public SecurityGroups SecurityGroups { get { return (SecurityGroups)GetValue(SecurityGroupsProperty); } set { SetValue(SecurityGroupsProperty, value); } }
-        public ITemplateScreen TemplateScreen { get { return (ITemplateScreen)GetValue(TemplateScreenProperty); } set { SetValue(TemplateScreenProperty, value); } }
 
         private static DependencyProperty Register(string name, System.Type type, object defaultValue)
         {

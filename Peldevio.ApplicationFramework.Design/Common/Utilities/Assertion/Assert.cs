@@ -26,12 +26,6 @@ namespace Peldevio.ApplicationFramework.Common.Utilities.Assertion
         }
 
         [DebuggerStepThrough]
-        public static void IsTrue(bool condition)
-        {
-            IsTrue(condition, null);
-        }
-
-        [DebuggerStepThrough]
         public static void IsTrue(bool condition, string message)
         {
             if (!condition)

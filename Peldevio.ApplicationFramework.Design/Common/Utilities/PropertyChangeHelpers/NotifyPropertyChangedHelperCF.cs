@@ -1,7 +1,4 @@
-using System;
 using System.ComponentModel;
-using System.Linq.Expressions;
-using Peldevio.ApplicationFramework.Common.Data;
 
 namespace Peldevio.ApplicationFramework.Common.Utilities.PropertyChangeHelpers
 {
@@ -22,11 +19,6 @@ namespace Peldevio.ApplicationFramework.Common.Utilities.PropertyChangeHelpers
             PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
                 handler(m_Sender, new PropertyChangedEventArgs(propertyName));
-        }
-
-        public void FirePropertyChanged<T>(Expression<Func<T>> property)
-        {
-            FirePropertyChanged(NotifyPropertyChangedHelper.GetPropertyName(property));
         }
     }
 }

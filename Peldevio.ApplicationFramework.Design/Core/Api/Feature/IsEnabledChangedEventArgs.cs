@@ -4,13 +4,10 @@ namespace Core.Api.Feature
 {
     public class IsEnabledChangedEventArgs : EventArgs
     {
-        public IsEnabledChangedEventArgs(Type featureType, bool isEnabled)
+        public IsEnabledChangedEventArgs(bool isEnabled)
         {
-            FeatureType = featureType;
             IsEnabled = isEnabled;
         }
-
-        public Type FeatureType { get; }
 
         public bool IsEnabled { get; }
     }

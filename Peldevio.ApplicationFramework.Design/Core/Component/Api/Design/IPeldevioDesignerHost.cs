@@ -8,8 +8,6 @@ namespace Core.Component.Api.Design
     {
         IDesigner RootDesigner { get; }
 
-        object PrimarySelection { get; }
-
         event EventHandler LoadViewComplete;
 
         event EventHandler SavingDesigner;
