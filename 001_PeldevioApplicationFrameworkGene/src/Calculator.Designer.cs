@@ -1043,31 +1043,31 @@ namespace Peldevio.ApplicationFramework.Generated
 			else if(mod_d > 99999999999)
 				val = decimal.Round(val,0);
 			
-			else if(val > 9999999999)
+			else if(mod_d > 9999999999)
 				val = decimal.Round(val,1);
 			
-			else if(val > 999999999)
+			else if(mod_d > 999999999)
 				val = decimal.Round(val,2);
 			
-			else if(val > 99999999)
+			else if(mod_d > 99999999)
 				val = decimal.Round(val,3);
 			
-			else if(val > 9999999)
+			else if(mod_d > 9999999)
 				val = decimal.Round(val,4);
 			
-			else if(val > 999999)
+			else if(mod_d > 999999)
 				val = decimal.Round(val,5);
 			
-			else if(val > 99999)
+			else if(mod_d > 99999)
 				val = decimal.Round(val,6);
 			
-			else if(val > 9999)
+			else if(mod_d > 9999)
 				val = decimal.Round(val,7);
 			
-			else if(val > 999)
+			else if(mod_d > 999)
 				val = decimal.Round(val,8);
 			
-			else if(val > 99)
+			else if(mod_d > 99)
 				val = decimal.Round(val,9);
 			
 			else
@@ -1169,7 +1169,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			decimal data = GetDisplayValue();
 			data = data * data;
 			SetDisplayValue(data);
-			lastOp = Operator.None;
+			clearDisplay = true;
 		}
 		
 		void btnSquareRoot_Click(object sender, EventArgs e)
@@ -1206,6 +1206,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			}
 			
 			SetDisplayValue(1m/data);
+			clearDisplay = true;
 		}
 		
 		void btnSign_Click(object sender, EventArgs e)

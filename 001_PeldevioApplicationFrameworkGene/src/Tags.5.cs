@@ -26,8 +26,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
             else 
             {
-                // Only the user flag is set here, so the supervisor flag keeps whatever value it
-                // had before.
+                Globals.Tags.Global_SupervisorLoggedIn.Value = false;
                 Globals.Tags.Global_UserLoggedIn.Value = true;
             }
         }        

@@ -34,12 +34,11 @@ namespace Peldevio.ApplicationFramework.Controls
             set
             {
                 // Selection drives whether remove and move can run, so the three commands are told
-                // to re-query CanExecute after every assignment. Before first access those fields
-                // are null and the cast calls would throw.
+                // to re-query CanExecute after every assignment; a command not yet created is skipped.
                 SetAndFirePropertyChanged(() => SelectedItem, ref selectedItem, value);
-                (removeRowCommand as ICommandStateNotification).NotifyCanExecuteChanged();
-                (moveUpRowCommand as ICommandStateNotification).NotifyCanExecuteChanged();
-                (moveDownRowCommand as ICommandStateNotification).NotifyCanExecuteChanged();
+                (removeRowCommand as ICommandStateNotification)?.NotifyCanExecuteChanged();
+                (moveUpRowCommand as ICommandStateNotification)?.NotifyCanExecuteChanged();
+                (moveDownRowCommand as ICommandStateNotification)?.NotifyCanExecuteChanged();
             }
         }
 
@@ -48,8 +47,8 @@ namespace Peldevio.ApplicationFramework.Controls
             get => dataSource;
             set
             {
-                // Replacing the collection does not refresh the move commands, so their enabled
-                // state can be stale until the selection changes.
+                // The commands follow this view model's change notifications, so replacing the
+                // collection makes them ask CanExecute again.
                 dataSource = value;
                 FirePropertyChanged(() => DataSource);
             }
@@ -211,9 +210,8 @@ namespace Peldevio.ApplicationFramework.Controls
 
         private bool OnMoveDownRowCanExecute()
         {
-            // An item missing from DataSource gives -1, which passes this check, so Move Down can
-            // be enabled for it.
-            return SelectedItem != null && DataSource.IndexOf(SelectedItem) < DataSource.Count - 1;
+            // IndexOf is -1 when the selection is not in DataSource, which keeps Move Down disabled.
+            return SelectedItem != null && DataSource.IndexOf(SelectedItem) >= 0 && DataSource.IndexOf(SelectedItem) < DataSource.Count - 1;
         }
 
         #endregion AddRowCommand / RemoveRowCommand / MoveUpRowCommand / MoveDownRowCommand methods

@@ -129,8 +129,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
         public static bool operator !=(VariantValue a, VariantValue b) { return Compare(a, b) != 0; }
         public static bool operator <(VariantValue a, VariantValue b) { return Compare(a, b) < 0; }
         public static bool operator >(VariantValue a, VariantValue b) { return Compare(a, b) > 0; }
-        public static bool operator <=(VariantValue a, VariantValue b) { return Compare(a, b) <= 0; }
-        public static bool operator >=(VariantValue a, VariantValue b) { return Compare(a, b) >= 0; }
 
         /// <summary>Adds numbers; joins the texts when either side holds a text.</summary>
         public static VariantValue operator +(VariantValue a, VariantValue b)
@@ -145,11 +143,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
             return a.IsIntegral && b.IsIntegral ? Numeric(a.ToInt64() - b.ToInt64()) : new VariantValue(a.ToDouble() - b.ToDouble());
         }
 
-        public static VariantValue operator *(VariantValue a, VariantValue b)
-        {
-            return a.IsIntegral && b.IsIntegral ? Numeric(a.ToInt64() * b.ToInt64()) : new VariantValue(a.ToDouble() * b.ToDouble());
-        }
-
         public static VariantValue operator /(VariantValue a, VariantValue b)
         {
             return new VariantValue(a.ToDouble() / b.ToDouble());
@@ -161,10 +154,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         public static implicit operator VariantValue(bool value) { return new VariantValue(value); }
         public static implicit operator VariantValue(byte value) { return new VariantValue(value); }
         public static implicit operator VariantValue(short value) { return new VariantValue(value); }
-        public static implicit operator VariantValue(ushort value) { return new VariantValue(value); }
         public static implicit operator VariantValue(int value) { return new VariantValue(value); }
-        public static implicit operator VariantValue(uint value) { return new VariantValue(value); }
-        public static implicit operator VariantValue(long value) { return new VariantValue(value); }
         public static implicit operator VariantValue(float value) { return new VariantValue(value); }
         public static implicit operator VariantValue(double value) { return new VariantValue(value); }
         public static implicit operator VariantValue(string value) { return new VariantValue(value); }
@@ -172,8 +162,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
         public static implicit operator bool(VariantValue value) { return value.ToBoolean(); }
         public static implicit operator float(VariantValue value) { return (float)value.ToDouble(); }
         public static implicit operator double(VariantValue value) { return value.ToDouble(); }
-        public static explicit operator byte(VariantValue value) { return (byte)value.ToDouble(); }
-        public static explicit operator short(VariantValue value) { return (short)value.ToDouble(); }
         public static explicit operator int(VariantValue value) { return (int)value.ToInt64(); }
         public static explicit operator long(VariantValue value) { return value.ToInt64(); }
         public static explicit operator string(VariantValue value) { return value.ToString(); }

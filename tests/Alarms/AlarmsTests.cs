@@ -71,14 +71,17 @@ namespace Peldevio.Tests.Alarming
         {
             const string text = "IOX Module #2 Error";
             Operator.SetControllerValues("Active_IOX2 = 1", "Alarm_IOX2_Error = 0");
-            m_Program.OnUi(() => { Globals.Tags.Active_IOX2.Read(); Globals.Tags.Alarm_IOX2_Error.Read(); Globals.Alarm_Setup.Show(); });
+            m_Program.OnUi(() => { Globals.Tags.Active_IOX2.Read(); Globals.Tags.Alarm_IOX2_Error.Read(); Globals.Alarms.Show(); });
+            Operator.Click(m_Program, "m_Button1");
+            Assert.IsType<Alarm_Setup>(m_Program.CurrentScreen);
             System.Windows.Forms.CheckBox box = m_Program.OnUi(() => m_Program.Screens.CurrentScreen.Controls.OfType<System.Windows.Forms.CheckBox>()
                 .Single(c => c.DataBindings.Cast<System.Windows.Forms.Binding>().Any(b => b.DataSource is DataItemProxy && ((DataItemProxy)b.DataSource).FullName == "Tags.Active_IOX2")));
             Assert.True(m_Program.OnUi(() => box.Checked));
 
             m_Program.OnUi(() => box.Checked = false);
             Operator.SetControllerValues("Alarm_IOX2_Error = 1");
-            m_Program.OnUi(() => { Globals.Tags.Alarm_IOX2_Error.Read(); Globals.Alarms.Show(); });
+            m_Program.OnUi(() => Globals.Tags.Alarm_IOX2_Error.Read());
+            Operator.Click(m_Program, "m_Text15");
             Assert.Null(ShownEvent(text));
 
             // Enabled again while the device reports its error: the alarm comes up.

@@ -82,14 +82,18 @@ namespace Peldevio.Tests.Alarming
         }
 
         [Fact]
-        public void TrendButtons_StepTheHistoryAndScaleTheValueAxis()
+        public void TrendButtons_StepTheHistoryAndScaleTheValueAxis_TheListsChooseTheCurve_AndBackLeaves()
         {
+            m_Program.OnUi(() => Globals.Main_Screen.Show());
             TrendViewerCF trend = ShowTrend();
             m_Program.OnUi(() => { Globals.Tags.Trend_Span.Value = 240; Globals.Tags.Trend_Offset.Value = 0; });
             Operator.Click(m_Program, "m_btnRestore");
             Operator.Click(m_Program, "m_btnZoomIn");
             Operator.Click(m_Program, "m_btnPanUp");
             Assert.Equal(new[] { 10.0, 100.0, 240.0 }, m_Program.OnUi(() => new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum, trend.TimeRange.TotalSeconds }));
+            Operator.Click(m_Program, "m_btnZoomOut");
+            Operator.Click(m_Program, "m_btnPanDown");
+            Assert.Equal(new[] { 0.0, 100.0 }, m_Program.OnUi(() => new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum }));
 
             Operator.Click(m_Program, "m_btnPause");
             DateTime end = m_Program.OnUi(() => trend.EndTime);
@@ -98,13 +102,24 @@ namespace Peldevio.Tests.Alarming
             Assert.Equal(TimeSpan.FromSeconds(300), m_Program.OnUi(() => trend.TimeOffset));
             Assert.Equal(end.AddSeconds(-300), m_Program.OnUi(() => trend.EndTime));
             Operator.Click(m_Program, "m_btnForward100Percent");
-            Operator.Click(m_Program, "m_btnForward100Percent");
+            Operator.Click(m_Program, "m_btnForward25Percent");
             Assert.Equal(end, m_Program.OnUi(() => trend.EndTime));
+            Operator.Click(m_Program, "m_btnBack25Percent");
+            Operator.Click(m_Program, "m_btnLastSample");
+            Assert.Equal(TimeSpan.Zero, m_Program.OnUi(() => trend.TimeOffset));
+            Assert.True(m_Program.OnUi(() => trend.IsHistoryShown));
 
             Operator.Click(m_Program, "m_btnPlay");
             Assert.False(m_Program.OnUi(() => trend.IsHistoryShown));
             Assert.False(m_Program.OnUi(() => Operator.Primitive(m_Program.Screens.CurrentScreen, "m_btnBack25Percent").IsEnabled));
             Assert.True(m_Program.OnUi(() => trend.EndTime) > end);
+
+            // "Chemical 1 Rate" in curve 1's list points its index register at register 30.
+            m_Program.OnUi(() => m_Program.Screens.CurrentScreen.Controls.OfType<Peldevio.ApplicationFramework.Controls.Controls.ComboBox>()
+                .Single(c => c.Name == "m_boxTrend1").SelectedIndex = 2);
+            Assert.Equal(30, m_Program.OnUi(() => (int)Globals.Tags.Trend_Index1.Value));
+            Operator.Click(m_Program, "m_Text4");
+            Assert.IsType<Main_Screen>(m_Program.CurrentScreen);
         }
     }
 }

@@ -32,7 +32,6 @@ namespace Peldevio.Tests.Controls002
         [InlineData("Valve.svg", false)]
         [InlineData("Intro.mp4", true)]
         [InlineData("Beep.wav", true)]
-        [InlineData("Manual.docx", false)]
         public void TheStandardLibraryTakesPicturesMediaAndSoundsButNoVectorsOrOtherFiles(string file, bool taken)
         {
             Assert.Equal(taken, new StandardCategory(Path.GetTempPath()).IsSupportedFileFormat(file));

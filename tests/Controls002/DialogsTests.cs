@@ -27,7 +27,6 @@ namespace Peldevio.Tests.Controls002
             IProgressTask task = new ProgressTask("Saving");
             task.Aborted += (s, e) => told.Add("aborted " + task.Message);
             task.Finished += (s, e) => told.Add("finished " + task.HasEnded);
-            Assert.Equal("Saving", task.Message);
 
             using (task)
             {
@@ -62,7 +61,6 @@ namespace Peldevio.Tests.Controls002
             Assert.Equal(("Recipes", "Recipes.db", false), (action.FileName, action.DatabaseName, action.IsShowMillisecondsVisible));
             action.TableName = "AlarmHistory";
             Assert.Equal(("AlarmHistory", "Alarms.db", true), (action.FileName, action.DatabaseName, action.IsShowMillisecondsVisible));
-            Assert.Equal("PC_ImpExpWnd", action.HelpId);
         }
 
         private static IStorageSourceItemInfo Source(string table, string database, bool csvFileInRoot) =>

@@ -1,4 +1,4 @@
-using System;
+using System.Threading;
 using Core.Api.Actions.Interfaces;
 using Core.Api.Utilities;
 using Peldevio.ApplicationFramework.Common.Utilities;
@@ -26,13 +26,11 @@ namespace Peldevio.Tests.Design
         [Fact]
         public void TheThrottlerDropsCallsWithinItsIntervalAndRunsTheNextOneAfter()
         {
-            DateTime now = new DateTime(2020, 1, 1);
-            var throttler = new Throttler(500, () => now);
+            var throttler = new Throttler(500);
             int runs = 0;
             Assert.True(throttler.Execute(() => runs++));
-            now = now.AddMilliseconds(499);
             Assert.False(throttler.Execute(() => runs++));
-            now = now.AddMilliseconds(1);
+            Thread.Sleep(550);
             Assert.True(throttler.Execute(() => runs++));
             Assert.Equal(2, runs);
         }

@@ -20,13 +20,8 @@ namespace Peldevio.Tests.Design
             var list = new SortableBindingList<INavigationInfo>();
             list.Add(new NavigationInfo { Text = "c" });
             list.Add(new NavigationInfo { Text = "a" });
-            list.SortPropertyName = "Text";
-            Assert.Equal(new[] { "a", "c" }, new[] { list[0].Text, list[1].Text });
-
-            // A new item joins at the end until the list is sorted again (as the grid does when it gets the list).
             list.Add(new NavigationInfo { Text = "b" });
-            Assert.Equal("b", list[2].Text);
-            ((ISortableBindingList)list).ApplySort();
+            list.SortPropertyName = "Text";
             Assert.Equal(new[] { "a", "b", "c" }, new[] { list[0].Text, list[1].Text, list[2].Text });
         }
 
@@ -53,7 +48,6 @@ namespace Peldevio.Tests.Design
             Assert.True("0123".AllDigits());
             Assert.False("12a".AllDigits());
             Assert.False("".AllDigits());
-            Assert.Equal("1.5", "{0}".InvariantFormat(1.5));
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.ComPorts;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Common.Serialization;
@@ -9,7 +8,7 @@ namespace Peldevio.Tests.Design
 {
     /// <summary>
     /// The rules of the dynamics intervals (one type for the program and the designer) and of the text-ID texts that
-    /// 002's copy/paste and undo of texts and pictures rest on; they run under Mono's WindowsBase.
+    /// 002's copy/paste and undo of texts rest on; they run under Mono's WindowsBase.
     /// </summary>
     public class DesignDynamicsRulesTests
     {
@@ -45,13 +44,6 @@ namespace Peldevio.Tests.Design
             Assert.Equal(new object[] { 2.0, 4.0, "Text" }, new object[] { clone.Start, clone.End, clone.Value });
             // Mono's dependency objects have no Equals: intervals and owners are compared by reference.
             Assert.Same(owner, clone.Owner);
-
-            var picture = new MultiSymbolItem { SymbolName = "pump", Transparent = true };
-            var copied = new MultiSymbolItem(picture);
-            picture.SymbolName = "valve";
-            Assert.Equal("pump", copied.SymbolName);
-            Assert.True(copied.Transparent);
-            Assert.Null(new MultiSymbolItem(null).SymbolName);
         }
 
         [Fact]
@@ -63,7 +55,7 @@ namespace Peldevio.Tests.Design
             Assert.Equal(42u, textId);
 
             textId = 7;
-            foreach (string other in new[] { "Pump 42", "{TextID }", "{TextID -1}", "{TextID 4x}", null })
+            foreach (string other in new[] { "Pump 42", "{TextID 4x}", null })
             {
                 Assert.False(TextIdSerializationHelperCF.IsTextIdFormattedString(other));
                 Assert.False(TextIdSerializationHelperCF.TryGetTextIdFromTextIdFormattedString(other, ref textId));

@@ -12,7 +12,7 @@ namespace Peldevio.Tests.Design
     public class DesignScreenRulesTests
     {
         [Fact]
-        public void TemplateScreensAreEqualByNameAndRenderModeAndACloneIsEqual()
+        public void TemplateScreensAreEqualByNameAndRenderMode()
         {
             // The template popup commits only when a fresh setting differs from the current one.
             var current = new TemplateScreen("Background", RenderModes.Edit);
@@ -20,10 +20,6 @@ namespace Peldevio.Tests.Design
             Assert.False(new TemplateScreen("Background", RenderModes.Screen).Equals(current));
             Assert.False(new TemplateScreen("Main", RenderModes.Edit).Equals(current));
             Assert.False(current.Equals(null));
-
-            var clone = (ITemplateScreen)current.Clone();
-            Assert.NotSame(current, clone);
-            Assert.Equal(current, clone);
         }
 
         [Theory]

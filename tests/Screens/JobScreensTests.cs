@@ -46,9 +46,12 @@ namespace Peldevio.Tests.Screens
             m_Panel.OnUi(() => { tags.HardwareSetupUnitType.Value = 10; tags.Global_ConcentrationsSelected.Value = true; });
             Until(() => m_Panel.IsShown(main, "m_C7PPT"));
             Assert.Equal(new[] { true, false }, new[] { m_Panel.IsShown(main, "m_C7PPT"), m_Panel.IsShown(main, "m_C7Rate") });
-            m_Panel.OnUi(() => tags.Global_ConcentrationsSelected.Value = false);
+            Assert.Equal(0, m_Panel.OnUi(() => (int)tags.RateUnitsChem7.Value));
+            m_Panel.OnUi(() => { tags.Units_LiquidChem.Value = 1; tags.Global_ConcentrationsSelected.Value = false; });
             Until(() => m_Panel.IsShown(main, "m_C7Rate"));
             Assert.Equal(new[] { false, true }, new[] { m_Panel.IsShown(main, "m_C7PPT"), m_Panel.IsShown(main, "m_C7Rate") });
+            // A liquid chemical in litres: L/min.
+            Assert.Equal(2, m_Panel.OnUi(() => (int)tags.RateUnitsChem7.Value));
         }
 
         [Fact]
@@ -78,6 +81,10 @@ namespace Peldevio.Tests.Screens
             Assert.False(m_Panel.OnUi(() => copy.IsEnabled));
             Until(() => m_Panel.OnUi(() => copy.IsEnabled));
             Assert.True(m_Panel.OnUi(() => copy.IsEnabled));
+            // Leaving the screen within the 300 ms gives Copy back at once.
+            m_Panel.Touch(setup, "m_btnCopy");
+            m_Panel.Show(() => Globals.Main_Screen);
+            Assert.True(m_Panel.OnUi(() => copy.IsEnabled));
         }
 
         [Fact]
@@ -94,7 +101,9 @@ namespace Peldevio.Tests.Screens
         public void JobSummary_ShowsTwentyStagesFromTheBaseStage_AndPagesByTwentyRoundTheHundred()
         {
             Peldevio.ApplicationFramework.Generated.Tags tags = Globals.Tags;
-            Screen summary = m_Panel.Show(() => Globals.Job_Summary);
+            m_Panel.Touch(m_Panel.Show(() => Globals.Job_Setup), "m_Text24");
+            Screen summary = m_Panel.Current;
+            Assert.IsType<Job_Summary>(summary);
             m_Panel.OnUi(() => { tags.JobSummary_BaseStage.Value = 1; tags.JobSummary_VolumeOfBaseStgPlus12.Value = 7.5; });
             m_Panel.Touch(summary, "m_btnNext20");
             Assert.Equal(21, m_Panel.OnUi(() => (int)tags.JobSummary_BaseStage.Value));
@@ -130,6 +139,8 @@ namespace Peldevio.Tests.Screens
             Assert.False(m_Panel.OnUi(() => (bool)tags.JobTotals_ResetOnStart.Value));
             m_Panel.Touch(totals, "m_Text4");
             Assert.IsType<Job_Summary>(m_Panel.Current);
+            m_Panel.Touch(m_Panel.Current, "m_Text4");
+            Assert.IsType<Job_Setup>(m_Panel.Current);
         }
     }
 }

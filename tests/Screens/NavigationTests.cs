@@ -123,6 +123,38 @@ namespace Peldevio.Tests.Screens
         }
 
         [Fact]
+        public void CalculatorKeys_RootPowerDivideSubtract_ReciprocalSignSquare_MemoryAndCorrection()
+        {
+            m_Panel.Show(() => Globals.Calculator);
+            Screen calculator = m_Panel.OnUi(() => Globals.Calculator.AdaptedObject);
+            try
+            {
+                var steps = new[] {
+                    Tuple.Create("3", new[] { "m_btnC", "m_btn9", "m_btnSquareRoot" }), Tuple.Create("9", new[] { "m_btnExponent", "m_btn2", "m_btnEquals" }),
+                    Tuple.Create("2.25", new[] { "m_btnDivide", "m_btn4", "m_btnEquals" }), Tuple.Create("0.25", new[] { "m_btnSubtract", "m_btn2", "m_btnEquals" }),
+                    Tuple.Create("4", new[] { "m_btnReciprocal" }), Tuple.Create("-4", new[] { "m_btnSign" }), Tuple.Create("16", new[] { "m_btnSquare" }),
+                    Tuple.Create("16", new[] { "m_btnMemAdd", "m_btnC", "m_btnMemRecall" }), Tuple.Create("12", new[] { "m_btn4", "m_btnMemSubtract", "m_btnMemRecall" }),
+                    Tuple.Create("0", new[] { "m_btnMemClear", "m_btnMemRecall" }),
+                    Tuple.Create("5.", new[] { "m_btn5", "m_btnDecimal", "m_btn1", "m_btnBackspace" }), Tuple.Create("0", new[] { "m_btnCE" }),
+                    // x² works on the entry and keeps the pending +; the next digit starts a new entry.
+                    Tuple.Create("19", new[] { "m_btnC", "m_btn3", "m_btnAdd", "m_btn4", "m_btnSquare", "m_btnEquals" }),
+                    Tuple.Create("5", new[] { "m_btn4", "m_btnSquare", "m_btn5" }), Tuple.Create("7", new[] { "m_btnC", "m_btn2", "m_btnReciprocal", "m_btn7" }),
+                    // A negative result is rounded by its size, as a positive one.
+                    Tuple.Create("-33333.3333333", new[] { "m_btnC", "m_btnSubtract", "m_btn1", "m_btn0", "m_btn0", "m_btn0", "m_btn0", "m_btn0", "m_btnDivide", "m_btn3", "m_btnEquals" }) };
+                foreach (var step in steps)
+                {
+                    foreach (string key in step.Item2)
+                        m_Panel.Touch(calculator, key);
+                    Assert.Equal(step.Item1, m_Panel.OnUi(() => Globals.Tags.Calc_Display.Value.ToString()));
+                }
+            }
+            finally
+            {
+                m_Panel.OnUi(() => Globals.Calculator.Close());
+            }
+        }
+
+        [Fact]
         public void RebootButton_IsHidden_SoATouchThereMissesIt_AndItsHandlerAsksThePanelForAReboot()
         {
             Screen main = m_Panel.Show(() => Globals.Main_Screen);

@@ -78,6 +78,27 @@ namespace Peldevio.Tests.Screens
             Assert.Equal(0, Int(() => Tags.RT_Chem7Status.Value));
             m_Panel.Touch(second, "m_btnPrev6");
             Assert.IsType<Chemical_Setup>(m_Panel.Current);
+            // Back on each page walks the screen history.
+            m_Panel.Touch(m_Panel.Current, "m_Text2");
+            Assert.IsType<Chemical_Setup2>(m_Panel.Current);
+            m_Panel.Touch(m_Panel.Current, "m_Text2");
+            Assert.IsType<Chemical_Setup>(m_Panel.Current);
+        }
+
+        [Fact]
+        public void ChemicalSetup_BulkDensityOfADryChemicalAndTheBaseFluidChoice_ReachTheController()
+        {
+            m_Panel.OnUi(() => { Tags.HardwareSetupUnitType.Value = 5; Tags.Chem_Chem1Type.Value = 2; Tags.Chem_Chem1BaseFluid.Value = 0; });
+            Screen setup = m_Panel.Show(() => Globals.Chemical_Setup);
+            m_Panel.OnUi(() => Globals.Expressions.ReevaluateNow());
+            AnalogNumeric density = (AnalogNumeric)ScreenDriver.BoundTo(setup, "Chem_Chem1BulkDensity", "Value");
+            Assert.True(m_Panel.OnUi(() => density.IsShown));
+            Assert.Null(m_Panel.OnUi(() => density.EnterValue("62.5")));
+            Assert.Equal(62.5, Convert.ToDouble(ScreenDriver.Register("Chem_Chem1BulkDensity")));
+
+            // "Blender" in chemical 1's CT-5 base-fluid list.
+            m_Panel.OnUi(() => setup.Controls.OfType<ComboBox>().Single(c => c.Name == "m_boxCT5Base1").SelectedIndex = 1);
+            Assert.Equal(1, Convert.ToDouble(ScreenDriver.Register("Chem_Chem1BaseFluid")));
         }
 
         [Fact]
@@ -93,6 +114,12 @@ namespace Peldevio.Tests.Screens
             m_Panel.Touch(calibration, "m_btnGoToPID");
             Assert.IsType<Chemical_PID>(m_Panel.Current);
             Assert.Equal(4, Int(() => Tags.PIDChem_ChemIndex.Value));
+            m_Panel.OnUi(() => Tags.PIDChem_ChemIndex.Value = 0);
+            m_Panel.Touch(m_Panel.Show(() => Globals.Chemical_Calibration), "m_btnGoToManual");
+            Assert.IsType<Chemical_Manual_Ctrl>(m_Panel.Current);
+            Assert.Equal(4, Int(() => Tags.PIDChem_ChemIndex.Value));
+            m_Panel.Touch(m_Panel.Show(() => Globals.Chemical_Calibration), "m_Text15");
+            Assert.IsType<Hardware_Setup>(m_Panel.Current);
         }
 
         [Fact]
@@ -104,7 +131,11 @@ namespace Peldevio.Tests.Screens
             Assert.False(m_Panel.IsShown(hardware, "m_picTubLevel"));
             Choose(hardware, "HardwareSetupUnitType", 0);
             Assert.Equal(5, Int(() => Tags.HardwareSetupUnitType.Value));
-            m_Panel.Touch(hardware, "m_picTubLevel");
+            m_Panel.Touch(hardware, "m_Picture3");
+            Assert.IsType<Discharge>(m_Panel.Current);
+            m_Panel.Touch(m_Panel.Show(() => Globals.Hardware_Setup), "m_Picture8");
+            Assert.IsType<Suction>(m_Panel.Current);
+            m_Panel.Touch(m_Panel.Show(() => Globals.Hardware_Setup), "m_picTubLevel");
             Assert.IsType<Tub_Level_Cal>(m_Panel.Current);
             m_Panel.Touch(m_Panel.Current, "m_Text15");
             m_Panel.Touch(m_Panel.Current, "m_picNetwork");

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Generated;
+using Peldevio.Tests.Screens;
 using Peldevio.Tests.Support;
 using PanelStub;
 using Xunit;
@@ -50,6 +51,16 @@ namespace Peldevio.Tests.Startup
             Assert.False(PanelDevice.FtpServerEnabled);
             Assert.Equal(25, PanelDevice.ThreadQuantum);
             Assert.Equal(900, PanelDevice.BacklightTimeout);
+        }
+
+        [Fact]
+        public void SplashScreen_SetsTheChannelSelectorsToOneOnOpening_AndATouchEntersTheHomeScreen()
+        {
+            Peldevio.ApplicationFramework.Generated.Tags tags = Globals.Tags;
+            m_Program.OnUi(() => { Globals.Main_Screen.Show(); tags.Din_Channel_Acc.Value = 7; tags.ChemSetup_Channel.Value = 4; Globals.Logo_Screen.Show(); });
+            Assert.Equal(new[] { 1, 1 }, m_Program.OnUi(() => new[] { (int)tags.Din_Channel_Acc.Value, (int)tags.ChemSetup_Channel.Value }));
+            new ScreenDriver(m_Program).Touch(m_Program.CurrentScreen, "m_Text1");
+            Assert.IsType<Main_Screen>(m_Program.CurrentScreen);
         }
 
         [Fact]

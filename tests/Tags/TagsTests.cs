@@ -77,6 +77,18 @@ namespace Peldevio.Tests.Tags
         }
 
         [Fact]
+        public void RunningProgram_PollsTheControllerByItself()
+        {
+            LoadControllerFile("RT_pH = 7.25");
+            Screen main = m_Program.OnUi(() => { Globals.Main_Screen.Show(); return m_Program.CurrentScreen; });
+            AnalogNumeric readout = (AnalogNumeric)BoundTo(main, "RT_pH", "Value");
+            DateTime deadline = DateTime.Now.AddSeconds(5);
+            while (m_Program.OnUi(() => readout.Value.ToDouble()) != 7.25 && DateTime.Now < deadline)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(7.25, m_Program.OnUi(() => readout.Value.ToDouble()));
+        }
+
+        [Fact]
         public void ValueEnteredOnThePanel_ReachesTheControllerAndReadsBack()
         {
             Screen setup = m_Program.OnUi(() => { Globals.Job_Setup.Show(); return m_Program.CurrentScreen; });
@@ -125,9 +137,10 @@ namespace Peldevio.Tests.Tags
             }
 
             LoadControllerFile("RT_ControllerState = 6");
+            int writesBefore = Controller.Writes.Length;
             m_Program.OnUi(() => { Globals.Tags.PollGroup1.Poll(); Click(main, "m_btnResume"); });
             Assert.Equal((short)16, Register("ButtonPressed"));
-            Assert.Equal("ButtonPressed", Controller.Writes.Last().Key);
+            Assert.Contains(Controller.Writes.Skip(writesBefore), write => write.Key == "ButtonPressed");
         }
 
         [Fact]
@@ -141,11 +154,12 @@ namespace Peldevio.Tests.Tags
                 Assert.Equal("Supervisor", m_Program.OnUi(() => tags.SystemTagCurrentUser.Value.ToString()));
                 Assert.Equal(new[] { true, true }, flags());
 
-                m_Program.OnUi(() => Globals.Security.Logout());
-                Assert.Equal(new[] { false, false }, flags());
-
+                // Straight from the supervisor to an operator: the supervisor flag goes down.
                 m_Program.OnUi(() => Globals.Security.Login("Operator", "1111"));
                 Assert.Equal(new[] { true, false }, flags());
+
+                m_Program.OnUi(() => Globals.Security.Logout());
+                Assert.Equal(new[] { false, false }, flags());
 
                 // The last user of the list (the one GetUserIndex ends its search on).
                 m_Program.OnUi(() => Globals.Security.Logout());

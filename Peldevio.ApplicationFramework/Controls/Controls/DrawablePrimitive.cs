@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Data;
+using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
@@ -211,6 +212,18 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             OnPropertyChanged(propertyName);
             Invalidate();
             return true;
+        }
+
+        /// <summary>Sets a Value field; tells the bindings and repaints when the value or its type changes.</summary>
+        protected void SetValue(ref VariantValue field, VariantValue value)
+        {
+            bool changed = !Equals(field.Value, value.Value);
+            field = value;
+            if (changed)
+            {
+                OnPropertyChanged("Value");
+                Invalidate();
+            }
         }
 
         public void BeginInit()

@@ -12,16 +12,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public virtual VariantValue Value
         {
             get { return m_Value; }
-            set
-            {
-                bool changed = !Equals(m_Value.Value, value.Value);
-                m_Value = value;
-                if (changed)
-                {
-                    OnPropertyChanged("Value");
-                    Invalidate();
-                }
-            }
+            set { SetValue(ref m_Value, value); }
         }
 
         public ThicknessCF IndicatorMargin

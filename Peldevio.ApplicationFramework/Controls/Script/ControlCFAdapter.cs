@@ -18,11 +18,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
             m_Adapted = adapted;
         }
 
-        public DrawablePrimitive AdaptedObject
-        {
-            get { return m_Adapted; }
-        }
-
         public bool Visible
         {
             get { return m_Adapted.Visible; }

@@ -13,11 +13,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
             m_Trend = trend;
         }
 
-        public TrendViewerCF AdaptedObject
-        {
-            get { return m_Trend; }
-        }
-
         /// <summary>"On" shows history (the trend stops at this moment and follows TimeOffset), "Off" live values.</summary>
         public void ShowHistory(string state)
         {

@@ -16,16 +16,7 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
         public VariantValue Value
         {
             get { return m_Value; }
-            set
-            {
-                bool changed = !Equals(m_Value.Value, value.Value);
-                m_Value = value;
-                if (changed)
-                {
-                    OnPropertyChanged("Value");
-                    Invalidate();
-                }
-            }
+            set { SetValue(ref m_Value, value); }
         }
 
         public SymbolIntervalMapper SymbolIntervalMapper

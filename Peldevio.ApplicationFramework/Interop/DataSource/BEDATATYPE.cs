@@ -18,7 +18,7 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
         BEDT_DATE_AND_TIME,
         BEDT_STRING,
         // The callers' other spellings of these types.
-        Text = BEDT_STRING, BEDATATYPESTRING = BEDT_STRING, BEDATATYPE_STRING = BEDT_STRING,
+        BEDATATYPE_STRING = BEDT_STRING,
         BEDATATYPE_DATETIME = BEDT_DATE_AND_TIME
     }
 }

@@ -17,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Tools.Database
         public static string DatabaseFolder
         {
             get { return s_DatabaseFolder ?? (s_DatabaseFolder = Setting("DatabaseFolder", "Database")); }
-            set { s_DatabaseFolder = value; }
         }
 
         /// <summary>The folder that stands for the panel's USB stick.</summary>

@@ -23,7 +23,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         private readonly List<PollGroup> m_PollGroups = new List<PollGroup>();
         private ControllerDevice m_Device;
         private Timer m_SystemTimer;
-        private int m_CommunicationErrors;
 
         /// <summary>The controller the tags are read from and written to.</summary>
         public string ControllerName { get; set; }
@@ -33,18 +32,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             get { return m_IndexRegisters; }
         }
 
-        public List<GlobalDataItem> DataItems
-        {
-            get { return m_DataItems; }
-        }
-
         public bool IsInitializing { get; private set; }
-
-        /// <summary>0 while the controller answers, else the number of controllers that do not.</summary>
-        public int CommunicationErrors
-        {
-            get { return m_CommunicationErrors; }
-        }
 
         public ControllerDevice Device
         {
@@ -112,7 +100,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         private void SetCommunicationErrors(int errors)
         {
-            m_CommunicationErrors = errors;
             foreach (SystemDataItem item in m_SystemDataItems)
                 if (item.SystemTag == SystemTag.CommunicationErrors)
                     item.SetValue(errors);

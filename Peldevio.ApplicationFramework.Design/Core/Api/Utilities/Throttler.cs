@@ -6,24 +6,17 @@ namespace Core.Api.Utilities
     public class Throttler
     {
         private readonly TimeSpan m_Interval;
-        private readonly Func<DateTime> m_Now;
         private DateTime? m_LastRun;
 
         public Throttler(int intervalMilliseconds)
-            : this(intervalMilliseconds, () => DateTime.UtcNow)
-        {
-        }
-
-        public Throttler(int intervalMilliseconds, Func<DateTime> now)
         {
             m_Interval = TimeSpan.FromMilliseconds(intervalMilliseconds);
-            m_Now = now;
         }
 
         /// <summary>Runs the action unless throttled; true when it ran.</summary>
         public bool Execute(Action action)
         {
-            DateTime now = m_Now();
+            DateTime now = DateTime.UtcNow;
             lock (this)
             {
                 if (m_LastRun.HasValue && now - m_LastRun.Value < m_Interval)
