@@ -25,10 +25,7 @@ namespace Peldevio.ApplicationFramework.Common.Service
         /// <summary>The registered service of type T, or null when none is registered.</summary>
         public static T GetService<T>() where T : class
         {
-            object service;
-            lock (m_Services)
-                m_Services.TryGetValue(typeof(T), out service);
-            return (T)service;
+            return (T)ServiceProvider.Default.GetService(typeof(T));
         }
 
         /// <summary>The registered service of type T, or null when none is registered; never throws.</summary>

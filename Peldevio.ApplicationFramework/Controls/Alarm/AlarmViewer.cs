@@ -79,7 +79,7 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
             set
             {
                 m_Background = value;
-                Color color = value == null || value.StartColor.IsEmpty ? SystemColors.Window : value.StartColor;
+                Color color = BrushCF.ColorOf(value, SystemColors.Window);
                 BackColor = color;
                 m_List.BackColor = color;
             }

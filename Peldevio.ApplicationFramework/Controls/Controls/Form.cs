@@ -119,11 +119,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             Invalidate(true);
         }
 
-        /// <summary>Loads the screen once: its alias instance, its aliases and its data bindings.</summary>
+        /// <summary>Loads the screen (once, when GlobalsBase.GetScreenObject creates it): its alias instance, its aliases and its data bindings.</summary>
         internal void LoadScreen()
         {
-            if (m_Loaded)
-                return;
             m_Loaded = true;
             ScreenLocation = Location;
             InstanceData = CreateInstanceData();

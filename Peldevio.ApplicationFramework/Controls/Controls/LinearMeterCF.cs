@@ -11,7 +11,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// major ticks (inside MajorScaleMarginSecond) with their values (inside TextScaleMargin, in Foreground) and
     /// MinorTickCount minor ticks between each two (inside MinorScaleMarginSecond), in ScaleColor.
     /// </summary>
-    public class LinearMeterCF : BaseObject
+    public class LinearMeterCF : FontObject
     {
         private double m_Value;
         private double m_Minimum;
@@ -21,8 +21,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private BrushCF m_IndicatorColor;
         private ThicknessCF m_IndicatorMargin;
         private bool m_ScaleVisible;
-        private Font m_Font;
-        private int m_FontSizePixels = 12;
 
         public LinearMeterCF()
         {
@@ -91,19 +89,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public BrushCF Foreground { get; set; }
 
-        public int FontSizePixels
-        {
-            get { return m_FontSizePixels; }
-            set
-            {
-                if (Set(ref m_FontSizePixels, value, "FontSizePixels") && m_Font != null)
-                {
-                    m_Font.Dispose();
-                    m_Font = null;
-                }
-            }
-        }
-
         public int MajorTickCount { get; set; }
 
         public int MinorTickCount { get; set; }
@@ -157,11 +142,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private void DrawScale(Graphics graphics, Rectangle bounds)
         {
             int ticks = (MajorTickCount - 1) * (Math.Max(0, MinorTickCount) + 1);
-            Color scale = ScaleColor != null && !ScaleColor.StartColor.IsEmpty ? ScaleColor.StartColor : Color.Black;
-            Color text = Foreground != null && !Foreground.StartColor.IsEmpty ? Foreground.StartColor : Color.Black;
+            Color scale = BrushCF.ColorOf(ScaleColor, Color.Black);
+            Color text = BrushCF.ColorOf(Foreground, Color.Black);
             Rectangle major = Deflate(MajorScaleMarginSecond, bounds), minor = Deflate(MinorScaleMarginSecond, bounds), labels = Deflate(TextScaleMargin, bounds);
-            if (m_Font == null)
-                m_Font = FontObject.CreateFont("Arial", m_FontSizePixels, false);
             using (Pen pen = new Pen(scale))
             using (SolidBrush brush = new SolidBrush(text))
             using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
@@ -187,7 +170,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     PointF at = m_Orientation == OrientationCF.Horizontal
                         ? new PointF(labels.X + (float)(labels.Width * position), labels.Y + labels.Height / 2f)
                         : new PointF(labels.X + labels.Width / 2f, labels.Bottom - (float)(labels.Height * position));
-                    graphics.DrawString(label, m_Font, brush, at, format);
+                    graphics.DrawString(label, Font, brush, at, format);
                 }
             }
         }
@@ -198,13 +181,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (margin == null || double.IsNaN(margin.Left) || double.IsNaN(margin.Top) || double.IsNaN(margin.Right) || double.IsNaN(margin.Bottom))
                 return bounds;
             return margin.Deflate(bounds);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && m_Font != null)
-                m_Font.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

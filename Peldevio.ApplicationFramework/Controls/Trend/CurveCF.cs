@@ -52,7 +52,7 @@ namespace Peldevio.ApplicationFramework.Controls.Trend
         [Browsable(false)]
         public Color LineColor
         {
-            get { return Stroke != null && !Stroke.StartColor.IsEmpty ? Stroke.StartColor : Color; }
+            get { return BrushCF.ColorOf(Stroke, Color); }
         }
 
         /// <summary>Takes the data item's present value as a live sample.</summary>

@@ -174,12 +174,12 @@ namespace Peldevio.ApplicationFramework.Controls.Trend
             Rectangle plot = Area(IndicatorMargin);
             if (plot.Width <= 0 || plot.Height <= 0)
                 return;
-            Color textColor = ColorOf(m_Foreground, Color.Black);
-            DrawGrid(graphics, plot, ColorOf(m_GridLineColor, Color.Gray));
+            Color textColor = BrushCF.ColorOf(m_Foreground, Color.Black);
+            DrawGrid(graphics, plot, BrushCF.ColorOf(m_GridLineColor, Color.Gray));
             DrawTimeTexts(graphics, plot, textColor);
             if (m_ValueScaleMaximum <= m_ValueScaleMinimum)
                 return;
-            DrawValueScale(graphics, plot, textColor, ColorOf(m_ScaleColor, textColor));
+            DrawValueScale(graphics, plot, textColor, BrushCF.ColorOf(m_ScaleColor, textColor));
             DateTime end = EndTime;
             DateTime start = end - m_TimeRange;
             System.Drawing.Region clip = graphics.Clip;
@@ -318,11 +318,6 @@ namespace Peldevio.ApplicationFramework.Controls.Trend
         private Rectangle Area(ThicknessCF margin)
         {
             return margin == null ? Bounds : margin.Deflate(Bounds);
-        }
-
-        private static Color ColorOf(BrushCF brush, Color defaultColor)
-        {
-            return brush == null || brush.StartColor.IsEmpty ? defaultColor : brush.StartColor;
         }
     }
 }

@@ -30,8 +30,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public void Poll()
         {
             foreach (GlobalDataItem item in m_Items.ToArray())
-                if (!string.IsNullOrEmpty(item.Address))
-                    item.Read();
+                item.Read();
         }
 
         /// <summary>Polls on the thread that calls this (it needs that thread's message loop).</summary>

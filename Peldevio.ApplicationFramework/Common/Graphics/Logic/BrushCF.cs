@@ -98,6 +98,12 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
             }
         }
 
+        /// <summary>The brush's start colour; <paramref name="defaultColor"/> where there is no brush or no start colour.</summary>
+        public static Color ColorOf(BrushCF brush, Color defaultColor)
+        {
+            return brush == null || brush.StartColor.IsEmpty ? defaultColor : brush.StartColor;
+        }
+
         /// <summary>A pen of the given width in this brush's start colour; null when this brush paints nothing.</summary>
         public Pen CreatePen(float width)
         {
