@@ -1,22 +1,7 @@
-using System.ComponentModel;
-
 namespace Peldevio.ApplicationFramework.Common
 {
     /// <summary>Base of the plain data objects that notify their property changes.</summary>
-    public abstract class NotifyPropertyChangedCF : INotifyPropertyChanged
+    public abstract class NotifyPropertyChangedCF : Data.NotifyPropertyChanged
     {
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected virtual void OnPropertyChanged(string propertyName)
-        {
-            PropertyChangedEventHandler handler = PropertyChanged;
-            if (handler != null)
-                handler(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        protected void FirePropertyChanged(string propertyName)
-        {
-            OnPropertyChanged(propertyName);
-        }
     }
 }

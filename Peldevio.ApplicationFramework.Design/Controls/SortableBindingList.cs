@@ -1,4 +1,3 @@
-using System.Collections;
 using System.ComponentModel;
 using System.Linq;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -25,7 +24,7 @@ namespace Peldevio.ApplicationFramework.Controls
         {
             if (string.IsNullOrEmpty(m_SortPropertyName) || Count < 2)
                 return;
-            T[] sorted = this.OrderBy(SortValue, System.Collections.Generic.Comparer<object>.Create((x, y) => Comparer.Default.Compare(x, y))).ToArray();
+            T[] sorted = this.OrderBy(SortValue).ToArray();
             bool raise = RaiseListChangedEvents;
             RaiseListChangedEvents = false;
             try

@@ -8,13 +8,12 @@ namespace Peldevio.ApplicationFramework.Common.Designer
     /// A named item that a designer holds as a component (sited in the designer's container), tells
     /// of its property changes and remembers the project it belongs to.
     /// </summary>
-    public abstract class DesignerItemBase : IComponent, INotifyPropertyChanged, IProjectGuid
+    public abstract class DesignerItemBase : Data.NotifyPropertyChanged, IComponent, IProjectGuid
     {
         private string m_Name;
         private ISite m_Site;
         private Guid m_ProjectGuid;
 
-        public event PropertyChangedEventHandler PropertyChanged;
         public event EventHandler Disposed;
 
         /// <summary>The item's name; a sited item's site carries the same name.</summary>
@@ -56,13 +55,6 @@ namespace Peldevio.ApplicationFramework.Common.Designer
                 m_ProjectGuid = value;
                 FirePropertyChanged("ProjectGuid");
             }
-        }
-
-        protected void FirePropertyChanged(string propertyName)
-        {
-            PropertyChangedEventHandler handler = PropertyChanged;
-            if (handler != null)
-                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
         public void Dispose()

@@ -82,7 +82,7 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
             return texts == null ? null : texts.FindResourceItem(GetDesignerName(element), GetObjectName(element), IndexedName(propertyName, index));
         }
 
-        private static string IndexedName(string propertyName, int index)
+        internal static string IndexedName(string propertyName, int index)
         {
             return propertyName + "[" + index + "]";
         }
@@ -120,7 +120,7 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
             return found ?? (property == null ? null : Tuple.Create(propertyName, root, property));
         }
 
-        private static IMultiLanguageServiceCF GetMultiLanguageService(DependencyObject target)
+        internal static IMultiLanguageServiceCF GetMultiLanguageService(DependencyObject target)
         {
             return (target == null ? null : target.GetServiceSafe<IMultiLanguageServiceCF>()) ?? ServiceContainerCF.GetServiceSafe<IMultiLanguageServiceCF>();
         }

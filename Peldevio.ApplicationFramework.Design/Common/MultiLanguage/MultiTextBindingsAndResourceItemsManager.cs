@@ -56,7 +56,7 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
             if (m_Disposed)
                 return;
             m_Disposed = true;
-            IMultiLanguageServiceCF service = m_Element == null ? null : m_Element.GetServiceSafe<IMultiLanguageServiceCF>() ?? ServiceContainerCF.GetServiceSafe<IMultiLanguageServiceCF>();
+            IMultiLanguageServiceCF service = m_Element == null ? null : MultiLanguagePropertyBinder.GetMultiLanguageService(m_Element);
             if (m_Texts == null || service == null)
                 return;
 
@@ -78,7 +78,7 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
                     item = held[j];
                 if (item == null)
                     continue;
-                item = File(service, item, m_PropertyName + "[" + j + "]");
+                item = File(service, item, MultiLanguagePropertyBinder.IndexedName(m_PropertyName, j));
                 if (item != null)
                     m_Binder.Bind(m_Element, item);
             }

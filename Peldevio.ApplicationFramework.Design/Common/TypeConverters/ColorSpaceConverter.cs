@@ -1,4 +1,5 @@
 using System.Drawing;
+using Peldevio.ApplicationFramework.Common.Converters;
 
 namespace Peldevio.ApplicationFramework.Common.TypeConverters
 {
@@ -7,20 +8,15 @@ namespace Peldevio.ApplicationFramework.Common.TypeConverters
     {
         public static double GetLuminance(Color color)
         {
-            return ColorSpaceConverterFX.GetLuminance(ToMedia(color));
+            return ColorSpaceConverterFX.GetLuminance(color.ConvertToFXColor());
         }
 
         public static void GetLightAndDarkColorVariations(Color color, double delta, ref Color lightColor, ref Color darkColor)
         {
             System.Windows.Media.Color light, dark;
-            ColorSpaceConverterFX.GetLightAndDarkColorVariations(ToMedia(color), delta, out light, out dark);
-            lightColor = Color.FromArgb(light.A, light.R, light.G, light.B);
-            darkColor = Color.FromArgb(dark.A, dark.R, dark.G, dark.B);
-        }
-
-        private static System.Windows.Media.Color ToMedia(Color color)
-        {
-            return System.Windows.Media.Color.FromArgb(color.A, color.R, color.G, color.B);
+            ColorSpaceConverterFX.GetLightAndDarkColorVariations(color.ConvertToFXColor(), delta, out light, out dark);
+            lightColor = ColorConverterFX.ConvertFromFXColor(light);
+            darkColor = ColorConverterFX.ConvertFromFXColor(dark);
         }
     }
 }

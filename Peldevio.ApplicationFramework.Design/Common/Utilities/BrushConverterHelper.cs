@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Media;
+using Peldevio.ApplicationFramework.Common.Converters;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Interfaces;
 using DrawingColor = System.Drawing.Color;
@@ -15,25 +16,7 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
         {
             if (brushCF == null || brushCF.StartColor.IsEmpty)
                 return null;
-            Color start = ToMediaColor(brushCF.StartColor);
-            if (brushCF.IsSolid)
-                return new SolidColorBrush(start);
-            Color end = ToMediaColor(brushCF.EndColor);
-            switch (brushCF.FillDirection)
-            {
-                case FillDirection.Radial:
-                    return new RadialGradientBrush(start, end);
-                case FillDirection.Horizontal:
-                    return new LinearGradientBrush(start, end, new Point(0, 0.5), new Point(1, 0.5));
-                case FillDirection.ForwardDiagonal:
-                    return new LinearGradientBrush(start, end, new Point(0, 0), new Point(1, 1));
-                case FillDirection.BackwardDiagonal:
-                    return new LinearGradientBrush(start, end, new Point(1, 0), new Point(0, 1));
-                case FillDirection.VerticalCenter:
-                    return new LinearGradientBrush(new GradientStopCollection { new GradientStop(start, 0), new GradientStop(end, 0.5), new GradientStop(start, 1) }, new Point(0.5, 0), new Point(0.5, 1));
-                default:
-                    return new LinearGradientBrush(start, end, new Point(0.5, 0), new Point(0.5, 1));
-            }
+            return BrushFactory.CreateBrush(brushCF.StartColor.ConvertToFXColor(), brushCF.EndColor.ConvertToFXColor(), brushCF.IsSolid ? FillDirection.None : brushCF.FillDirection);
         }
 
         /// <summary>The fill of a WPF brush: its colour, or its first and last gradient colours and direction; null for no brush.</summary>
@@ -41,17 +24,17 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
         {
             SolidColorBrush solid = brush as SolidColorBrush;
             if (solid != null)
-                return new BrushCF(ToDrawingColor(solid.Color));
+                return new BrushCF(ColorConverterFX.ConvertFromFXColor(solid.Color));
             GradientBrush gradient = brush as GradientBrush;
             if (gradient == null || gradient.GradientStops.Count == 0)
                 return null;
             GradientStop[] stops = gradient.GradientStops.OrderBy(stop => stop.Offset).ToArray();
-            DrawingColor start = ToDrawingColor(stops[0].Color);
+            DrawingColor start = ColorConverterFX.ConvertFromFXColor(stops[0].Color);
             if (gradient is RadialGradientBrush)
-                return new BrushCF(start, ToDrawingColor(stops[stops.Length - 1].Color), FillDirection.Radial);
+                return new BrushCF(start, ColorConverterFX.ConvertFromFXColor(stops[stops.Length - 1].Color), FillDirection.Radial);
             if (stops.Length == 3 && stops[0].Color == stops[2].Color)
-                return new BrushCF(start, ToDrawingColor(stops[1].Color), FillDirection.VerticalCenter);
-            return new BrushCF(start, ToDrawingColor(stops[stops.Length - 1].Color), GetDirection((LinearGradientBrush)gradient));
+                return new BrushCF(ColorConverterFX.ConvertFromFXColor(stops[1].Color), start, FillDirection.VerticalCenter);
+            return new BrushCF(start, ColorConverterFX.ConvertFromFXColor(stops[stops.Length - 1].Color), GetDirection((LinearGradientBrush)gradient));
         }
 
         private static FillDirection GetDirection(LinearGradientBrush brush)
@@ -60,16 +43,6 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
             if (direction.X != 0 && direction.Y != 0)
                 return direction.X * direction.Y > 0 ? FillDirection.ForwardDiagonal : FillDirection.BackwardDiagonal;
             return direction.X != 0 ? FillDirection.Horizontal : FillDirection.Vertical;
-        }
-
-        private static Color ToMediaColor(DrawingColor color)
-        {
-            return Color.FromArgb(color.A, color.R, color.G, color.B);
-        }
-
-        private static DrawingColor ToDrawingColor(Color color)
-        {
-            return DrawingColor.FromArgb(color.A, color.R, color.G, color.B);
         }
     }
 }

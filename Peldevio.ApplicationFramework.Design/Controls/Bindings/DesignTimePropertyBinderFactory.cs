@@ -11,8 +11,7 @@ namespace Peldevio.ApplicationFramework.Controls.Bindings
         /// <summary>The object's binder, or null when no factory can bind it.</summary>
         public static PropertyBinder GetPropertyBinder(object target)
         {
-            DependencyObject dependencyObject = target as DependencyObject;
-            IPropertyBinderFactory factory = (dependencyObject == null ? null : dependencyObject.GetServiceSafe<IPropertyBinderFactory>())
+            IPropertyBinderFactory factory = (target as DependencyObject).GetServiceSafe<IPropertyBinderFactory>()
                 ?? ServiceContainerCF.GetServiceSafe<IPropertyBinderFactory>();
             IPropertyBinder binder = factory == null ? null : factory.GetPropertyBinder(target);
             return binder == null ? null : new PropertyBinder(binder);

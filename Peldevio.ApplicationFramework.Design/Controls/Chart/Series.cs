@@ -51,7 +51,8 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
         /// <summary>A copy whose labels, values and colours are copies too.</summary>
         public object Clone()
         {
-            Series copy = (Series)MemberwiseClone();
+            // Not MemberwiseClone: the copy would share this series' dependency property values (Labels).
+            Series copy = new Series { DisplayName = DisplayName, Thickness = Thickness, Size = Size, XValuesDataConnection = XValuesDataConnection, YAxisType = YAxisType };
             copy.ColorSet = ColorSet == null ? null : (System.Drawing.Color[])ColorSet.Clone();
             copy.XValues = XValues == null ? null : (double[])XValues.Clone();
             copy.YValues = YValues == null ? null : (double[])YValues.Clone();

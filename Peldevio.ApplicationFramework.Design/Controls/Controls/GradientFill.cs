@@ -11,11 +11,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <paramref name="fillDirection"/> and outlines it with <paramref name="outline"/> when one is given.</summary>
         public static void Rectangle(Graphics graphics, Rectangle rectangle, Color startColor, Color endColor, FillDirection fillDirection, Pen outline)
         {
-            using (Brush brush = new BrushCF(startColor, endColor, fillDirection).CreateBrush(rectangle))
-            {
-                if (brush != null)
-                    graphics.FillRectangle(brush, rectangle);
-            }
+            new BrushCF(startColor, endColor, fillDirection).Fill(graphics, rectangle);
             if (outline != null)
                 graphics.DrawRectangle(outline, rectangle);
         }

@@ -12,8 +12,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyAdapters.Appearance
         /// <summary>The object's appearance adapter, or null when no service gives one.</summary>
         public static IAppearanceAdapter GetAdapter(object element)
         {
-            DependencyObject dependencyObject = element as DependencyObject;
-            IAppearanceAdapterService service = (dependencyObject == null ? null : dependencyObject.GetServiceSafe<IAppearanceAdapterService>())
+            IAppearanceAdapterService service = (element as DependencyObject).GetServiceSafe<IAppearanceAdapterService>()
                 ?? ServiceContainerCF.GetServiceSafe<IAppearanceAdapterService>();
             return service == null ? null : service.GetAppearanceAdapter(element);
         }
