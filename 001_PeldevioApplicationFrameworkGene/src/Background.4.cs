@@ -212,6 +212,14 @@ public partial class Background : Peldevio.ApplicationFramework.Controls.Control
         this.m_btnNext.DataBindings.Add( FontSizePixels_5 );
         this.m_DynamicBindings.Add( FontSizePixels_5 );
     }
+
+    /// <summary>Binds a property of a screen's object to a tag, read only (the tag is never written from it).</summary>
+    protected void Bind(System.Windows.Forms.IBindableComponent control, string property, string tag, Core.Controls.Api.Bindings.PropertyBinders.IValueConverterCF converter)
+    {
+        DynamicBinding binding = new DynamicBinding(property, DataItemProxyFactory.CreateProxy("Tags." + tag), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, converter);
+        control.DataBindings.Add(binding);
+        m_DynamicBindings.Add(binding);
+    }
     #endregion
 }
 

@@ -1,10 +1,6 @@
-using Core.Controls.Api.Bindings.PropertyBinders;
-
 namespace Peldevio.ApplicationFramework.Generated
 {
     using System.ComponentModel;
-    using System.Windows.Forms;
-    using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Tools.Expressions;
@@ -20,7 +16,7 @@ namespace Peldevio.ApplicationFramework.Generated
         public override void ConnectDataBindings()
         {
             base.ConnectDataBindings();
-            Bind(m_BaseStage_Hidden, "JobSummary_BaseStage", VariantValueConverterCF.Default);
+            Bind(m_BaseStage_Hidden, "Value", "JobSummary_BaseStage", VariantValueConverterCF.Default);
             AnalogNumeric[] stages =
             {
                 m_numStagePlus0, m_numStagePlus1, m_numStagePlus2, m_numStagePlus3, m_numStagePlus4,
@@ -37,16 +33,9 @@ namespace Peldevio.ApplicationFramework.Generated
             };
             for (int k = 0; k < 20; k++)
             {
-                Bind(stages[k], "JobSummary_BaseStage", new ExpressionConverterCF("BaseStagePlus" + k));
-                Bind(volumes[k], "JobSummary_VolumeOfBaseStgPlus" + k, VariantValueConverterCF.Default);
+                Bind(stages[k], "Value", "JobSummary_BaseStage", new ExpressionConverterCF("BaseStagePlus" + k));
+                Bind(volumes[k], "Value", "JobSummary_VolumeOfBaseStgPlus" + k, VariantValueConverterCF.Default);
             }
-        }
-
-        private void Bind(AnalogNumeric control, string tag, IValueConverterCF converter)
-        {
-            DynamicBinding binding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags." + tag), "Value", true, DataSourceUpdateMode.Never, converter);
-            control.DataBindings.Add(binding);
-            m_DynamicBindings.Add(binding);
         }
     }
 }

@@ -5,7 +5,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
 
     public partial class Job_Totals : Background
@@ -52,13 +51,6 @@ namespace Peldevio.ApplicationFramework.Generated
             Bind(plan, "Value", "JobTotals_PlannedChem" + chem + "Total", VariantValueConverterCF.Default);
             Bind(actual, "Value", "JobTotals_ActualChem" + chem + "Total", VariantValueConverterCF.Default);
             Bind(units, "Text", "TotalUnitsChem" + chem, unitsConverter);
-        }
-
-        private void Bind(IBindableComponent control, string property, string tag, IValueConverterCF converter)
-        {
-            DynamicBinding binding = new DynamicBinding(property, DataItemProxyFactory.CreateProxy("Tags." + tag), "Value", true, DataSourceUpdateMode.Never, converter);
-            control.DataBindings.Add(binding);
-            m_DynamicBindings.Add(binding);
         }
 
         /// <summary>

@@ -19,13 +19,6 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupCloseMode { Normal, Cancel }
 
-    /// <summary>Application-wide look settings of the editors.</summary>
-    public static class WindowsFormsSettings
-    {
-        public static DevExpress.Utils.DefaultBoolean AllowRoundedWindowCorners { get; set; }
-        public static DevExpress.Utils.DefaultBoolean CompactUIMode { get; set; }
-    }
-
     public class BaseEdit : Control
     {
         private RepositoryItem m_Properties;
@@ -114,11 +107,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class HyperLinkEdit : ButtonEdit
-    {
-        public override string EditorTypeName { get { return "HyperLinkEdit"; } }
-    }
-
     public class PopupBaseEdit : ButtonEdit
     {
         public override string EditorTypeName { get { return "PopupBaseEdit"; } }
@@ -127,7 +115,6 @@ namespace DevExpress.XtraEditors
         public bool IsPopupOpen { get; private set; }
         /// <summary>How the popup closes when it is closed without a mode.</summary>
         public virtual PopupCloseMode PopupCloseMode { get { return PopupCloseMode.Normal; } }
-        public void CancelPopup() { ClosePopup(PopupCloseMode.Cancel); }
         public bool EditorContainsFocus { get { return ContainsFocus; } }
 
         public virtual void ShowPopup()
@@ -156,11 +143,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ComboBoxEdit : PopupBaseEdit
-    {
-        public override string EditorTypeName { get { return "ComboBoxEdit"; } }
-    }
-
     public class PopupContainerEdit : PopupBaseEdit
     {
         public override string EditorTypeName { get { return "PopupContainerEdit"; } }
@@ -181,51 +163,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class CheckedListBoxControl : Control
-    {
-        public CheckedListBox.ObjectCollection Items { get { return m_List.Items; } }
-        private readonly CheckedListBox m_List = new CheckedListBox();
-    }
-
-    public class CheckedComboBoxEdit : PopupContainerEdit
-    {
-        public override string EditorTypeName { get { return "CheckedComboBoxEdit"; } }
-        public CheckedListBoxControl InternalListBox { get; } = new CheckedListBoxControl();
-    }
-
-    public enum DropDownArrowStyle { Default, Show }
-    public enum ImageAlignToText { None, LeftCenter }
-
-    public class SimpleButtonImageOptions
-    {
-        public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
-        public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; } = -1;
-    }
-
-    public class BaseButton : Control
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool AllowFocus { get; set; } = true;
-        public string ToolTip { get; set; }
-    }
-
-    public class SimpleButton : BaseButton
-    {
-        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
-    }
-
-    public class DropDownButton : SimpleButton
-    {
-        public DropDownArrowStyle DropDownArrowStyle { get; set; }
-        public DevExpress.Utils.Menu.IDXDropDownControl DropDownControl { get; set; }
-    }
-
     public class PanelControl : Panel
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -237,8 +174,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The editor whose popup this control is while it is shown.</summary>
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
-
-    public class XtraScrollableControl : ScrollableControl { }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -303,48 +238,12 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 
-    public enum ExceptionMode { DisplayError, NoAction }
-
-    public class BaseContainerValidateEditorEventArgs : EventArgs
-    {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
-    }
-
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
-
     public class QueryResultValueEventArgs : EventArgs
     {
         public object Value { get; set; }
     }
 
     public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
-
-    public class ChangingEventArgs : CancelEventArgs { }
-
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
-
-    public class ImageComboBoxItem
-    {
-        public ImageComboBoxItem(string description, object value, int imageIndex)
-        {
-            Description = description; Value = value; ImageIndex = imageIndex;
-        }
-        public string Description { get; set; }
-        public object Value { get; set; }
-        public int ImageIndex { get; set; }
-    }
-
-    public class ImageComboBoxItemCollection : List<ImageComboBoxItem>
-    {
-        public void AddEnum(Type enumType)
-        {
-            foreach (object value in Enum.GetValues(enumType))
-                Add(new ImageComboBoxItem(value.ToString(), value, -1));
-        }
-    }
 
     public class QueryDisplayTextEventArgs : EventArgs
     {
@@ -372,7 +271,6 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string EditorTypeName { get { return string.Empty; } }
         public string Name { get; set; }
         public BaseEdit OwnerEdit { get; internal set; }
-        public DefaultBoolean AllowNullInput { get; set; }
         public string NullText { get; set; }
         public bool ReadOnly { get; set; }
         public bool Enabled { get; set; } = true;
@@ -385,7 +283,6 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event CancelEventHandler Validating;
 
@@ -425,7 +322,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "MemoEdit"; } }
         public bool AcceptsReturn { get; set; } = true;
-        public int LinesCount { get; set; }
         public ScrollBars ScrollBars { get; set; }
         public bool WordWrap { get; set; } = true;
     }
@@ -433,15 +329,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         public override string EditorTypeName { get { return "CheckEdit"; } }
-        public event EventHandler CheckedChanged;
-    }
-
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
-    {
-        public override string EditorTypeName { get { return "SpinEdit"; } }
-        public bool IsFloatValue { get; set; } = true;
-        public decimal MaxValue { get; set; }
-        public decimal MinValue { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -451,7 +338,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName { get { return "ButtonEdit"; } }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public virtual TextEditStyles TextEditStyle { get; set; }
-        public int ActionButtonIndex { get; set; }
         protected virtual bool ForceDisableButtonOnReadOnly { get { return true; } }
         public virtual void CreateDefaultButton() { Buttons.Add(new EditorButton()); }
 
@@ -459,11 +345,6 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonClick?.Invoke(sender, e); }
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); }
-    }
-
-    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
-    {
-        public override string EditorTypeName { get { return "HyperLinkEdit"; } }
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
@@ -483,13 +364,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseQueryPopUp(object sender, CancelEventArgs e) { QueryPopUp?.Invoke(sender, e); }
         internal void RaiseCloseUp(object sender, CloseUpEventArgs e) { CloseUp?.Invoke(sender, e); }
         internal void RaiseClosed(object sender, ClosedEventArgs e) { Closed?.Invoke(sender, e); }
-    }
-
-    public class RepositoryItemImageComboBox : RepositoryItemPopupBase
-    {
-        public override string EditorTypeName { get { return "ImageComboBoxEdit"; } }
-        public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
-        public object SmallImages { get; set; }
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase

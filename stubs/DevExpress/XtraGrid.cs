@@ -28,8 +28,6 @@ namespace DevExpress.XtraEditors.Container
 
     public class EditorContainerHelper
     {
-        private DefaultEditorsRepository m_DefaultRepository;
-        public DefaultEditorsRepository DefaultRepository { get { return m_DefaultRepository ?? (m_DefaultRepository = CreateDefaultEditorsRepository()); } }
         protected virtual DefaultEditorsRepository CreateDefaultEditorsRepository() { return new DefaultEditorsRepository(); }
     }
 }
@@ -73,37 +71,9 @@ namespace DevExpress.XtraGrid
 
     public delegate void ViewFocusEventHandler(object sender, ViewFocusEventArgs e);
 
-    public class ViewOperationEventArgs : EventArgs
-    {
-        public ViewOperationEventArgs(BaseView view) { View = view; }
-        public BaseView View { get; private set; }
-    }
-
-    public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
-
     public class ViewRepositoryCollection : List<BaseView> { }
 
     public class RepositoryItemCollection : List<RepositoryItem> { }
-
-    public class GridLevelNodeCollection : List<GridLevelNode> { }
-
-    public class GridLevelNode
-    {
-        public BaseView LevelTemplate { get; set; }
-        public string RelationName { get; set; }
-        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
-    }
-
-    public class GridLevelTree : GridLevelNode { }
-
-    public class StyleFormatCondition
-    {
-        public object Value1 { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public GridColumn Column { get; set; }
-    }
-
-    public class StyleFormatConditionCollection : List<StyleFormatCondition> { }
 
     public class GridControl : EditorContainer, ISupportInitialize
     {
@@ -112,7 +82,6 @@ namespace DevExpress.XtraGrid
         private BaseView m_MainView;
         private BaseView m_FocusedView;
         private InfoCollection m_AvailableViews;
-        private EditorContainerHelper m_Helper;
         private object m_DataSource;
 
         public GridControl() { }
@@ -147,7 +116,7 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>The view that has the focus: the main view unless a detail view took it.</summary>
+        /// <summary>The view that has the focus: the main view unless another view took it.</summary>
         public BaseView FocusedView
         {
             get { return m_FocusedView ?? MainView; }
@@ -162,10 +131,8 @@ namespace DevExpress.XtraGrid
 
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public EditorContainerHelper EditorHelper { get { return m_Helper ?? (m_Helper = CreateHelper()); } }
         public bool IsInitialized { get; private set; }
 
         public virtual object DataSource
@@ -175,14 +142,12 @@ namespace DevExpress.XtraGrid
             {
                 m_DataSource = value;
                 foreach (BaseView view in ViewCollection)
-                    if (view.ParentView == null) view.OnGridDataSourceChanged();
+                    view.OnGridDataSourceChanged();
             }
         }
 
         public event ViewFocusEventHandler FocusedViewChanged;
-        public event ViewOperationEventHandler ViewRemoved;
         public event EventHandler Load;
-        public event KeyEventHandler EditorKeyUp;
 
         public BaseView CreateView(string name)
         {
@@ -193,7 +158,6 @@ namespace DevExpress.XtraGrid
         }
 
         protected virtual BaseView CreateDefaultView() { return CreateView("GridView"); }
-        protected virtual EditorContainerHelper CreateHelper() { return new GridEditorContainerHelper(this); }
 
         protected virtual void RegisterAvailableViewsCore(InfoCollection collection)
         {
@@ -272,14 +236,7 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
         public bool ReadOnly { get; set; }
-    }
-
-    public class OptionsColumnFilter
-    {
-        public bool AllowAutoFilter { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
     }
 
     public class GridColumn : Component
@@ -301,31 +258,10 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get; set; } = -1;
         public int Width { get; set; } = 75;
         public RepositoryItem ColumnEdit { get; set; }
-        /// <summary>The editor the column really uses: its own, or the grid's default one for its value type.</summary>
-        public RepositoryItem RealColumnEdit
-        {
-            get
-            {
-                if (ColumnEdit != null || View == null || View.GridControl == null) return ColumnEdit;
-                return View.GridControl.EditorHelper.DefaultRepository.GetRepositoryItem(ColumnType);
-            }
-        }
         public ColumnView View { get; internal set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
     }
-
-    public class GridColumnSortInfo
-    {
-        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
-        public GridColumn Column { get; private set; }
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; private set; }
-    }
-
-    public class GridColumnSortInfoCollection : List<GridColumnSortInfo> { }
 
     public class GridColumnCollection : CollectionBase
     {
@@ -338,7 +274,6 @@ namespace DevExpress.XtraGrid.Columns
         public void Add(GridColumn column) { List.Add(column); }
         public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) Add(c); }
         public GridColumn ColumnByFieldName(string fieldName) { foreach (GridColumn c in List) if (c.FieldName == fieldName) return c; return null; }
-        public GridColumn ColumnByName(string name) { foreach (GridColumn c in List) if (c.Name == name) return c; return null; }
 
         protected override void OnInsertComplete(int index, object value)
         {
@@ -352,8 +287,6 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowForFocusedRow }
-
     public class FocusedRowChangedEventArgs : EventArgs
     {
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
@@ -372,100 +305,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
 
-    public class RowObjectEventArgs : EventArgs
-    {
-        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
-        public int RowHandle { get; private set; }
-        public object Row { get; private set; }
-    }
-
-    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
-
-    public class ValidateRowEventArgs : RowObjectEventArgs
-    {
-        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
-    }
-
-    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
-
-    public class InvalidRowExceptionEventArgs : EventArgs
-    {
-        public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) { RowHandle = rowHandle; Row = row; ErrorText = errorText; }
-        public int RowHandle { get; private set; }
-        public object Row { get; private set; }
-        public string ErrorText { get; set; }
-        public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
-    }
-
-    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
-
-    public class CustomColumnSortEventArgs : EventArgs
-    {
-        public GridColumn Column { get; set; }
-        public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        public int Result { get; set; }
-        public bool Handled { get; set; }
-    }
-
-    public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
-
-    public class CustomColumnDataEventArgs : EventArgs
-    {
-        public GridColumn Column { get; set; }
-        public int ListSourceRowIndex { get; set; }
-        public object Row { get; set; }
-        public bool IsSetData { get; set; }
-        public object Value { get; set; }
-    }
-
-    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
-
-    public class RowFilterEventArgs : EventArgs
-    {
-        public RowFilterEventArgs(int listSourceRow) { ListSourceRow = listSourceRow; }
-        public int ListSourceRow { get; private set; }
-        public bool Visible { get; set; } = true;
-        public bool Handled { get; set; }
-    }
-
-    public delegate void RowFilterEventHandler(object sender, RowFilterEventArgs e);
-
     public class RowCellCustomDrawEventArgs : EventArgs
     {
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
-        public object Cell { get; set; }
         public string DisplayText { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Graphics Graphics { get; set; }
     }
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
-
-    public class DropInfo
-    {
-        public int Index { get; set; }
-        public bool Valid { get; set; } = true;
-    }
-
-    public class DragObjectOverEventArgs : EventArgs
-    {
-        public DragObjectOverEventArgs(object dragObject, DropInfo dropInfo) { DragObject = dragObject; DropInfo = dropInfo; }
-        public object DragObject { get; private set; }
-        public DropInfo DropInfo { get; private set; }
-    }
-
-    public delegate void DragObjectOverEventHandler(object sender, DragObjectOverEventArgs e);
-
-    public class FilterControlEventArgs : EventArgs
-    {
-        public Form FilterBuilder { get; set; }
-    }
-
-    public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
 
     public class BaseView : Component, ISupportInitialize
     {
@@ -482,15 +331,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual bool Editable { get { return true; } }
         public bool IsEditing { get; protected set; }
 
-        /// <summary>The master view of a detail view; null for the main view.</summary>
-        public BaseView ParentView { get; internal set; }
-        public int SourceRowHandle { get; internal set; }
-        public bool IsDetailView { get { return ParentView != null; } }
-        public bool IsFocusedView { get { return GridControl != null && GridControl.FocusedView == this; } }
-
         public virtual object DataSource
         {
-            get { return m_DataSource ?? (GridControl != null && ParentView == null ? GridControl.DataSource : null); }
+            get { return m_DataSource ?? (GridControl != null ? GridControl.DataSource : null); }
             set { m_DataSource = value; OnGridDataSourceChanged(); }
         }
 
@@ -501,19 +344,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyEventHandler KeyUp;
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
-        public event EventHandler DoubleClick;
 
         public void BeginUpdate() { m_UpdateCount++; }
         public void EndUpdate() { if (m_UpdateCount > 0) m_UpdateCount--; }
-        public void BeginDataUpdate() { BeginUpdate(); }
-        public void EndDataUpdate() { EndUpdate(); RefreshData(); }
-        public virtual void RefreshData() { }
-        public virtual bool PostEditor() { return true; }
         public void Focus() { if (GridControl != null) { GridControl.FocusedView = this; GridControl.Focus(); OnGotFocus(); } }
         protected virtual void OnGotFocus() { }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
-
     }
 
     public class BaseViewAppearanceCollection
@@ -534,7 +371,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsView
     {
-        public ShowButtonModeEnum ShowButtonMode { get; set; }
     }
 
     public class ColumnViewOptionsSelection
@@ -549,16 +385,10 @@ namespace DevExpress.XtraGrid.Views.Base
         private ColumnViewOptionsBehavior m_OptionsBehavior;
         private ColumnViewOptionsView m_OptionsView;
         private ColumnViewOptionsSelection m_OptionsSelection;
-        private FilterColumnCollection m_FilterColumns;
-        private readonly SortedSet<int> m_Selected = new SortedSet<int>();
-        private readonly Dictionary<GridColumn, string> m_ColumnErrors = new Dictionary<GridColumn, string>();
         private int m_FocusedRowHandle;
-        private GridColumn m_FocusedColumn;
 
         public GridColumnCollection Columns { get { return m_Columns ?? (m_Columns = CreateColumnCollection()); } }
         protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
-        protected virtual FilterColumnCollection CreateFilterColumnCollection() { return new FilterColumnCollection(); }
-        public FilterColumnCollection FilterColumns { get { return m_FilterColumns ?? (m_FilterColumns = CreateFilterColumnCollection()); } }
         public ColumnViewOptionsBehavior OptionsBehavior { get { return m_OptionsBehavior ?? (m_OptionsBehavior = CreateOptionsBehavior()); } }
         protected virtual ColumnViewOptionsBehavior CreateOptionsBehavior() { return new ColumnViewOptionsBehavior(this); }
         public ColumnViewOptionsView OptionsView { get { return m_OptionsView ?? (m_OptionsView = CreateOptionsView()); } }
@@ -567,13 +397,6 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual ColumnViewOptionsSelection CreateOptionsSelection() { return new ColumnViewOptionsSelection(); }
         internal void ColumnAdded(GridColumn column) { OnColumnAdded(column); }
         protected virtual void OnColumnAdded(GridColumn column) { }
-
-        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
-        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
-        public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria { get; set; }
-        public string ActiveFilterString { get { return ActiveFilterCriteria == null ? string.Empty : ActiveFilterCriteria.ToString(); } }
-        public bool ActiveFilterEnabled { get; set; } = true;
-        public BaseEdit ActiveEditor { get; protected set; }
 
         internal IList DataList
         {
@@ -587,9 +410,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount { get { var list = DataList; return list == null ? 0 : list.Count; } }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? DataList[rowHandle] : null; }
-        public int GetRowHandle(int listSourceRowIndex) { return listSourceRowIndex; }
-        public int GetDataSourceRowIndex(int rowHandle) { return rowHandle; }
 
         public int FocusedRowHandle
         {
@@ -606,8 +426,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public GridColumn FocusedColumn { get { return m_FocusedColumn; } set { m_FocusedColumn = value; } }
-
         public GridColumnReadOnlyCollection VisibleColumns
         {
             get
@@ -619,79 +437,9 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public GridColumn GetVisibleColumn(int visibleIndex)
-        {
-            var visible = VisibleColumns;
-            return visibleIndex >= 0 && visibleIndex < visible.Count ? visible[visibleIndex] : null;
-        }
+        public void ClearSelection() { }
 
-        public object GetRowCellValue(int rowHandle, GridColumn column)
-        {
-            object row = GetRow(rowHandle);
-            if (row == null || column == null) return null;
-            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(column.FieldName, false);
-            return property == null ? null : property.GetValue(row);
-        }
-
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
-
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            object row = GetRow(rowHandle);
-            if (row == null) return;
-            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, false);
-            property?.SetValue(row, value);
-        }
-
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
-        {
-            object value = GetRowCellValue(rowHandle, column);
-            if (column != null && column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
-            return value == null ? string.Empty : value.ToString();
-        }
-
-        public void SelectRow(int rowHandle) { if (m_Selected.Add(rowHandle)) RaiseSelectionChanged(); }
-        public void ClearSelection() { if (m_Selected.Count == 0) return; m_Selected.Clear(); RaiseSelectionChanged(); }
-        public bool IsRowSelected(int rowHandle) { return m_Selected.Contains(rowHandle); }
-        public int[] GetSelectedRows() { var rows = new int[m_Selected.Count]; m_Selected.CopyTo(rows); return rows; }
-        public int SelectedRowsCount { get { return m_Selected.Count; } }
-        public void BeginSelection() { BeginUpdate(); }
-        public void EndSelection() { EndUpdate(); }
-        private void RaiseSelectionChanged() { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); }
-
-        public void SetColumnError(GridColumn column, string errorText)
-        {
-            if (string.IsNullOrEmpty(errorText)) m_ColumnErrors.Remove(column ?? NoColumn);
-            else m_ColumnErrors[column ?? NoColumn] = errorText;
-        }
-
-        public bool HasColumnErrors { get { return m_ColumnErrors.Count > 0; } }
-        public void ClearColumnErrors() { m_ColumnErrors.Clear(); }
-        private static readonly GridColumn NoColumn = new GridColumn();
-
-        public void ClearColumnsFilter() { ActiveFilterCriteria = null; }
-        public void MoveFirst() { if (RowCount > 0) FocusedRowHandle = 0; }
         public void MoveNext() { if (FocusedRowHandle + 1 < RowCount) FocusedRowHandle = FocusedRowHandle + 1; }
-        public void MoveLast() { if (RowCount > 0) FocusedRowHandle = RowCount - 1; }
-
-        /// <summary>Validates the focused row with the ValidateRow handlers and tells RowUpdated when it passes.</summary>
-        public virtual bool UpdateCurrentRow()
-        {
-            object row = GetRow(FocusedRowHandle);
-            if (row == null) return true;
-            var e = new ValidateRowEventArgs(FocusedRowHandle, row);
-            ValidateRow?.Invoke(this, e);
-            if (!e.Valid)
-            {
-                var ex = new InvalidRowExceptionEventArgs(FocusedRowHandle, row, e.ErrorText);
-                InvalidRowException?.Invoke(this, ex);
-                return false;
-            }
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, row));
-            return true;
-        }
-
-        public void CancelUpdateCurrentRow() { }
 
         public virtual void DeleteRow(int rowHandle)
         {
@@ -699,48 +447,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list != null && IsValidRowHandle(rowHandle)) list.RemoveAt(rowHandle);
         }
 
-        public virtual void AddNewRow()
-        {
-            var bindingList = DataList as IBindingList;
-            if (bindingList != null && bindingList.AllowNew) { bindingList.AddNew(); FocusedRowHandle = RowCount - 1; }
-        }
-
-        public virtual void DeleteSelectedRows()
-        {
-            int[] rows = GetSelectedRows();
-            for (int i = rows.Length - 1; i >= 0; i--) DeleteRow(rows[i]);
-            ClearSelection();
-        }
-
-        public void CloseEditor()
-        {
-            if (!IsEditing) return;
-            IsClosingEditor = true;
-            try { PostEditor(); IsEditing = false; ActiveEditor = null; HiddenEditor?.Invoke(this, EventArgs.Empty); }
-            finally { IsClosingEditor = false; }
-        }
-
-        public bool IsClosingEditor { get; private set; }
-        public void RefreshRow(int rowHandle) { }
-        public void RefreshEditor(bool updateEditorValue) { }
-        public void ZoomView() { }
-        public virtual void ShowFilterEditor(GridColumn defaultColumn) { FilterEditorCreated?.Invoke(this, new FilterControlEventArgs()); }
-
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowAllowEventHandler BeforeLeaveRow;
-        public event RowObjectEventHandler RowUpdated;
-        public event ValidateRowEventHandler ValidateRow;
-        public event InvalidRowExceptionEventHandler InvalidRowException;
-        public event CustomColumnSortEventHandler CustomColumnSort;
-        public event CustomColumnDataEventHandler CustomUnboundColumnData;
-        public event RowFilterEventHandler CustomRowFilter;
-        public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
-        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
-        public event FilterControlEventHandler FilterEditorCreated;
-        public event DragObjectOverEventHandler DragObjectOver;
     }
 }
 
@@ -765,12 +474,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public virtual bool ShowGroupPanel { get; set; } = true;
         public virtual bool EnableAppearanceEvenRow { get; set; }
         public virtual bool EnableAppearanceOddRow { get; set; }
-        public bool ColumnAutoWidth { get; set; } = true;
-        public bool RowAutoHeight { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
-        public DefaultBoolean ShowHorizontalLines { get; set; }
-        public DefaultBoolean ShowVerticalLines { get; set; }
     }
 
     public class GridOptionsSelection : ColumnViewOptionsSelection { }
@@ -787,17 +491,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public virtual bool AllowGroup { get; set; } = true;
         public virtual bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
-    }
-
-    public class GridOptionsDetail
-    {
-        public bool AllowExpandEmptyDetails { get; set; }
-        public bool AllowOnlyOneMasterRowExpanded { get; set; }
-        public bool SmartDetailHeight { get; set; }
-        public bool ShowDetailTabs { get; set; } = true;
-        public bool EnableMasterViewMode { get; set; } = true;
     }
 
     public class GridViewAppearances : BaseViewAppearanceCollection
@@ -809,7 +503,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject BandPanel { get; } = new AppearanceObject();
     }
 
     public class PopupMenuShowingEventArgs : EventArgs
@@ -828,37 +521,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public void CombineAppearance(AppearanceObject appearance) { Appearance.BackColor = appearance.BackColor; Appearance.ForeColor = appearance.ForeColor; }
     }
 
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
-    public class RowCellStyleEventArgs : EventArgs
-    {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
-
-    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
-
-    public class MasterRowGetLevelDefaultViewEventArgs : EventArgs
-    {
-        public MasterRowGetLevelDefaultViewEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
-        public int RowHandle { get; private set; }
-        public int RelationIndex { get; private set; }
-        public BaseView DefaultView { get; set; }
-    }
-
-    public delegate void MasterRowGetLevelDefaultViewEventHandler(object sender, MasterRowGetLevelDefaultViewEventArgs e);
-
-    /// <summary>A column view of a grid, with detail (master-detail) rows through the relations of its list.</summary>
+    /// <summary>A column view of a grid.</summary>
     public class GridView : ColumnView
     {
-        private GridOptionsNavigation m_OptionsNavigation;
         private GridOptionsCustomization m_OptionsCustomization;
-        private readonly Dictionary<int, BaseView> m_Details = new Dictionary<int, BaseView>();
 
         public GridView() { }
         public GridView(GridControl grid) { GridControl = grid; }
@@ -866,64 +536,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         public new GridOptionsView OptionsView { get { return (GridOptionsView)base.OptionsView; } }
         public new GridOptionsBehavior OptionsBehavior { get { return (GridOptionsBehavior)base.OptionsBehavior; } }
         public new GridOptionsSelection OptionsSelection { get { return (GridOptionsSelection)base.OptionsSelection; } }
-        public GridOptionsNavigation OptionsNavigation { get { return m_OptionsNavigation ?? (m_OptionsNavigation = CreateOptionsNavigation()); } }
-        protected virtual GridOptionsNavigation CreateOptionsNavigation() { return new GridOptionsNavigation(); }
         public GridOptionsCustomization OptionsCustomization { get { return m_OptionsCustomization ?? (m_OptionsCustomization = CreateOptionsCustomization()); } }
         protected virtual GridOptionsCustomization CreateOptionsCustomization() { return new GridOptionsCustomization(); }
-        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         protected override ColumnViewOptionsBehavior CreateOptionsBehavior() { return new GridOptionsBehavior(this); }
         protected override ColumnViewOptionsView CreateOptionsView() { return new GridOptionsView(); }
         protected override ColumnViewOptionsSelection CreateOptionsSelection() { return new GridOptionsSelection(); }
         protected override BaseViewAppearanceCollection CreateAppearances() { return new GridViewAppearances(this); }
         public GridViewAppearances Appearance { get { return (GridViewAppearances)BaseAppearance; } }
         public GridViewAppearances PaintAppearance { get { return Appearance; } }
-        protected virtual void PopulateTabMasterData(DevExpress.XtraGrid.Tab.ViewTab tabControl, int rowHandle) { }
-        protected virtual DevExpress.XtraGrid.Views.Grid.Customization.CustomizationForm CreateCustomizationForm() { return new DevExpress.XtraGrid.Views.Grid.Customization.CustomizationForm(); }
         private DevExpress.XtraGrid.Scrolling.ScrollInfo m_ScrollInfo;
         protected virtual DevExpress.XtraGrid.Scrolling.ScrollInfo ScrollInfo { get { return m_ScrollInfo ?? (m_ScrollInfo = CreateScrollInfo()); } }
         protected DevExpress.XtraGrid.Scrolling.ScrollInfo CreateScrollInfo() { return new DevExpress.XtraGrid.Scrolling.ScrollInfo(); }
 
-        public int HorzScrollStep { get; set; }
-        public int RowHeight { get; set; } = -1;
-        public int DetailHeight { get; set; } = 350;
-        public int DefaultRelationIndex { get; set; }
-        public int GroupCount { get { return 0; } }
-        public Rectangle CustomizationFormBounds { get; set; }
-        public bool IsLastVisibleRow { get { return FocusedRowHandle == RowCount - 1; } }
-        public bool IsFilterRow(int rowHandle) { return rowHandle == -2147483646; }
-        public void MakeRowVisible(int rowHandle, bool invalidate) { }
         public void BestFitColumns() { }
-        public GridHitInfo CalcHitInfo(Point point) { return new GridHitInfo { HitPoint = point }; }
-
-        private DevExpress.Data.IRelationList Relations { get { return DataList as DevExpress.Data.IRelationList; } }
-        public bool IsShowDetailButtons { get { return Relations != null && OptionsDetail.EnableMasterViewMode; } }
-        public bool IsMasterRow(int rowHandle) { return Relations != null && IsValidRowHandle(rowHandle) && Relations.RelationCount > 0; }
-        public bool GetMasterRowExpanded(int rowHandle) { return m_Details.ContainsKey(rowHandle); }
-        public void ExpandMasterRow(int rowHandle) { SetMasterRowExpandedEx(rowHandle, DefaultRelationIndex, true); }
-        public void CollapseMasterRow(int rowHandle) { SetMasterRowExpandedEx(rowHandle, DefaultRelationIndex, false); }
-        public BaseView GetDetailView(int rowHandle, int relationIndex) { BaseView view; return m_Details.TryGetValue(rowHandle, out view) ? view : null; }
-
-        /// <summary>Opens or closes the detail view of a master row; the MasterRowGetLevelDefaultView handlers may supply the view.</summary>
-        public void SetMasterRowExpandedEx(int rowHandle, int relationIndex, bool expanded)
-        {
-            if (!expanded) { m_Details.Remove(rowHandle); return; }
-            if (!IsMasterRow(rowHandle) || m_Details.ContainsKey(rowHandle)) return;
-            var e = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, relationIndex);
-            MasterRowGetLevelDefaultView?.Invoke(this, e);
-            BaseView detail = e.DefaultView ?? new GridView();
-            detail.GridControl = GridControl;
-            detail.ParentView = this;
-            detail.SourceRowHandle = rowHandle;
-            detail.DataSource = Relations.GetDetailList(GetDataSourceRowIndex(rowHandle), relationIndex);
-            m_Details[rowHandle] = detail;
-        }
 
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event RowStyleEventHandler RowStyle;
-        public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event MasterRowGetLevelDefaultViewEventHandler MasterRowGetLevelDefaultView;
-
     }
 }
 
@@ -933,12 +562,9 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
     public class GridHitInfo
     {
-        public Point HitPoint { get; set; }
         public GridHitTest HitTest { get; set; }
         public int RowHandle { get; set; } = -2147483648;
         public GridColumn Column { get; set; }
-        public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
-        public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
     }
 
     public class GridCellInfo
@@ -952,21 +578,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public GridViewInfo(GridView view) { View = view; }
         public GridView View { get; private set; }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.Grid.Customization
-{
-    public class CustomizationForm : Form { }
-}
-
-namespace DevExpress.XtraGrid.Tab
-{
-    public class ViewTabPage { public string Text { get; set; } public object Tag { get; set; } }
-
-    public class ViewTab
-    {
-        public List<ViewTabPage> Pages { get; } = new List<ViewTabPage>();
     }
 }
 
@@ -1031,13 +642,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class GridBandCollection : List<GridBand>
     {
-        public GridBand AddBand(string caption) { var band = new GridBand { Caption = caption }; Add(band); return band; }
         public GridBand this[string name] { get { return Find(band => band.Name == name); } }
-        public void MoveTo(int newIndex, GridBand band)
-        {
-            if (!Remove(band)) return;
-            Insert(Math.Min(Math.Max(newIndex, 0), Count), band);
-        }
     }
 
     public class BandedGridColumn : GridColumn
