@@ -1,12 +1,11 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Data;
-using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.Expressions;
+using Peldevio.Tests.Screens;
 using Peldevio.Tests.Support;
 using Xunit;
 
@@ -17,35 +16,35 @@ namespace Peldevio.Tests.Alarming
     public class ExpressionsTests
     {
         private readonly ProgramFixture m_Program;
+        private readonly ScreenDriver m_Panel;
 
         public ExpressionsTests(ProgramFixture program)
         {
             m_Program = program;
+            m_Panel = new ScreenDriver(program);
         }
 
         [Fact]
         public void VisibilityRule_FollowsTheBoundTagAndTheOtherTagsItsExpressionReads()
         {
-            Operator.SetControllerValues("Chem_Chem6Type = 1", "HardwareSetupUnitType = 5");
+            ScreenDriver.SetControllerValues("Chem_Chem6Type = 1", "HardwareSetupUnitType = 5");
             DrawablePrimitive field = m_Program.OnUi(() =>
             {
                 Globals.Tags.Chem_Chem6Type.Read();
                 Globals.Tags.HardwareSetupUnitType.Read();
                 Globals.Job_Setup.Show();
-                return m_Program.Screens.CurrentScreen.DrawingPrimitives.Cast<DrawablePrimitive>().First(p => p.DataBindings.OfType<DynamicBinding>()
-                    .Any(b => b.PropertyName == "VisibleDynamicsValue" && b.Converter is BoolDynamicsConverterCF
-                        && ((BoolDynamicsConverterCF)b.Converter).ExpressionName == "IsChem6EnabledCT10"));
+                return ScreenDriver.ShownThrough(m_Program.Screens.CurrentScreen, "IsChem6EnabledCT10").First();
             });
-            Operator.WaitUntil(m_Program, () => !field.VisibleDynamicsValue, "the field is hidden on a CT5 unit");
+            m_Panel.WaitUntil(() => !field.VisibleDynamicsValue, "the field is hidden on a CT5 unit");
 
             // Only the unit type changes, which the binding is not bound to: the manager re-evaluates the rule.
-            Operator.SetControllerValues("HardwareSetupUnitType = 10");
+            ScreenDriver.SetControllerValues("HardwareSetupUnitType = 10");
             m_Program.OnUi(() => Globals.Tags.HardwareSetupUnitType.Read());
-            Operator.WaitUntil(m_Program, () => field.VisibleDynamicsValue, "the field shows on a CT10 unit");
+            m_Panel.WaitUntil(() => field.VisibleDynamicsValue, "the field shows on a CT10 unit");
 
-            Operator.SetControllerValues("Chem_Chem6Type = 0");
+            ScreenDriver.SetControllerValues("Chem_Chem6Type = 0");
             m_Program.OnUi(() => Globals.Tags.Chem_Chem6Type.Read());
-            Operator.WaitUntil(m_Program, () => !field.VisibleDynamicsValue, "the field hides for a chemical that is off");
+            m_Panel.WaitUntil(() => !field.VisibleDynamicsValue, "the field hides for a chemical that is off");
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.AuditTrail;
+using Peldevio.Tests.Screens;
 using Peldevio.Tests.Support;
 using Xunit;
 
@@ -14,10 +15,12 @@ namespace Peldevio.Tests.Alarming
     public class SecurityAndAuditTests
     {
         private readonly ProgramFixture m_Program;
+        private readonly ScreenDriver m_Panel;
 
         public SecurityAndAuditTests(ProgramFixture program)
         {
             m_Program = program;
+            m_Panel = new ScreenDriver(program);
         }
 
         private static ISecurityServiceCF Security
@@ -41,7 +44,7 @@ namespace Peldevio.Tests.Alarming
             Assert.Equal("Supervisor", m_Program.OnUi(() => Globals.Tags.SystemTagCurrentUser.Value.ToString()));
             Assert.True(m_Program.OnUi(() => Globals.Tags.Global_UserLoggedIn.Value.ToBoolean()));
 
-            List<AuditTrailEntry> entries = EntriesAfter(() => Operator.Click(m_Program, "m_btnLogout"));
+            List<AuditTrailEntry> entries = EntriesAfter(() => m_Panel.Touch(m_Panel.Current, "m_btnLogout"));
 
             AuditTrailEntry logout = entries.First();
             Assert.Equal(new[] { "Supervisor", "m_btnLogout", "Click", "Logout", "Security" },
@@ -50,7 +53,7 @@ namespace Peldevio.Tests.Alarming
             Assert.Equal(string.Empty, m_Program.OnUi(() => Globals.Tags.SystemTagCurrentUser.Value.ToString()));
             Assert.False(m_Program.OnUi(() => Globals.Tags.Global_UserLoggedIn.Value.ToBoolean()));
             Assert.IsType<Main_Screen>(m_Program.CurrentScreen);
-            Assert.False(m_Program.OnUi(() => Operator.Primitive(m_Program.Screens.CurrentScreen, "m_btnLogout").IsShown));
+            Assert.False(m_Program.OnUi(() => ScreenDriver.Primitive(m_Program.Screens.CurrentScreen, "m_btnLogout").IsShown));
         }
 
         [Fact]
@@ -83,7 +86,7 @@ namespace Peldevio.Tests.Alarming
                     : () => Globals.Tags.Global_ConcentrationsSelected.Value.ToBoolean();
                 bool before = m_Program.OnUi(tag);
 
-                AuditTrailEntry entry = EntriesAfter(() => Operator.Click(m_Program, "m_MultiPicture7")).Single();
+                AuditTrailEntry entry = EntriesAfter(() => m_Panel.Touch(m_Panel.Current, "m_MultiPicture7")).Single();
 
                 Assert.Equal(new[] { "m_MultiPicture7", "MouseDown", "Toggle Tag" }, new[] { entry.ObjectName, entry.EventName, entry.ActionName });
                 Assert.Equal(!before, m_Program.OnUi(tag));

@@ -8,6 +8,7 @@ using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Tools.AuditTrail;
 using Peldevio.ApplicationFramework.Tools.Database;
 using Peldevio.ApplicationFramework.Tools.Trending;
+using Peldevio.Tests.Screens;
 using Peldevio.Tests.Support;
 using Xunit;
 
@@ -18,16 +19,18 @@ namespace Peldevio.Tests.Alarming
     public class TrendTests
     {
         private readonly ProgramFixture m_Program;
+        private readonly ScreenDriver m_Panel;
 
         public TrendTests(ProgramFixture program)
         {
             m_Program = program;
+            m_Panel = new ScreenDriver(program);
         }
 
         private TrendViewerCF ShowTrend()
         {
             m_Program.OnUi(() => Globals.Trend_Display.Show());
-            return (TrendViewerCF)m_Program.OnUi(() => Operator.Primitive(m_Program.Screens.CurrentScreen, "m_Trend1"));
+            return (TrendViewerCF)m_Program.OnUi(() => ScreenDriver.Primitive(m_Program.Screens.CurrentScreen, "m_Trend1"));
         }
 
         [Fact]
@@ -35,18 +38,18 @@ namespace Peldevio.Tests.Alarming
         {
             // Curve 1 shows the register that the index register of its selection (Trend_Index1) points at.
             string register = m_Program.OnUi(() => Globals.Tags.Trend_BaseRegister1.Controller.AddressOf(Globals.Tags.Trend_BaseRegister1));
-            Operator.SetControllerValues(register + " = 42.5");
+            ScreenDriver.SetControllerValues(register + " = 42.5");
             m_Program.OnUi(() => Globals.Tags.Trend_BaseRegister1.Read());
             DataLoggerItem item;
             DataLogger logger = DataLogger.FindLogger("Tags.Trend_BaseRegister1", out item);
             Assert.Same(Globals.DataLogger1, logger);
             DateTime set = DateTime.Now;
-            Operator.WaitUntil(m_Program, () => logger.GetValues(item, set, DateTime.Now).Count(v => v.Value == 42.5) >= 2, "DataLogger1 logs the value");
+            m_Panel.WaitUntil(() => logger.GetValues(item, set, DateTime.Now).Count(v => v.Value == 42.5) >= 2, "DataLogger1 logs the value");
 
             TrendViewerCF trend = ShowTrend();
             m_Program.OnUi(() => { Globals.Tags.Trend_Span.Value = 60; Globals.Tags.Trend_Offset.Value = 0; });
-            Operator.Click(m_Program, "m_btnRestore");
-            Operator.Click(m_Program, "m_btnPause");
+            m_Panel.Touch(m_Panel.Current, "m_btnRestore");
+            m_Panel.Touch(m_Panel.Current, "m_btnPause");
             Assert.True(m_Program.OnUi(() => trend.IsHistoryShown));
             CurveCF curve = trend.Curves[0];
             Assert.Contains(m_Program.OnUi(() => curve.GetValues(trend.StartTime, trend.EndTime)), v => v.Value == 42.5);
@@ -65,12 +68,12 @@ namespace Peldevio.Tests.Alarming
                 }
             });
             Assert.True(drawn, "the curve is drawn at the logged value");
-            Operator.Click(m_Program, "m_btnPlay");
+            m_Panel.Touch(m_Panel.Current, "m_btnPlay");
 
             string usb = Path.Combine(Path.GetTempPath(), "usb-" + Guid.NewGuid().ToString("N"));
             DatabaseSettings.UsbFolder = usb;
             int entries = Globals.AuditTrail.GetEntries(int.MaxValue).Count;
-            Operator.Click(m_Program, "m_Button1");
+            m_Panel.Touch(m_Panel.Current, "m_Button1");
 
             string[] lines = File.ReadAllLines(Path.Combine(usb, "Data Loggers", "AccuFracLog.csv"));
             Assert.Equal("Time,Trend_BaseRegister1,Trend_BaseRegister2", lines[0]);
@@ -87,38 +90,38 @@ namespace Peldevio.Tests.Alarming
             m_Program.OnUi(() => Globals.Main_Screen.Show());
             TrendViewerCF trend = ShowTrend();
             m_Program.OnUi(() => { Globals.Tags.Trend_Span.Value = 240; Globals.Tags.Trend_Offset.Value = 0; });
-            Operator.Click(m_Program, "m_btnRestore");
-            Operator.Click(m_Program, "m_btnZoomIn");
-            Operator.Click(m_Program, "m_btnPanUp");
+            m_Panel.Touch(m_Panel.Current, "m_btnRestore");
+            m_Panel.Touch(m_Panel.Current, "m_btnZoomIn");
+            m_Panel.Touch(m_Panel.Current, "m_btnPanUp");
             Assert.Equal(new[] { 10.0, 100.0, 240.0 }, m_Program.OnUi(() => new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum, trend.TimeRange.TotalSeconds }));
-            Operator.Click(m_Program, "m_btnZoomOut");
-            Operator.Click(m_Program, "m_btnPanDown");
+            m_Panel.Touch(m_Panel.Current, "m_btnZoomOut");
+            m_Panel.Touch(m_Panel.Current, "m_btnPanDown");
             Assert.Equal(new[] { 0.0, 100.0 }, m_Program.OnUi(() => new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum }));
 
-            Operator.Click(m_Program, "m_btnPause");
+            m_Panel.Touch(m_Panel.Current, "m_btnPause");
             DateTime end = m_Program.OnUi(() => trend.EndTime);
-            Operator.Click(m_Program, "m_btnBack25Percent");
-            Operator.Click(m_Program, "m_btnBack100Percent");
+            m_Panel.Touch(m_Panel.Current, "m_btnBack25Percent");
+            m_Panel.Touch(m_Panel.Current, "m_btnBack100Percent");
             Assert.Equal(TimeSpan.FromSeconds(300), m_Program.OnUi(() => trend.TimeOffset));
             Assert.Equal(end.AddSeconds(-300), m_Program.OnUi(() => trend.EndTime));
-            Operator.Click(m_Program, "m_btnForward100Percent");
-            Operator.Click(m_Program, "m_btnForward25Percent");
+            m_Panel.Touch(m_Panel.Current, "m_btnForward100Percent");
+            m_Panel.Touch(m_Panel.Current, "m_btnForward25Percent");
             Assert.Equal(end, m_Program.OnUi(() => trend.EndTime));
-            Operator.Click(m_Program, "m_btnBack25Percent");
-            Operator.Click(m_Program, "m_btnLastSample");
+            m_Panel.Touch(m_Panel.Current, "m_btnBack25Percent");
+            m_Panel.Touch(m_Panel.Current, "m_btnLastSample");
             Assert.Equal(TimeSpan.Zero, m_Program.OnUi(() => trend.TimeOffset));
             Assert.True(m_Program.OnUi(() => trend.IsHistoryShown));
 
-            Operator.Click(m_Program, "m_btnPlay");
+            m_Panel.Touch(m_Panel.Current, "m_btnPlay");
             Assert.False(m_Program.OnUi(() => trend.IsHistoryShown));
-            Assert.False(m_Program.OnUi(() => Operator.Primitive(m_Program.Screens.CurrentScreen, "m_btnBack25Percent").IsEnabled));
+            Assert.False(m_Program.OnUi(() => ScreenDriver.Primitive(m_Program.Screens.CurrentScreen, "m_btnBack25Percent").IsEnabled));
             Assert.True(m_Program.OnUi(() => trend.EndTime) > end);
 
             // "Chemical 1 Rate" in curve 1's list points its index register at register 30.
             m_Program.OnUi(() => m_Program.Screens.CurrentScreen.Controls.OfType<Peldevio.ApplicationFramework.Controls.Controls.ComboBox>()
                 .Single(c => c.Name == "m_boxTrend1").SelectedIndex = 2);
             Assert.Equal(30, m_Program.OnUi(() => (int)Globals.Tags.Trend_Index1.Value));
-            Operator.Click(m_Program, "m_Text4");
+            m_Panel.Touch(m_Panel.Current, "m_Text4");
             Assert.IsType<Main_Screen>(m_Program.CurrentScreen);
         }
     }

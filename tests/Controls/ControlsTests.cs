@@ -1,12 +1,10 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Peldevio.ApplicationFramework.Common.Data;
-using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
+using Peldevio.Tests.Screens;
 using Peldevio.Tests.Support;
 using Xunit;
 using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
@@ -25,41 +23,22 @@ namespace Peldevio.Tests.Controls
     public class ControlsTests
     {
         private readonly ProgramFixture m_Program;
+        private readonly ScreenDriver m_Panel;
 
         public ControlsTests(ProgramFixture program)
         {
             m_Program = program;
-        }
-
-        private static T Primitive<T>(Screen screen, string name) where T : DrawablePrimitive
-        {
-            return (T)screen.DrawingPrimitives.Single(p => p.Name == name);
-        }
-
-        // The primitives whose visibility goes through the named expression.
-        private static DrawablePrimitive[] ShownThrough(Screen screen, string expression)
-        {
-            return screen.DrawingPrimitives.Where(p => p.DataBindings.OfType<DynamicBinding>().Any(b => b.PropertyName == "VisibleDynamicsValue"
-                && b.Converter is BoolDynamicsConverterCF && ((BoolDynamicsConverterCF)b.Converter).ExpressionName == expression)).ToArray();
-        }
-
-        // A touch: press and release at the middle of the primitive, through the screen's own mouse handling.
-        private static void Touch(Screen screen, DrawablePrimitive primitive)
-        {
-            Point center = new Point(primitive.Left + primitive.Width / 2, primitive.Top + primitive.Height / 2);
-            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(screen, new object[] { new MouseEventArgs(MouseButtons.Left, 1, center.X, center.Y, 0) });
+            m_Panel = new ScreenDriver(program);
         }
 
         [Fact]
         public void Dynamics_ColourAndVisibilityFollowTheTags()
         {
-            Screen main = m_Program.OnUi(() => { Globals.Main_Screen.Show(); return m_Program.CurrentScreen; });
+            Screen main = m_Panel.Show(() => Globals.Main_Screen);
             Peldevio.ApplicationFramework.Generated.Tags tags = Globals.Tags;
-            Label calculatorText = Primitive<Label>(main, "m_txtCalc");
-            Button job = Primitive<Button>(main, "m_btnJobWhite"), hammer = Primitive<Button>(main, "m_btnHammerWhite");
-            DrawablePrimitive[] running = ShownThrough(main, "JobRunning"), stopped = ShownThrough(main, "JobStopped");
+            Label calculatorText = (Label)ScreenDriver.Primitive(main, "m_txtCalc");
+            Button job = (Button)ScreenDriver.Primitive(main, "m_btnJobWhite"), hammer = (Button)ScreenDriver.Primitive(main, "m_btnHammerWhite");
+            DrawablePrimitive[] running = ScreenDriver.ShownThrough(main, "JobRunning"), stopped = ScreenDriver.ShownThrough(main, "JobStopped");
             Func<bool[]> shown = () => m_Program.OnUi(() => new[] { running.All(p => p.VisibleDynamicsValue), stopped.All(p => p.VisibleDynamicsValue) });
 
             // The calculator text fades with Calc_Timer: grey 255-5n for n up to 50, black above.
@@ -90,12 +69,9 @@ namespace Peldevio.Tests.Controls
             Screen calculator = m_Program.OnUi(() => { Globals.Calculator.Show(); return Globals.Calculator.AdaptedObject; });
             try
             {
-                m_Program.OnUi(() =>
-                {
-                    foreach (string key in new[] { "m_btnC", "m_btn7", "m_btn2" })
-                        Touch(calculator, Primitive<Button>(calculator, key));
-                });
-                Assert.Equal("72", m_Program.OnUi(() => Primitive<TextBox>(calculator, "m_Display").Text));
+                foreach (string key in new[] { "m_btnC", "m_btn7", "m_btn2" })
+                    m_Panel.Touch(calculator, key);
+                Assert.Equal("72", m_Program.OnUi(() => ((TextBox)ScreenDriver.Primitive(calculator, "m_Display")).Text));
                 Assert.Equal("72", m_Program.OnUi(() => Globals.Tags.Calc_Display.Value.ToString()));
             }
             finally
@@ -107,8 +83,8 @@ namespace Peldevio.Tests.Controls
         [Fact]
         public void EntryField_TouchOpensValueEntry_WritesTheTag_AndRefusesValuesOutsideItsLimits()
         {
-            Screen setup = m_Program.OnUi(() => { Globals.Job_Setup.Show(); return m_Program.CurrentScreen; });
-            AnalogNumeric stage = Primitive<AnalogNumeric>(setup, "m_numStage");
+            Screen setup = m_Panel.Show(() => Globals.Job_Setup);
+            AnalogNumeric stage = (AnalogNumeric)ScreenDriver.Primitive(setup, "m_numStage");
             m_Program.OnUi(() => Globals.Tags.Job_StageIndex.Value = 3);
             // Below MinValue, above MaxValue, then a value within them.
             string[] entries = { "0", "101", "12" };
@@ -132,7 +108,7 @@ namespace Peldevio.Tests.Controls
                         typist.Dispose();
                 };
                 typist.Start();
-                Touch(setup, stage);
+                m_Panel.Touch(setup, "m_numStage");
                 closed = !Application.OpenForms.Cast<System.Windows.Forms.Form>().Any(f => f.Controls.ContainsKey("Input"));
             });
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.Tests.Support;
@@ -20,13 +19,6 @@ namespace Peldevio.Tests.Screens
             m_Panel = new ScreenDriver(program);
         }
 
-        private static void Until(Func<bool> condition)
-        {
-            DateTime deadline = DateTime.Now.AddSeconds(5);
-            while (!condition() && DateTime.Now < deadline)
-                Thread.Sleep(50);
-        }
-
         [Fact]
         public void MainScreen_MarksHome_ShowsTheLiveValues_AndTheRowsAndRateOrConcentrationTheUnitAndModeCallFor()
         {
@@ -44,11 +36,11 @@ namespace Peldevio.Tests.Screens
 
             // The splash screen's timer switches the rate readouts to concentrations.
             m_Panel.OnUi(() => { tags.HardwareSetupUnitType.Value = 10; tags.Global_ConcentrationsSelected.Value = true; });
-            Until(() => m_Panel.IsShown(main, "m_C7PPT"));
+            m_Panel.WaitUntil(() => m_Panel.IsShown(main, "m_C7PPT"), "the splash screen's timer shows the concentrations");
             Assert.Equal(new[] { true, false }, new[] { m_Panel.IsShown(main, "m_C7PPT"), m_Panel.IsShown(main, "m_C7Rate") });
             Assert.Equal(0, m_Panel.OnUi(() => (int)tags.RateUnitsChem7.Value));
             m_Panel.OnUi(() => { tags.Units_LiquidChem.Value = 1; tags.Global_ConcentrationsSelected.Value = false; });
-            Until(() => m_Panel.IsShown(main, "m_C7Rate"));
+            m_Panel.WaitUntil(() => m_Panel.IsShown(main, "m_C7Rate"), "the splash screen's timer shows the rates");
             Assert.Equal(new[] { false, true }, new[] { m_Panel.IsShown(main, "m_C7PPT"), m_Panel.IsShown(main, "m_C7Rate") });
             // A liquid chemical in litres: L/min.
             Assert.Equal(2, m_Panel.OnUi(() => (int)tags.RateUnitsChem7.Value));
@@ -79,7 +71,7 @@ namespace Peldevio.Tests.Screens
             // Copy rests for 300 ms.
             DrawablePrimitive copy = ScreenDriver.Primitive(setup, "m_btnCopy");
             Assert.False(m_Panel.OnUi(() => copy.IsEnabled));
-            Until(() => m_Panel.OnUi(() => copy.IsEnabled));
+            m_Panel.WaitUntil(() => copy.IsEnabled, "Copy is enabled again");
             Assert.True(m_Panel.OnUi(() => copy.IsEnabled));
             // Leaving the screen within the 300 ms gives Copy back at once.
             m_Panel.Touch(setup, "m_btnCopy");

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
@@ -41,9 +40,7 @@ namespace Peldevio.Tests.Screens
         {
             m_Panel.OnUi(() =>
             {
-                ComboBox list = screen.Controls.OfType<ComboBox>().Single(c => c.DataBindings.Cast<Binding>()
-                    .Any(b => b.DataSource is DataItemProxy && ((DataItemProxy)b.DataSource).FullName == "Tags." + tag));
-                list.SelectedIndex = index;
+                ScreenDriver.ControlBoundTo<ComboBox>(screen, tag).SelectedIndex = index;
                 screen.ValidateChildren();
             });
         }

@@ -1,13 +1,8 @@
 using System;
-using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using ControllerStub;
-using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
+using Peldevio.Tests.Screens;
 using Peldevio.Tests.Support;
 using Xunit;
 using Screen = Peldevio.ApplicationFramework.Controls.Controls.Form;
@@ -22,56 +17,21 @@ namespace Peldevio.Tests.Tags
     public class TagsTests
     {
         private readonly ProgramFixture m_Program;
+        private readonly ScreenDriver m_Panel;
 
         public TagsTests(ProgramFixture program)
         {
             m_Program = program;
-        }
-
-        private static ControllerDevice Controller
-        {
-            get { return ControllerDevice.Get("Controller1"); }
-        }
-
-        // Gives the controller the values of a file written like the one its setting names.
-        private static void LoadControllerFile(params string[] lines)
-        {
-            string path = Path.GetTempFileName();
-            File.WriteAllLines(path, lines);
-            Controller.Load(path);
-            File.Delete(path);
-        }
-
-        private static object Register(string address)
-        {
-            object value;
-            Assert.True(Controller.TryRead(address, out value), address + " was never written");
-            return value;
-        }
-
-        private static DrawablePrimitive BoundTo(Screen screen, string tag, string property)
-        {
-            return screen.DrawingPrimitives.Cast<DrawablePrimitive>().Single(primitive => primitive.DataBindings.Cast<Binding>()
-                .Any(b => b.PropertyName == property && b.DataSource is DataItemProxy && ((DataItemProxy)b.DataSource).FullName == "Tags." + tag));
-        }
-
-        private void Click(Screen screen, string primitiveName)
-        {
-            DrawablePrimitive button = screen.DrawingPrimitives.Cast<DrawablePrimitive>().Single(p => p.Name == primitiveName);
-            Assert.True(button.IsShown, primitiveName + " is hidden");
-            Point center = new Point(button.Left + button.Width / 2, button.Top + button.Height / 2);
-            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(screen, new object[] { new MouseEventArgs(MouseButtons.Left, 1, center.X, center.Y, 0) });
+            m_Panel = new ScreenDriver(program);
         }
 
         [Fact]
         public void Readout_ShowsTheValueGivenInTheControllersFile()
         {
-            LoadControllerFile("# values of the controller", "RT_Chem1Total = 4321");
+            ScreenDriver.SetControllerValues("# values of the controller", "RT_Chem1Total = 4321");
             Screen main = m_Program.OnUi(() => { Globals.Main_Screen.Show(); Globals.Tags.PollGroup1.Poll(); return m_Program.CurrentScreen; });
 
-            AnalogNumeric readout = (AnalogNumeric)BoundTo(main, "RT_Chem1Total", "Value");
+            AnalogNumeric readout = (AnalogNumeric)ScreenDriver.BoundTo(main, "RT_Chem1Total", "Value");
             Assert.Equal(4321, m_Program.OnUi(() => readout.Value.ToDouble()));
             Assert.Contains("4321", m_Program.OnUi(() => readout.DisplayText));
         }
@@ -79,29 +39,27 @@ namespace Peldevio.Tests.Tags
         [Fact]
         public void RunningProgram_PollsTheControllerByItself()
         {
-            LoadControllerFile("RT_pH = 7.25");
-            Screen main = m_Program.OnUi(() => { Globals.Main_Screen.Show(); return m_Program.CurrentScreen; });
-            AnalogNumeric readout = (AnalogNumeric)BoundTo(main, "RT_pH", "Value");
-            DateTime deadline = DateTime.Now.AddSeconds(5);
-            while (m_Program.OnUi(() => readout.Value.ToDouble()) != 7.25 && DateTime.Now < deadline)
-                System.Threading.Thread.Sleep(100);
+            ScreenDriver.SetControllerValues("RT_pH = 7.25");
+            Screen main = m_Panel.Show(() => Globals.Main_Screen);
+            AnalogNumeric readout = (AnalogNumeric)ScreenDriver.BoundTo(main, "RT_pH", "Value");
+            m_Panel.WaitUntil(() => readout.Value.ToDouble() == 7.25, "the program polls the new value");
             Assert.Equal(7.25, m_Program.OnUi(() => readout.Value.ToDouble()));
         }
 
         [Fact]
         public void ValueEnteredOnThePanel_ReachesTheControllerAndReadsBack()
         {
-            Screen setup = m_Program.OnUi(() => { Globals.Job_Setup.Show(); return m_Program.CurrentScreen; });
-            AnalogNumeric volume = (AnalogNumeric)BoundTo(setup, "Job_Volume", "Value");
+            Screen setup = m_Panel.Show(() => Globals.Job_Setup);
+            AnalogNumeric volume = (AnalogNumeric)ScreenDriver.BoundTo(setup, "Job_Volume", "Value");
 
             Assert.Null(m_Program.OnUi(() => volume.EnterValue("250.75")));
-            Assert.Equal(250.75, Register("Job_Volume"));
-            Assert.Equal("Job_Volume", Controller.Writes.Last().Key);
+            Assert.Equal(250.75, ScreenDriver.Register("Job_Volume"));
+            Assert.Equal("Job_Volume", ScreenDriver.Controller.Writes.Last().Key);
 
             m_Program.OnUi(() => Globals.Tags.Job_Volume.Read());
             Assert.Equal(250.75, m_Program.OnUi(() => volume.Value.ToDouble()));
             // What the controller changes later is what the panel then shows.
-            LoadControllerFile("Job_Volume = 300");
+            ScreenDriver.SetControllerValues("Job_Volume = 300");
             m_Program.OnUi(() => Globals.Tags.PollGroup2.Poll());
             Assert.Equal(300, m_Program.OnUi(() => volume.Value.ToDouble()));
         }
@@ -110,37 +68,37 @@ namespace Peldevio.Tests.Tags
         public void CheckBoxOnAScreen_FollowsItsTagAndWritesItBack()
         {
             // A WinForms control (not a drawn one): the binding runs through WinForms' own binding under Mono.
-            LoadControllerFile("Active_Chem10 = 1");
+            ScreenDriver.SetControllerValues("Active_Chem10 = 1");
             Screen setup = m_Program.OnUi(() => { Globals.Alarm_Setup.Show(); Globals.Tags.PollGroup3.Poll(); return m_Program.CurrentScreen; });
-            System.Windows.Forms.CheckBox box = m_Program.OnUi(() => setup.Controls.OfType<System.Windows.Forms.CheckBox>().Single(c => c.DataBindings
-                .Cast<Binding>().Any(b => b.DataSource is DataItemProxy && ((DataItemProxy)b.DataSource).FullName == "Tags.Active_Chem10")));
+            System.Windows.Forms.CheckBox box = m_Program.OnUi(() => ScreenDriver.ControlBoundTo<System.Windows.Forms.CheckBox>(setup, "Active_Chem10"));
             Assert.True(m_Program.OnUi(() => box.Checked));
 
-            LoadControllerFile("Active_Chem10 = 0");
+            ScreenDriver.SetControllerValues("Active_Chem10 = 0");
             m_Program.OnUi(() => Globals.Tags.PollGroup3.Poll());
             Assert.False(m_Program.OnUi(() => box.Checked));
 
             m_Program.OnUi(() => box.Checked = true);
-            Assert.Equal(true, Register("Active_Chem10"));
+            Assert.Equal(true, ScreenDriver.Register("Active_Chem10"));
         }
 
         [Fact]
         public void BackgroundJobButtons_WriteTheirCodeToButtonPressedInTheController()
         {
             // Hold shows while the controller is not holding (state other than 6), Resume only while it holds.
-            LoadControllerFile("RT_ControllerState = 1");
+            ScreenDriver.SetControllerValues("RT_ControllerState = 1");
             Screen main = m_Program.OnUi(() => { Globals.Main_Screen.Show(); Globals.Tags.PollGroup1.Poll(); return m_Program.CurrentScreen; });
             foreach (var press in new[] { Tuple.Create("m_btnStart", 3), Tuple.Create("m_btnNext", 4), Tuple.Create("m_btnHold", 6), Tuple.Create("m_btnAbort", 8) })
             {
-                m_Program.OnUi(() => Click(main, press.Item1));
-                Assert.Equal((short)press.Item2, Register("ButtonPressed"));
+                m_Panel.Touch(main, press.Item1);
+                Assert.Equal((short)press.Item2, ScreenDriver.Register("ButtonPressed"));
             }
 
-            LoadControllerFile("RT_ControllerState = 6");
-            int writesBefore = Controller.Writes.Length;
-            m_Program.OnUi(() => { Globals.Tags.PollGroup1.Poll(); Click(main, "m_btnResume"); });
-            Assert.Equal((short)16, Register("ButtonPressed"));
-            Assert.Contains(Controller.Writes.Skip(writesBefore), write => write.Key == "ButtonPressed");
+            ScreenDriver.SetControllerValues("RT_ControllerState = 6");
+            int writesBefore = ScreenDriver.Controller.Writes.Length;
+            m_Program.OnUi(() => Globals.Tags.PollGroup1.Poll());
+            m_Panel.Touch(main, "m_btnResume");
+            Assert.Equal((short)16, ScreenDriver.Register("ButtonPressed"));
+            Assert.Contains(ScreenDriver.Controller.Writes.Skip(writesBefore), write => write.Key == "ButtonPressed");
         }
 
         [Fact]
@@ -179,14 +137,14 @@ namespace Peldevio.Tests.Tags
             int errors = m_Program.OnUi(() => (int)tags.ComErrorCounter.Value), reconnects = m_Program.OnUi(() => (int)tags.ComReconnectCounter.Value);
             try
             {
-                Controller.Online = false;
+                ScreenDriver.Controller.Online = false;
                 m_Program.OnUi(() => { tags.PollGroup1.Poll(); tags.PollGroup2.Poll(); });
                 Assert.Equal(1, m_Program.OnUi(() => (int)tags.SystemTagCommunicationErrors.Value));
                 Assert.Equal(errors + 1, m_Program.OnUi(() => (int)tags.ComErrorCounter.Value));
             }
             finally
             {
-                Controller.Online = true;
+                ScreenDriver.Controller.Online = true;
             }
             m_Program.OnUi(() => tags.PollGroup1.Poll());
             Assert.Equal(0, m_Program.OnUi(() => (int)tags.SystemTagCommunicationErrors.Value));
@@ -198,14 +156,14 @@ namespace Peldevio.Tests.Tags
         public void TrendBaseRegister_IsReadAtTheIndexRegistersPlace_AndTheSummaryVolumesFollowTheBaseStage()
         {
             Peldevio.ApplicationFramework.Generated.Tags tags = Globals.Tags;
-            LoadControllerFile("Trend_BaseRegister1[4] = 55.5", "Trend_BaseRegister1[8] = 66", "JobSummary_VolumeOfBaseStgPlus0 = 10");
+            ScreenDriver.SetControllerValues("Trend_BaseRegister1[4] = 55.5", "Trend_BaseRegister1[8] = 66", "JobSummary_VolumeOfBaseStgPlus0 = 10");
             m_Program.OnUi(() => tags.Trend_Index1.Value = 4);
             Assert.Equal(55.5, m_Program.OnUi(() => tags.Trend_BaseRegister1.Value.ToDouble()));
             m_Program.OnUi(() => tags.Trend_Index1.Value = 8);
             Assert.Equal(66, m_Program.OnUi(() => tags.Trend_BaseRegister1.Value.ToDouble()));
 
             // The data trigger: a new base stage makes the volumes be read at once, not at their next poll.
-            LoadControllerFile("JobSummary_VolumeOfBaseStgPlus0 = 20");
+            ScreenDriver.SetControllerValues("JobSummary_VolumeOfBaseStgPlus0 = 20");
             m_Program.OnUi(() => tags.JobSummary_BaseStage.Value = (int)tags.JobSummary_BaseStage.Value + 1);
             Assert.Equal(20, m_Program.OnUi(() => tags.JobSummary_VolumeOfBaseStgPlus0.Value.ToDouble()));
         }

@@ -10,6 +10,5 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
     /// </summary>
     DesignerDescription,
     DesignerTabControl,
-    SettingsPanel,
   }
 }

@@ -384,16 +384,6 @@ namespace Peldevio.ApplicationFramework.Controls.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        internal static System.Drawing.Bitmap UnderscoredDynamics {
-            get {
-                object obj = ResourceManager.GetObject("UnderscoredDynamics", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
         ///   Looks up a localized string.
         /// </summary>
         internal static string STR_IndexDynamicTag {

@@ -79,35 +79,5 @@ namespace Peldevio.ApplicationFramework.Controls.Designer.Resources {
                 return ((byte[])(obj));
             }
         }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Byte[].
-        /// </summary>
-        internal static byte[] addRowSvgImage {
-            get {
-                object obj = ResourceManager.GetObject("addRowSvgImage", resourceCulture);
-                return ((byte[])(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Byte[].
-        /// </summary>
-        internal static byte[] deleteRowSvgImage {
-            get {
-                object obj = ResourceManager.GetObject("deleteRowSvgImage", resourceCulture);
-                return ((byte[])(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Byte[].
-        /// </summary>
-        internal static byte[] settingsIconSvgImage {
-            get {
-                object obj = ResourceManager.GetObject("settingsIconSvgImage", resourceCulture);
-                return ((byte[])(obj));
-            }
-        }
     }
 }

@@ -23,24 +23,6 @@ namespace Peldevio.ApplicationFramework.Controls.Designer.Resources.Colors
         }
         #endregion
 
-        #region Theme Colors
-        static public drawingAlias.Color AlabasterWhite
-        {
-            get
-            {
-                return GetColor("Peldevio_AlabasterWhite");
-            }
-        }
-
-        static public drawingAlias.Color Snakebitten
-        {
-            get
-            {
-                return GetColor("Peldevio_Snakebitten");
-            }
-        }
-        #endregion
-
         #region Object Colors
         static public drawingAlias.Color ObjectColor0
         {
