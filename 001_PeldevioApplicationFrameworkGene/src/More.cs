@@ -3,12 +3,14 @@ using System.ComponentModel;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
+using Peldevio.ApplicationFramework.Tools.Security;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
     /// <summary>
     /// The tools tab (screen number 6) that the hammer button opens. It leads to the set-up and
-    /// diagnostic screens whose Back buttons return here, and to the chemical set-up.
+    /// diagnostic screens whose Back buttons return here, to the chemical set-up, to the login box and to the
+    /// Languages screen.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class More : Background
@@ -18,6 +20,8 @@ namespace Peldevio.ApplicationFramework.Generated
         private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnHardwareSetup;
         private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnDisplayUnits;
         private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnDiagnostic;
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnLogIn;
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnLanguages;
 
         public More()
         {
@@ -26,6 +30,9 @@ namespace Peldevio.ApplicationFramework.Generated
             btnHardwareSetup.Click += new EventHandler(this.btnHardwareSetup_Click);
             btnDisplayUnits.Click += new EventHandler(this.btnDisplayUnits_Click);
             btnDiagnostic.Click += new EventHandler(this.btnDiagnostic_Click);
+            btnLogIn.Click += new EventHandler(this.btnLogIn_Click);
+            btnLanguages.Click += new EventHandler(this.btnLanguages_Click);
+            this.Adapter.Opened += new EventHandler(this.More_Opened);
             this.ApplyLanguageInternal();
         }
 
@@ -33,6 +40,8 @@ namespace Peldevio.ApplicationFramework.Generated
         protected ButtonCFAdapter btnHardwareSetup { get { return this.AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnHardwareSetup); } }
         protected ButtonCFAdapter btnDisplayUnits { get { return this.AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnDisplayUnits); } }
         protected ButtonCFAdapter btnDiagnostic { get { return this.AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnDiagnostic); } }
+        protected ButtonCFAdapter btnLogIn { get { return this.AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnLogIn); } }
+        protected ButtonCFAdapter btnLanguages { get { return this.AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnLanguages); } }
 
         private void InitializeComponent()
         {
@@ -41,6 +50,8 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_btnHardwareSetup = NewButton("m_btnHardwareSetup", 360, 160);
             this.m_btnDisplayUnits = NewButton("m_btnDisplayUnits", 60, 300);
             this.m_btnDiagnostic = NewButton("m_btnDiagnostic", 360, 300);
+            this.m_btnLogIn = NewButton("m_btnLogIn", 60, 440);
+            this.m_btnLanguages = NewButton("m_btnLanguages", 360, 440);
             this.SuspendLayout();
             this.m_Text1.AutoSize = false;
             this.m_Text1.Bold = true;
@@ -59,6 +70,8 @@ namespace Peldevio.ApplicationFramework.Generated
             this.DrawingPrimitives.Add(this.m_btnHardwareSetup);
             this.DrawingPrimitives.Add(this.m_btnDisplayUnits);
             this.DrawingPrimitives.Add(this.m_btnDiagnostic);
+            this.DrawingPrimitives.Add(this.m_btnLogIn);
+            this.DrawingPrimitives.Add(this.m_btnLanguages);
             this.Name = "More";
             this.ResumeLayout(false);
         }
@@ -101,6 +114,22 @@ namespace Peldevio.ApplicationFramework.Generated
             Globals.Diagnostic.Show();
         }
 
+        private void btnLogIn_Click(object sender, EventArgs e)
+        {
+            using (LoginDialog dialog = new LoginDialog(Globals.Security))
+                dialog.ShowDialog(this);
+        }
+
+        private void btnLanguages_Click(object sender, EventArgs e)
+        {
+            Globals.Languages.Show();
+        }
+
+        private void More_Opened(object sender, EventArgs e)
+        {
+            Globals.Tags.Global_CurrentScreen.Value = 6;
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         private void ApplyLanguageInternal()
         {
@@ -110,6 +139,8 @@ namespace Peldevio.ApplicationFramework.Generated
             m_btnHardwareSetup.Text = resources.GetText("More.btnHardwareSetup.Text", "Hardware Setup");
             m_btnDisplayUnits.Text = resources.GetText("More.btnDisplayUnits.Text", "Display Units");
             m_btnDiagnostic.Text = resources.GetText("More.btnDiagnostic.Text", "Diagnostics");
+            m_btnLogIn.Text = resources.GetText("More.btnLogIn.Text", "Log In");
+            m_btnLanguages.Text = resources.GetText("More.btnLanguages.Text", "Languages");
             this.ApplyResourcesOnForm();
         }
 
