@@ -1,6 +1,8 @@
 // Stand-in for the controller (PLC) that the panel polls and writes; not the real device or its driver.
 // It keeps every register's value in memory, by address (the tag's name), starting from a plain text file of values
-// named by the setting ControllerValuesFile (environment variable, else appSettings key of the program's .config).
+// named by the setting ControllerValuesFile (environment variable, else appSettings key of the program's .config),
+// which it then reads again whenever the file changes and prints each write it takes as "name = value" on standard
+// output (not without the file, as under the tests).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -18,13 +20,23 @@ namespace ControllerStub
         private readonly Dictionary<string, object> m_Registers = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private readonly List<KeyValuePair<string, object>> m_Writes = new List<KeyValuePair<string, object>>();
         private bool m_Online = true;
+        private FileSystemWatcher m_Watcher;
+        private string m_ValuesFile;
 
         private ControllerDevice(string name)
         {
             Name = name;
             string file = ValuesFile;
-            if (!string.IsNullOrEmpty(file))
-                Load(file);
+            if (string.IsNullOrEmpty(file))
+                return;
+            m_ValuesFile = Path.GetFullPath(file);
+            Load(m_ValuesFile);
+            // Editors save in place, or move the old file away and write a new one: each of these is a change.
+            m_Watcher = new FileSystemWatcher(Path.GetDirectoryName(m_ValuesFile), Path.GetFileName(m_ValuesFile));
+            m_Watcher.Changed += OnValuesFileChanged;
+            m_Watcher.Created += OnValuesFileChanged;
+            m_Watcher.Renamed += OnValuesFileChanged;
+            m_Watcher.EnableRaisingEvents = true;
         }
 
         /// <summary>The device of that name, made (and loaded from the values file) on first use.</summary>
@@ -78,6 +90,12 @@ namespace ControllerStub
             }
         }
 
+        private void OnValuesFileChanged(object sender, FileSystemEventArgs e)
+        {
+            if (File.Exists(m_ValuesFile))
+                Load(m_ValuesFile);
+        }
+
         /// <summary>A number, true/false, or text ("quoted" to keep a text that looks like a number).</summary>
         public static object Parse(string text)
         {
@@ -112,6 +130,8 @@ namespace ControllerStub
                 CheckOnline();
                 m_Registers[address] = value;
                 m_Writes.Add(new KeyValuePair<string, object>(address, value));
+                if (m_ValuesFile != null)
+                    Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} = {1}", address, value));
             }
         }
 

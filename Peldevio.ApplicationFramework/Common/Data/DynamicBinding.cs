@@ -85,7 +85,10 @@ namespace Peldevio.ApplicationFramework.Common.Data
             }
         }
 
-        /// <summary>Property value -> data item, through the converter (not for DataSourceUpdateMode.Never).</summary>
+        /// <summary>
+        /// Property value -> data item, through the converter (not for DataSourceUpdateMode.Never); then the property
+        /// shows what the data item took (a whole-number tag keeps 4 of 4.5).
+        /// </summary>
         public void PullValue()
         {
             if (m_Component == null || DataSourceUpdateMode == DataSourceUpdateMode.Never)
@@ -108,6 +111,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
             {
                 m_Updating = false;
             }
+            PushValue();
         }
 
         private void OnSourcePropertyChanged(object sender, PropertyChangedEventArgs e)

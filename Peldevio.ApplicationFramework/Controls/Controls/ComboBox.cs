@@ -8,7 +8,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>
     /// A drop-down list (a real WinForms control on the screen) whose items are the texts of its
     /// <see cref="IntervalMapper"/>'s intervals. Its value is the start of the chosen interval; a value selects the
-    /// interval that holds it (none where no interval does).
+    /// interval that holds it (none where no interval does). As on the panel, a choice is committed when it is made:
+    /// it validates the box, so bindings that write on validation write it at once.
     /// </summary>
     public class ComboBox : System.Windows.Forms.ComboBox, ISupportInitialize
     {
@@ -114,6 +115,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return;
             m_Value = m_IntervalMapper.Intervals[SelectedIndex].Start;
             OnValueChanged(EventArgs.Empty);
+            OnValidating(new CancelEventArgs());
         }
 
         protected virtual void OnValueChanged(EventArgs e)

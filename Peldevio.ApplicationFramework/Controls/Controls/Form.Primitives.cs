@@ -11,8 +11,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// Painting and input of the screen's DrawingPrimitives: the screen is filled with its Background brush and the
     /// primitives are painted over it in order; a press goes to the top-most shown, enabled primitive under the
     /// pointer, which gets the release as well, and a release still over it is a Click. Blinking primitives and
-    /// clocks are repainted as time passes; bindings that go through expressions take their values again when the
-    /// expressions may have changed.
+    /// clocks are repainted as time passes; bindings (of primitives and of controls) that go through expressions take
+    /// their values again when the expressions may have changed.
     /// </summary>
     public partial class Form
     {
@@ -121,7 +121,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 BoolDynamicsConverterCF converter = binding.Converter as BoolDynamicsConverterCF;
                 if (converter != null && converter.UsesExpression || binding.Converter is ExpressionConverterCF)
-                    binding.PushValue();
+                {
+                    if (binding.BindableComponent is Control)
+                        binding.ReadValue();
+                    else
+                        binding.PushValue();
+                }
             }
         }
     }
