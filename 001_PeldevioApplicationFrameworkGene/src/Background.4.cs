@@ -213,10 +213,11 @@ public partial class Background : Peldevio.ApplicationFramework.Controls.Control
         this.m_DynamicBindings.Add( FontSizePixels_5 );
     }
 
-    /// <summary>Binds a property of a screen's object to a tag, read only (the tag is never written from it).</summary>
-    protected void Bind(System.Windows.Forms.IBindableComponent control, string property, string tag, Core.Controls.Api.Bindings.PropertyBinders.IValueConverterCF converter)
+    /// <summary>Binds a property of a screen's object to a tag, read only (the tag is never written from it) unless an update mode is given.</summary>
+    protected void Bind(System.Windows.Forms.IBindableComponent control, string property, string tag, Core.Controls.Api.Bindings.PropertyBinders.IValueConverterCF converter,
+        System.Windows.Forms.DataSourceUpdateMode mode = System.Windows.Forms.DataSourceUpdateMode.Never)
     {
-        DynamicBinding binding = new DynamicBinding(property, DataItemProxyFactory.CreateProxy("Tags." + tag), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, converter);
+        DynamicBinding binding = new DynamicBinding(property, DataItemProxyFactory.CreateProxy("Tags." + tag), "Value", true, mode, converter);
         control.DataBindings.Add(binding);
         m_DynamicBindings.Add(binding);
     }
