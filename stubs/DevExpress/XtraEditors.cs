@@ -266,7 +266,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         public virtual string EditorTypeName { get { return string.Empty; } }
         public string Name { get; set; }
@@ -286,6 +286,7 @@ namespace DevExpress.XtraEditors.Repository
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event CancelEventHandler Validating;
 
+        public virtual void BeginInit() { }
         public virtual void EndInit() { }
 
         private int m_UpdateCount;
