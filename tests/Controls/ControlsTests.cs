@@ -101,7 +101,9 @@ namespace Peldevio.Tests.Controls
                     System.Windows.Forms.Form box = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Controls.ContainsKey("Input"));
                     if (box == null)
                         return;
-                    box.Controls["Input"].Text = entries[step];
+                    // Typed on the keypad: the first key replaces the value that the box opens with; then C clears.
+                    foreach (char key in (step == 0 ? "" : "C") + entries[step])
+                        ((System.Windows.Forms.Button)box.Controls[key.ToString()]).PerformClick();
                     ((System.Windows.Forms.Button)box.Controls["OK"]).PerformClick();
                     written[step] = Globals.Tags.Job_StageIndex.Value.ToDouble();
                     if (++step == entries.Length)

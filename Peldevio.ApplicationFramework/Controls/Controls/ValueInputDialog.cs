@@ -5,8 +5,9 @@ using System.Windows.Forms;
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
     /// <summary>
-    /// The box a touch on an input object opens: the value as text, a keypad for numbers, OK and Cancel. OK hands the
-    /// text to the object, which takes it (the box closes) or says why it refuses it (the box stays open).
+    /// The box a touch on an input object opens: the value as text, a keypad for numbers, OK and Cancel. The value opens
+    /// selected, so the first key typed replaces it. OK hands the text to the object, which takes it (the box closes) or
+    /// says why it refuses it (the box stays open).
     /// </summary>
     internal class ValueInputDialog : System.Windows.Forms.Form
     {
@@ -63,6 +64,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 text = text.Length > 0 ? text.Substring(0, text.Length - 1) : text;
             else if (key == "-")
                 text = text.StartsWith("-") ? text.Substring(1) : "-" + text;
+            else if (m_Input.SelectionLength > 0 && m_Input.SelectionLength == text.Length)
+                text = key;
             else
                 text += key;
             m_Input.Text = text;
