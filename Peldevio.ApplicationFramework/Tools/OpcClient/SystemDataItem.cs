@@ -1,13 +1,14 @@
 using System;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
+using PanelStub;
 
 namespace Peldevio.ApplicationFramework.Tools.OpcClient
 {
     /// <summary>
-    /// A tag whose value the panel itself gives: the logged-in user (from the security service) and the controller's
-    /// communication errors (from the controller). The panel's other system readings (CPU load, RAM, storage,
-    /// temperature, backlight) are shown nowhere in this project and are not taken.
+    /// A tag whose value the panel itself gives: the logged-in user (from the security service), the controller's
+    /// communication errors (from the controller) and the panel device's readings (CPU load, RAM, storage, temperature,
+    /// backlight brightness), taken at each Refresh.
     /// </summary>
     public class SystemDataItem : DataItemBase
     {
@@ -40,11 +41,24 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             SetValue(m_Security.CurrentUser ?? string.Empty);
         }
 
-        /// <summary>Takes the logged-in user again (the other system tags get their values where they arise).</summary>
+        /// <summary>
+        /// Takes the logged-in user and the panel device's reading again (the communication errors get their values where
+        /// they arise); without a temperature reading the temperature tag stays empty.
+        /// </summary>
         internal void Refresh()
         {
             if (SystemTag == SystemTag.CurrentUser && m_Security != null)
                 OnCurrentUserChanged(m_Security, EventArgs.Empty);
+            else if (SystemTag == SystemTag.CPULoad)
+                SetValue(PanelDevice.ReadCpuLoad());
+            else if (SystemTag == SystemTag.UsedRAMPercent)
+                SetValue(PanelDevice.ReadUsedRamPercent());
+            else if (SystemTag == SystemTag.UsedStoragePercent)
+                SetValue(PanelDevice.ReadUsedStoragePercent());
+            else if (SystemTag == SystemTag.InternalTemperature)
+                SetValue(new VariantValue(PanelDevice.ReadInternalTemperature()));
+            else if (SystemTag == SystemTag.BacklightBrightnessLevel)
+                SetValue(PanelDevice.BacklightBrightnessLevel);
         }
     }
 }
