@@ -9,7 +9,8 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// The discharge flow meters (CT-5; from Hardware_Setup, Back returns there): the primary K-factor and the average
     /// counts that the operator enters (1 to 255, as the siblings' average counts), the secondary and backup K-factors,
-    /// each meter's frequency, the current value and the discharge pressure.
+    /// each meter's frequency, the current value and the discharge pressure. Suction is the same screen for the suction
+    /// meters, whose tags are named alike.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class Discharge : Background
@@ -34,9 +35,16 @@ namespace Peldevio.ApplicationFramework.Generated
         private AnalogNumeric m_AnalogNumeric7;
         private AnalogNumeric m_AnalogNumeric8;
         private AnalogNumeric m_AnalogNumeric9;
+        private readonly string m_Meter;
 
-        public Discharge()
+        public Discharge() : this("Discharge")
         {
+        }
+
+        /// <param name="meter">The meter's name, which its tags and texts begin with.</param>
+        protected Discharge(string meter)
+        {
+            m_Meter = meter;
             InitializeComponent();
             this.ApplyLanguageInternal();
         }
@@ -66,23 +74,23 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric9 = NewNumber("m_AnalogNumeric9", 330, 404, 1, false);
             this.m_Text10 = NewText("m_Text10", 490, 404, 140);
             this.m_lblBack = NewBack(() => Globals.Hardware_Setup);
-            this.Name = "Discharge";
+            this.Name = m_Meter;
             this.ResumeLayout(false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         private void ApplyLanguageInternal()
         {
-            MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Discharge));
-            m_Text1.Text = resources.GetText("Discharge.Text1.Text", "Discharge");
-            m_Text3.Text = resources.GetText("Discharge.Text3.Text", "Frequency (Hz)");
-            m_Text4.Text = resources.GetText("Discharge.Text4.Text", "Primary meter");
-            m_Text5.Text = resources.GetText("Discharge.Text5.Text", "Secondary meter");
-            m_Text6.Text = resources.GetText("Discharge.Text6.Text", "Backup meter");
-            m_Text7.Text = resources.GetText("Discharge.Text7.Text", "Average counts");
-            m_Text8.Text = resources.GetText("Discharge.Text8.Text", "Current value");
-            m_Text9.Text = resources.GetText("Discharge.Text9.Text", "Discharge pressure");
-            m_lblBack.Text = resources.GetText("Discharge.lblBack.Text", "Back");
+            MultiLanguageResourceManager resources = new MultiLanguageResourceManager(GetType());
+            m_Text1.Text = resources.GetText(m_Meter + ".Text1.Text", m_Meter);
+            m_Text3.Text = resources.GetText(m_Meter + ".Text3.Text", "Frequency (Hz)");
+            m_Text4.Text = resources.GetText(m_Meter + ".Text4.Text", "Primary meter");
+            m_Text5.Text = resources.GetText(m_Meter + ".Text5.Text", "Secondary meter");
+            m_Text6.Text = resources.GetText(m_Meter + ".Text6.Text", "Backup meter");
+            m_Text7.Text = resources.GetText(m_Meter + ".Text7.Text", "Average counts");
+            m_Text8.Text = resources.GetText(m_Meter + ".Text8.Text", "Current value");
+            m_Text9.Text = resources.GetText(m_Meter + ".Text9.Text", m_Meter + " pressure");
+            m_lblBack.Text = resources.GetText(m_Meter + ".lblBack.Text", "Back");
             this.ApplyResourcesOnForm();
         }
 
@@ -102,15 +110,15 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             base.ConnectDataBindings();
             Bind(m_Text2, "Text", "Units_Suction_Discharge", new MessageLibraryDynamicsConverterCF() { MessageLibraryGroupName = "DischargeKfactorUnits" });
-            Bind(m_AnalogNumeric1, "Value", "Discharge_PrimaryKfactor", VariantValueConverterCF.Default, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            Bind(m_AnalogNumeric2, "Value", "Discharge_PrimaryHertz_Hidden", VariantValueConverterCF.Default);
-            Bind(m_AnalogNumeric3, "Value", "Discharge_SecondaryKfactor", VariantValueConverterCF.Default);
-            Bind(m_AnalogNumeric4, "Value", "Discharge_SecondaryHertz_Hidden", VariantValueConverterCF.Default);
-            Bind(m_AnalogNumeric5, "Value", "Discharge_BackupKfactor", VariantValueConverterCF.Default);
-            Bind(m_AnalogNumeric6, "Value", "Discharge_BackupHertz_Hidden", VariantValueConverterCF.Default);
-            Bind(m_AnalogNumeric7, "Value", "Discharge_AvgCnts", VariantValueConverterCF.Default, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            Bind(m_AnalogNumeric8, "Value", "Discharge_CurrentValue", VariantValueConverterCF.Default);
-            Bind(m_AnalogNumeric9, "Value", "RT_DischargePressure", VariantValueConverterCF.Default);
+            Bind(m_AnalogNumeric1, "Value", m_Meter + "_PrimaryKfactor", VariantValueConverterCF.Default, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            Bind(m_AnalogNumeric2, "Value", m_Meter + "_PrimaryHertz_Hidden", VariantValueConverterCF.Default);
+            Bind(m_AnalogNumeric3, "Value", m_Meter + "_SecondaryKfactor", VariantValueConverterCF.Default);
+            Bind(m_AnalogNumeric4, "Value", m_Meter + "_SecondaryHertz_Hidden", VariantValueConverterCF.Default);
+            Bind(m_AnalogNumeric5, "Value", m_Meter + "_BackupKfactor", VariantValueConverterCF.Default);
+            Bind(m_AnalogNumeric6, "Value", m_Meter + "_BackupHertz_Hidden", VariantValueConverterCF.Default);
+            Bind(m_AnalogNumeric7, "Value", m_Meter + "_AvgCnts", VariantValueConverterCF.Default, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            Bind(m_AnalogNumeric8, "Value", m_Meter + "_CurrentValue", VariantValueConverterCF.Default);
+            Bind(m_AnalogNumeric9, "Value", "RT_" + m_Meter + "Pressure", VariantValueConverterCF.Default);
             Bind(m_Text10, "Text", "Units_Pressure", new MessageLibraryDynamicsConverterCF() { MessageLibraryGroupName = "PressureUnits" });
             foreach (Label text in new[] { m_Text2, m_Text3, m_Text4, m_Text5, m_Text6, m_Text7, m_Text8, m_Text9, m_Text10 })
                 Bind(text, "FontSizePixels", "DischargeFontSize", RawConverterCF.Default);
