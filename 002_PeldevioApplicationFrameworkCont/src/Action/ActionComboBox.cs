@@ -404,12 +404,12 @@ namespace Peldevio.ApplicationFramework.Controls.Action
             // SelectedIndex stays as it was and only the unselected text is updated.
             foreach (IActionInfo actionInfo in Items)
             {
-                if (actionInfo.ActionName == action.Name)
+                if (action != null && actionInfo.ActionName == action.Name)
                 {
                     SuppressSelectionChangedEvent = true;
+                    SelectedIndex = i;
                     ActionEditor = SelectAction();
                     SuppressSelectionChangedEvent = false;
-                    SelectedIndex = i;
                     return;
                 }
                 i++;
