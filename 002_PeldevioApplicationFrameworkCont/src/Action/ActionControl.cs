@@ -208,10 +208,12 @@ namespace Peldevio.ApplicationFramework.Controls.Action
 
         void SetActionEditor(Core.Controls.Api.Actions.Interfaces.IActionEditor actionEditor)
         {
-            // When the service has no editor for the action, the container keeps whatever content
-            // it already holds.
+            // When the service has no editor for the action, the container is cleared.
             if (actionEditor == null)
+            {
+                this.m_EditorContainer.Content = null;
                 return;
+            }
 
             this.m_EditorContainer.Content = actionEditor.Control;
         }
@@ -233,7 +235,7 @@ namespace Peldevio.ApplicationFramework.Controls.Action
             // at a time.
             DestoryActionEditor();
 
-            this.actionEditor = this.ActionService.CreateActionEditor(this.Action.Name);
+            this.actionEditor = this.Action == null ? null : this.ActionService.CreateActionEditor(this.Action.Name);
             if (this.actionEditor != null)
             {
                 // 禁止 Editor 負責初始化的部份引發 Action.ChangedEvent，會二次 Update UI．
