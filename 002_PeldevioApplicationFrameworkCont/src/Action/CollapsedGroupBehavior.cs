@@ -28,6 +28,9 @@ namespace Peldevio.ApplicationFramework.Controls.Action
             if (toggleButton == null)
                 return;
 
+            toggleButton.Checked -= OnToggleButton_CheckedChanged;
+            toggleButton.Unchecked -= OnToggleButton_CheckedChanged;
+
             // Kein Wert muss heißen, dass die Eigenschaft nicht gesetzt ist (create).
             if (e.NewValue == null)
                 return;
