@@ -27,9 +27,11 @@ namespace Peldevio.ApplicationFramework.Controls.Action
             // Only nullable-bool targets are supported. Any other target type gets null.
             if (targetType != typeof(Nullable<bool>)) return null;
             
-            // value must be an ICollection. Anything else, including null, throws
-            // NullReferenceException here.
-            IEnumerator enumerator = (value as ICollection).GetEnumerator();
+            // value must be an ICollection. Anything else, including null, converts to false
+            // in the same way as an empty collection.
+            ICollection collection = value as ICollection;
+            if (collection == null) return false;
+            IEnumerator enumerator = collection.GetEnumerator();
             try
             {
                 // The first IGroupItemCollapsible decides the result. Items of other types are
