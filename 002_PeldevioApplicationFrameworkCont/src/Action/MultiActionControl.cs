@@ -332,7 +332,7 @@ namespace Peldevio.ApplicationFramework.Controls.Action
         private void SelectEvent(TextItemInfo textItemInfo)
         {
             string selectedEvent = string.Empty;
-            if (textItemInfo != null)
+            if (textItemInfo != null && this.EventMappings.ContainsValue(textItemInfo.Name))
             {
                 //Check the display values with - value should be passed to the eventname
                 var eventdisplayValues = this.EventMappings.First(pair => pair.Value == textItemInfo.Name);
