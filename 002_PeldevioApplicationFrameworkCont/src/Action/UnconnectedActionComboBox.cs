@@ -15,13 +15,12 @@ namespace Peldevio.ApplicationFramework.Controls.Action
         /// </summary>
         static UnconnectedActionComboBox()
         {
-            var metaData = new FrameworkPropertyMetadata(false);
+            var metaData = new FrameworkPropertyMetadata(false, OnActionChanged);
             metaData.CoerceValueCallback += (a, value) => false;
 
-            metaData = new FrameworkPropertyMetadata(OnActionChanged);
             IsMultiActionProperty.OverrideMetadata(typeof(UnconnectedActionComboBox), metaData);
 
-            ActionProperty = ActionControl.ActionProperty.AddOwner(typeof(UnconnectedActionComboBox), metaData);
+            ActionProperty = ActionControl.ActionProperty.AddOwner(typeof(UnconnectedActionComboBox), new FrameworkPropertyMetadata(OnActionChanged));
         }
 
         public UnconnectedActionComboBox()
