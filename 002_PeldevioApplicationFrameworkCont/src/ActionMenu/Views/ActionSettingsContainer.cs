@@ -682,7 +682,7 @@ namespace Peldevio.ApplicationFramework.Controls.ActionMenu.Views
 
         private void ActionGroupImageChoose_KeyDown(object sender, KeyEventArgs e)
         {
-            // On the group editor, only F2 clears the symbol. On the action editor every key does.
+            // On the group editor, only F2 clears the symbol. The action editor does the same.
             if (e.KeyCode != Keys.F2)
             {
                 return;
@@ -692,6 +692,10 @@ namespace Peldevio.ApplicationFramework.Controls.ActionMenu.Views
 
         private void ActionImageChoose_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.F2)
+            {
+                return;
+            }
             var view = this.grid.FocusedView as PeldevioGridViewBase;
             if (view == null)
             {
