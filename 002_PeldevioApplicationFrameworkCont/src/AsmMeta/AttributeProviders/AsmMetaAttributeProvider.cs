@@ -30,7 +30,7 @@ namespace Peldevio.ApplicationFramework.Controls.AsmMeta.AttributeProviders
             if(!TypeHelper.IsPeldevioType(type.FullName))
                 return false;
 
-            if (!IsNotReflectionOnlyEnabled(type))
+            if (IsNotReflectionOnlyEnabled(type))
                 return false;
 
             return true;
