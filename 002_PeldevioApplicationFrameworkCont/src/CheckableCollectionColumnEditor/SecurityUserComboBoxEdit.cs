@@ -100,9 +100,8 @@ namespace Peldevio.ApplicationFramework.Controls.CheckableCollectionColumnEditor
                 return;
             }
 
-            // Reads the focused row's value for the focused column of the grid's main view, which
-            // need not be the same view as FocusedView.
-            var usr = gridControl.GridView.GetFocusedRowCellValue(view.FocusedColumn) as IList<ISecurityUser>;
+            // Reads the focused row's value for the focused column of the grid's focused view.
+            var usr = view.GetFocusedRowCellValue(view.FocusedColumn) as IList<ISecurityUser>;
             var userList = usr?.Select(u => u.Username).ToList();
 
             SetCheckedItems(userList, ce.InternalListBox);
