@@ -130,6 +130,12 @@ namespace Peldevio.ApplicationFramework.Controls
 
 		private void MoveToAvailableListBox(string item)
 		{
+			if(_selectedColumnsList == null)
+			{
+				_selectedColumnsList = new BindingList<string>();
+				_selectedColumnsListBox.DataSource = _selectedColumnsList;
+			}
+
 			_availableColumnsListBox.Items.Remove(item);
 			_selectedColumnsList.Add(item);
 		}

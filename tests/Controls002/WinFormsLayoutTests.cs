@@ -44,6 +44,25 @@ namespace Peldevio.Tests.Controls002
             Assert.Empty(misplaced);
         }
 
+        [Fact]
+        public void AColumnAddedBeforeAnyVisibleColumnIsSetMovesToTheVisibleList()
+        {
+            string[] lists = m_Program.OnUi(() =>
+            {
+                var setup = new Peldevio.ApplicationFramework.Controls.ColumnOrderSetup { AvailableColumns = new[] { "Time", "Text" } };
+                var host = new Form { ClientSize = setup.Size };
+                host.Controls.Add(setup);
+                host.Show();
+                var available = (ListBox)setup.Controls.Find("_availableColumnsListBox", true)[0];
+                available.SelectedItem = "Text";
+                ((Button)setup.Controls.Find("_addButton", true)[0]).PerformClick();
+                var shown = new[] { string.Join(",", setup.SelectedColumns.ToArray()), string.Join(",", available.Items.Cast<string>()) };
+                host.Close();
+                return shown;
+            });
+            Assert.Equal(new[] { "Text", "Time" }, lists);
+        }
+
         private static void Check(Control parent, List<string> misplaced)
         {
             foreach (Control control in parent.Controls)
