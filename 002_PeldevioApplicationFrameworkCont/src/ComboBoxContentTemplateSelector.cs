@@ -12,8 +12,8 @@ namespace Peldevio.ApplicationFramework.Controls
     {
         public override DataTemplate SelectTemplate(object item, DependencyObject container)
         {
-            // A null item throws here, before any container check.
-            var type = item.GetType();
+            // A null item gives a null type here, before any container check.
+            var type = item?.GetType();
             var element = container as FrameworkElement;
             // A container that is not a FrameworkElement gets no template.
             if (element == null)
