@@ -161,9 +161,14 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
             // A null screen registers nothing, so the following change then has no undo step.
             if (screen != null)
             {
-                IUndoUnit unit = new UndoScreenProperties(description, screen);
+                IUndoService undoService = UndoService;
 
-                UndoService.RegisterUndoUnit(unit);
+                if (undoService != null)
+                {
+                    IUndoUnit unit = new UndoScreenProperties(description, screen);
+
+                    undoService.RegisterUndoUnit(unit);
+                }
             }
         }
 
