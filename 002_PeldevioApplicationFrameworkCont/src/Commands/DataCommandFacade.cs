@@ -116,10 +116,16 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
          // BeginBind comes before CreateUndoUnit, so the unit really opens and BindDataItem's own
          // EndBind check does not close it early.
          BeginBind();
-         Assertion.Assert.IsNotNull(target, ExceptionNames.InvalidArgument);
-         CreateUndoUnit(CreateUndoDescription(UndoDescriptionType.Connected, propertyName));
-         BindDataItem(source, target, propertyName);
-         EndBind();
+         try
+         {
+            Assertion.Assert.IsNotNull(target, ExceptionNames.InvalidArgument);
+            CreateUndoUnit(CreateUndoDescription(UndoDescriptionType.Connected, propertyName));
+            BindDataItem(source, target, propertyName);
+         }
+         finally
+         {
+            EndBind();
+         }
       }
 
       public void BindDataItem(string source, object target, string propertyName, IValueConverter converter = null, bool bindRecursiveToGroups = true)
@@ -333,14 +339,14 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
                // An explicit converter is used only when no expression converter was found. When
                // the source supports expressions and a converter is also given, the given
                // converter is used as is.
-               expressionConverter = expressionConverter ?? (IExpressionConverter)converter;
+               IValueConverter valueConverter = expressionConverter != null ? expressionConverter as IValueConverter : converter;
 
                for (int i = 0; i < flattenedBindingDescriptions.Length; i++)
                {
                   var bindingDescription = flattenedBindingDescriptions[i];
                   // An expression converter that does not implement IValueConverter turns into
                   // null here, so the binding is made without a converter.
-                  propertyBinder.Bind(bindingDescription, expressionConverter as IValueConverter, null);
+                  propertyBinder.Bind(bindingDescription, valueConverter, null);
                }
             }
          }
