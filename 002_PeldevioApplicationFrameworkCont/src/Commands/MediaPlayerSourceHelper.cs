@@ -190,7 +190,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
 
         static MediaPlayerSourceHelper()
 		{
-			MediaFileDialogFilterCE = TextsIde.VideoFiles + "|" + TextsIde.AllFiles + " (*.*)|*.*";
+			MediaFileDialogFilterCE = TextsIde.VideoFiles + "|*.wmv;*.avi|" + TextsIde.AllFiles + " (*.*)|*.*";
 
 			// Dialog filter strings alternate label and pattern segments separated by "|".
 			// Patterns within one segment are separated by ";".
@@ -198,7 +198,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
 									   TextsIde.AudioFiles + "|*.wav;*.m4a|" +
 									   TextsIde.AllFiles + " (*.*)|*.*";
 
-			MediaFileDialogFilter = TextsIde.VideoFiles + "|*.wmv;*.3gp;*.5g2;*.avi;*.dvr;*.m4v;*.mov;*.mpeg*.mp4;*.ts;*.qlv|" +
+			MediaFileDialogFilter = TextsIde.VideoFiles + "|*.wmv;*.3gp;*.5g2;*.avi;*.dvr;*.m4v;*.mov;*.mpeg;*.mp4;*.ts;*.qlv|" +
 									TextsIde.AudioFiles + "|*.wav;*.mid;*.m4a;*.mp2;*.mp3;*.wma;*.aiff;*.asf;*.mpeg;*.ogg|" +
 									TextsIde.AllFiles + " (*.*)|*.*";
 
