@@ -57,7 +57,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
         {
             log = LogManager.GetLogger(typeof(PropertyFacade));
             Attribute[] array = new Attribute[1];
-            array[0] = new PropertyFilterAttribute(PropertyFilterOptions.SetValues);
+            array[0] = new PropertyFilterAttribute(PropertyFilterOptions.Valid);
             DefaultPropertiesFilter = array;
         }
 
@@ -84,12 +84,10 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
             FrameworkElement frameworkElement = targetObject as FrameworkElement;
             if (frameworkElement != null)
             {
-                // A rename goes to the name service for the primary selection, not for
-                // targetObject. A rename of a non-primary element therefore renames the primary
-                // one, and the service records no undo unit here.
+                // A rename goes to the name service for targetObject.
                 if (propertyDescriptor.Name == "Name" && value is string)
                 {
-                    NameService.RenameObject(PrimarySelection, (string)value, null);
+                    NameService.RenameObject(frameworkElement, (string)value, null);
                     return;
                 }
                 // Only double values can take the layout path. If it declines (not a layout
@@ -147,9 +145,8 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
 
         public void SetPropertyWithUndoDependencies<T>(IEnumerable<T> targetObjects, string propertyName, object value, string undoDescription, IList<string> dependentProperties)
         {
-            // The first element stands for the whole selection. Both the equality short-circuit
-            // and the undo service lookup use it alone. If the first already holds the value, no
-            // element is changed, even if the others differ.
+            // The undo service lookup uses the first element alone. The equality short-circuit
+            // applies only when every element already holds the value.
             T tObject = targetObjects.FirstOrDefault();
             // An empty sequence does nothing. A null first element also stops the call, even when
             // later elements are non-null.
@@ -158,7 +155,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
                 return;
             }
             object property = GetProperty(tObject, propertyName, default(T));
-            if (property != null && property.Equals(value))
+            if (property != null && property.Equals(value) && targetObjects.All(t => property.Equals(GetProperty(t, propertyName, default(T)))))
             {
                 return;
             }
@@ -383,11 +380,11 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
             DependencyObject dependencyObject = targetObject as DependencyObject;
             if (dependencyObject != null)
             {
-                // Like the rename path, "Name" is read for the primary selection, not for
-                // targetObject, on any DependencyObject.
+                // Like the rename path, "Name" is read through the name service for targetObject,
+                // on any DependencyObject.
                 if (propertyDescriptor.Name == "Name")
                 {
-                    return NameService.GetObjectName(PrimarySelection);
+                    return NameService.GetObjectName(dependencyObject);
                 }
                 double value;
                 // Layout values come from the adapter, so the element is read in the same units
@@ -515,8 +512,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
 
         public static PropertyDescriptorCollection GetPropertyDescriptors(object targetObject)
         {
-            // The filter lists only properties that can be set, so read-only properties are never
-            // found by name and HasProperty reports false for them.
+            // The filter lists every valid property, whether or not it holds a local value.
             return TypeDescriptor.GetProperties(targetObject, DefaultPropertiesFilter);
         }
 
