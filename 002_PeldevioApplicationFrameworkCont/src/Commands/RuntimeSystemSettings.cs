@@ -121,9 +121,8 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
 		{
 			get
 			{
-				// This read goes through Project without a null check, so it needs an open project
-				// whenever the cached Guid is still empty.
-				if (projectGuid == Guid.Empty)
+				// With no project open, the cached Guid is returned as it is, even when still empty.
+				if (projectGuid == Guid.Empty && Project != null)
 				{
 					projectGuid = Project.Guid;
 				}
