@@ -22,7 +22,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
         {
             // The icon is loaded once per process and frozen so the one shared instance can be
             // used from any thread.
-            _audioImage = new BitmapImage( new Uri( @"Libraries/Audio.png" ) );
+            _audioImage = new BitmapImage( new Uri( @"Libraries/Audio.png", UriKind.Relative ) );
             _audioImage.Freeze( );
         }
 
