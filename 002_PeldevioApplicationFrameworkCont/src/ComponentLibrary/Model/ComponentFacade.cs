@@ -577,15 +577,14 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
             // The cast assumes the FileDrop payload is a string array, which is the standard WPF
             // shape for dropped files.
             var files = (string[])dataObject.GetData(DataFormats.FileDrop);
-            // Runs lazily: the repository is only called when the sequence is enumerated, so the
-            // try/catch in ExecuteWithProgressService does not surround the AddComponent calls and
-            // the progress task has already ended by then.
-            Func<IEnumerable<IComponentInfo>> dropAction = () => files.Select(filename => this.repository.Value.AddComponent(category, filename)).Where(newComponent => newComponent != null);
+            // Materialized inside the action, so the try/catch in ExecuteWithProgressService
+            // surrounds the AddComponent calls while the progress task is running.
+            Func<IEnumerable<IComponentInfo>> dropAction = () => files.Select(filename => this.repository.Value.AddComponent(category, filename)).Where(newComponent => newComponent != null).ToList();
             // The fallback to an empty sequence covers the case where the progress helper caught
             // an exception and returned default, which is null for this reference type.
             var components = this.ExecuteWithProgressService(TextsIde.ImportingComponents, dropAction, exception => TextsIde.FailedToImportFile) ?? Enumerable.Empty<IComponentInfo>();
-            // Enumerating here is what actually adds the files, one per item pulled by the caller;
-            // a caller that stops early adds fewer files and never reaches DataChanged.
+            // All files are added when enumeration starts; a caller that stops early never
+            // reaches DataChanged.
             foreach (var component in components)
             {
                 yield return component;
@@ -610,9 +609,9 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
         /// </returns>
         private IEnumerable<IComponentInfo> DropTexts(IComponentCategory category, IDataObject dataObject)
         {
-            // Passing false for autoConvert reads only text stored in this format. A null result
+            // Passing true for autoConvert also reads text stored in convertible formats. A null result
             // would throw here, and only when the sequence is first enumerated.
-            var text = dataObject.GetData(DataFormats.Text, false).ToString();
+            var text = dataObject.GetData(DataFormats.Text, true).ToString();
             // Yields whatever the repository returns, including null; unlike the other drop paths,
             // there is no null filter here.
             yield return this.repository.Value.AddTextComponent(category, text);
