@@ -132,7 +132,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
             // The leading dot is removed because the numbered format below adds its own dot.
             extension = extension.TrimStart('.');
             int counter = 1;
-            string destinationFile = Path.Combine(folder, Path.ChangeExtension(fileNameWithoutExtension, extension));
+            string destinationFile = Path.Combine(folder, fileNameWithoutExtension + "." + extension);
 
             while (File.Exists(destinationFile))
             {
@@ -162,7 +162,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
                 // The package is written to the temp folder with the same name each time for a
                 // given symbol name, so an earlier package of that name is replaced.
                 string destinationFolder = Path.GetTempPath();
-                string swdynSymbolName = Path.ChangeExtension(fileNameWithoutExtension, Constants.ComponentLibraryFileExtension);
+                string swdynSymbolName = fileNameWithoutExtension + Constants.ComponentLibraryFileExtension;
                 outPath = Path.Combine(destinationFolder, swdynSymbolName);
                 ScreenObjectComponent.SaveZipFile(outPath, symbolDataObject);
                 return true;
