@@ -2,6 +2,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
 {
     using System.Drawing;
     using System.IO;
+    using System.Runtime.InteropServices;
     using System.Threading.Tasks;
     using System.Windows;
     using System.Windows.Interop;
@@ -68,22 +69,35 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.Model
             return new DataObject(DataFormats.FileDrop, new[] { this.FullFileName });
         }
 
+        [DllImport("gdi32.dll")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool DeleteObject(System.IntPtr hObject);
+
         private ImageSource UpdateThumbnailAndImage()
         {
             // The icon comes from the file's shell association. The using block disposes it once
             // the bitmap has been created.
             using (Icon icon = Icon.ExtractAssociatedIcon(this.FullFileName))
+            using (Bitmap bitmap = icon.ToBitmap())
             {
-                BitmapSource thumbnailSource = Imaging.CreateBitmapSourceFromHBitmap(
-                                icon.ToBitmap().GetHbitmap(),
-                                System.IntPtr.Zero,
-                                Int32Rect.Empty,
-                                BitmapSizeOptions.FromEmptyOptions());
+                System.IntPtr hBitmap = bitmap.GetHbitmap();
+                try
+                {
+                    BitmapSource thumbnailSource = Imaging.CreateBitmapSourceFromHBitmap(
+                                    hBitmap,
+                                    System.IntPtr.Zero,
+                                    Int32Rect.Empty,
+                                    BitmapSizeOptions.FromEmptyOptions());
 
-                // The bitmap is frozen because it was created on a pool thread. Only a frozen
-                // bitmap can be used by the UI thread that shows the thumbnail.
-                thumbnailSource.Freeze();
-                return thumbnailSource;
+                    // The bitmap is frozen because it was created on a pool thread. Only a frozen
+                    // bitmap can be used by the UI thread that shows the thumbnail.
+                    thumbnailSource.Freeze();
+                    return thumbnailSource;
+                }
+                finally
+                {
+                    DeleteObject(hBitmap);
+                }
             }
         }
     }
