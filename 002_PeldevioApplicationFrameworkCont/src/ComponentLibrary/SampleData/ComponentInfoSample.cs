@@ -22,7 +22,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.SampleData
         {
             var result = new TaskCompletionSource<System.Windows.Media.ImageSource>();
             // Pack URI to a bitmap resource in the ComponentLibrary assembly.
-            result.SetResult(new BitmapImage(new Uri("/Peldevio.ApplicationFramework.Controls.ComponentLibrary;component/Resources/WINCE.bmp")));
+            result.SetResult(new BitmapImage(new Uri("/Peldevio.ApplicationFramework.Controls.ComponentLibrary;component/Resources/WINCE.bmp", UriKind.Relative)));
             return result.Task;
         }
 
