@@ -89,8 +89,9 @@ public class OpcItemHierarchyFromItemNamesProvider
                 ( group, filterText ) => { } );
 
             subGroup.Add( newGroup );
-            // Created here because new groups get their child collection only at this point.
-            newGroup.SubItems = new ObservableCollection<OpcItem>();
+            // All children of a group built from names are known, so the unbrowsed placeholder is
+            // removed; the collection itself stays, with its CollectionChanged subscription.
+            newGroup.SubItems.Clear();
         }
 
         return newGroup;
