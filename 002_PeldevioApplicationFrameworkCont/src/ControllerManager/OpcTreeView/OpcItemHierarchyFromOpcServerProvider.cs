@@ -56,9 +56,8 @@ namespace Peldevio.ApplicationFramework.Controls.ControllerManager.OpcTreeView
 				{
 					do
 					{
-						// A failed browse yields null and adds nothing; position keeps its last
-						// value, so a BrowseNext that throws after setting position to non-null
-						// would loop.
+						// A failed browse yields null and adds nothing; it also clears position,
+						// which ends the paging.
 						var browseElements = Browse(m_Server, itemHandle, filter, ref position);
 						if (browseElements != null)
 						{
@@ -102,6 +101,7 @@ namespace Peldevio.ApplicationFramework.Controls.ControllerManager.OpcTreeView
 			}
 			catch (Exception)
 			{
+				position = null;
 				return null;
 			}
 		}
