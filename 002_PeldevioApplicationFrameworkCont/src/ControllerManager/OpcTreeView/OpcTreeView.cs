@@ -123,7 +123,9 @@ namespace Peldevio.ApplicationFramework.Controls.ControllerManager.OpcTreeView
         {
             var treeView = (OpcTreeView) d;
             treeView.UnregisterItems(e.OldValue as ObservableCollection<OpcItem>);
+            treeView.UnregisterItems(e.OldValue as IEnumerable);
             treeView.RegisterItems(e.NewValue as ObservableCollection<OpcItem>);
+            treeView.RegisterItems(e.NewValue as IEnumerable);
         }
 
         /// <summary>
