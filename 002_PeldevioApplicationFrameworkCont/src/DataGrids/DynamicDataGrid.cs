@@ -158,7 +158,9 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
   private static void SetSelectedItems(DataGrid grid)
   {
    IList selectedProxyItems = GetSelectedItems(grid);
-   // The bound list is cleared and refilled in place, so it must be a mutable, non-null IList.
+   if (selectedProxyItems == null)
+    return;
+   // The bound list is cleared and refilled in place, so it must be a mutable IList.
    selectedProxyItems.Clear();
    
    if (grid.SelectedItems != null)
