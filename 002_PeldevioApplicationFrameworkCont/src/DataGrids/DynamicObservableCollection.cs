@@ -282,7 +282,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
 
         /// <summary>
         /// Not reentrant: if suppression is already on, it returns without doing anything.
-        /// Otherwise listeners get the Reset from Clear, then one Add carrying every current item,
+        /// Otherwise listeners get the Reset from Clear, then a second Reset once the items are back,
         /// while the re-adds between those two stay silent.
         /// </summary>
         private void DisableCollectionChanged()
@@ -303,7 +303,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
             }
 
             // Goes to the base method because the override would drop it while suppression is on.
-            base.OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, this.Items));
+            base.OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
 
         #endregion Suppress/Enable NotificationChanged
