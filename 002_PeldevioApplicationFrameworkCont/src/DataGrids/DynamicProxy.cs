@@ -22,12 +22,12 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
             // other mode nothing is subscribed.
             if (typeof(INotifyPropertyChanged).IsAssignableFrom(proxiedObject.GetType()))
             {
-                if (propertyChangedListeningMode == PropertyChangedListeningMode.Subscribe)
+                if (propertyChangedListeningMode == PropertyChangedListeningMode.Handler)
                     ((INotifyPropertyChanged) proxiedObject).PropertyChanged +=
                         ProxiedObjectPropertyChangedEventHandler;
                 // The weak handler holds this proxy only weakly, so the proxied object does not
                 // keep the proxy alive; it removes itself once the proxy is collected.
-                if (propertyChangedListeningMode == PropertyChangedListeningMode.WeakSubscribe)
+                if (propertyChangedListeningMode == PropertyChangedListeningMode.WeakHandler)
                 {
                     var notify = (INotifyPropertyChanged) proxiedObject;
                     notify.PropertyChanged +=
