@@ -8,6 +8,7 @@ using Core.Api.Utilities;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Controls.Bindings;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl;
+using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders;
 using Peldevio.ApplicationFramework.Controls.DataLogger;
 using Peldevio.ApplicationFramework.Controls.OpcClient.Bindings;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -93,6 +94,14 @@ namespace Peldevio.Tests.Controls002
                 Assert.Equal(new[] { first, second }, added);
             }
             Assert.Null(broker.Subscriber);
+        }
+
+        [Fact]
+        public void ATagNameWithADotIsHierarchical()
+        {
+            var builder = new BindingSourceDescriptionRepresentationBuilder(null);
+            Assert.True(builder.IsHierarchical(new[] { DataItemBindingSourceDescription.Create("Tank.Level") }));
+            Assert.False(builder.IsHierarchical(new[] { DataItemBindingSourceDescription.Create("Level") }));
         }
 
         private static BindingSourceDescriptionViewModel Tag(string name) =>

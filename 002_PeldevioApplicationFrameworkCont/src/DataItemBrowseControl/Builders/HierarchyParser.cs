@@ -17,8 +17,8 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 
         public HierarchyParser(char ancestorSeparator)
         {
-            // Only 'D' or 'y' is accepted as the separator. Any other character throws.
-            if (!((ancestorSeparator == 'D') || (ancestorSeparator == 'y')))
+            // Only 'D', 'y', '.' or '/' is accepted as the separator. Any other character throws.
+            if (!((ancestorSeparator == 'D') || (ancestorSeparator == 'y') || (ancestorSeparator == '.') || (ancestorSeparator == '/')))
             {
                 throw new ArgumentException("ancestorSeparator not allow.");
             }
