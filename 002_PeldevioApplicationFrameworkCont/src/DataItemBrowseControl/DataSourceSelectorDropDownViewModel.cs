@@ -351,7 +351,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
 
             // The current selection is kept if it survived the refresh; otherwise the first source
             // is selected. With no sources it remains null.
-            SelectedDataSource = SelectedDataSource ?? DataSources.FirstOrDefault();
+            SelectedDataSource = SelectedDataSource != null && DataSources.Contains(SelectedDataSource) ? SelectedDataSource : DataSources.FirstOrDefault();
         }
 
         public void Focus()
@@ -468,9 +468,13 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
             if (this.m_ExpectedBindingSource != null)
             {
                 // The expected binding source is matched by FullName, not by reference, because
-                // the reloaded sources hold new description instances. If no source contains it,
-                // this sets the selection to null and the fallback below picks the first source.
-                SelectedDataSource = DataSources.FirstOrDefault(ContainsExpectedBindingSource);
+                // the reloaded sources hold new description instances. If no source contains it
+                // yet, the selection is left as it is and the request stays pending.
+                var expectedDataSource = DataSources.FirstOrDefault(ContainsExpectedBindingSource);
+                if (expectedDataSource != null)
+                {
+                    SelectedDataSource = expectedDataSource;
+                }
             }
             else
             {
@@ -489,9 +493,11 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
 
             UpdateDataSourceFinished.Fire(this, eventArgs);
             // This is cleared only after UpdateDataSourceFinished has been raised. The expected
-            // binding source is therefore a one-shot request, consumed by the first source that
-            // finishes updating.
-            this.m_ExpectedBindingSource = null;
+            // binding source is a one-shot request, consumed once a source holding it is selected.
+            if (this.m_ExpectedBindingSource != null && SelectedDataSource != null && ContainsExpectedBindingSource(SelectedDataSource))
+            {
+                this.m_ExpectedBindingSource = null;
+            }
         }
 
         private void OnCanExecuteChanged(object sender, EventArgs e)
