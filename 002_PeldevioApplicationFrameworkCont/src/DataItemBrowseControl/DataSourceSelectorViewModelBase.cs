@@ -159,6 +159,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
             m_DropDownViewModelObserver.RegisterHandler(
                 viewModel => viewModel.IsUsingConnectedTag,
                 HandleDropDownViewModelIsUsingConnectedTagChanged);
+            HandleDropDownViewModelIsUsingConnectedTagChanged(m_DataSourceSelectorDropDownViewModel);
 
             RegisterHandlers();
 
@@ -646,6 +647,11 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
             if (ReferenceEquals(source, NullBindingSourceDescription.Instance))
             {
                 return true;
+            }
+
+            if (this.Targets == null)
+            {
+                return false;
             }
 
             var structuredSource = source as StructuredBindingSourceDescription;
