@@ -89,13 +89,19 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DataSourc
         }
 
         /// <summary>
-        /// Unhooks only DataSourceChanged and clears the handlers; the structured tag subscriptions
-        /// are not removed here.
+        /// Unhooks the service events and clears the handlers.
         /// </summary>
         private void Dispose(bool disposing)
         {
             if (disposing)
             {
+                if (dataSourcesUpdated != null)
+                {
+                    structuredTagServiceLazy.Value.StructuredTagsEnabledChanged
+                        -= OnInstanceBindingServiceDataSourceChanged;
+                    structuredTagServiceLazy.Value.StructuredTagsVisualizationEnabledChanged
+                        -= OnInstanceBindingServiceDataSourceChanged;
+                }
                 bindingService.DataSourceChanged -= OnInstanceBindingServiceDataSourceChanged;
                 dataSourcesUpdated = null;
             }
