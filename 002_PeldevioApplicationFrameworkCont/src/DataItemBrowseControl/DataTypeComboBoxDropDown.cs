@@ -66,9 +66,9 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
                     selectedDataType.Size = 1;
                 }
 
-                // The selected entry gets the tag's current size and array size, so the control
-                // opens with the tag's present values.
-                this.dataTypeControl.SelectedDataTypeInfo.Size = this.GlobalDataItem.Size;
+                // The matched entry is selected and gets the tag's current array size, so the
+                // control opens with the tag's present values.
+                this.dataTypeControl.SelectedDataTypeInfo = selectedDataType;
                 this.dataTypeControl.SelectedDataTypeInfo.ArraySize = this.GlobalDataItem.ArraySize;
             }
 
