@@ -129,18 +129,12 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
         protected override void ExecuteEscape()
         {
             // The popup is cancelled before the text is touched, so cancelling cannot overwrite
-            // the cleared text.
+            // the restored text.
             base.DropDownViewModel.CancelCommand.Execute(null);
 
-            // Escape clears the text instead of restoring the previous binding.
-            this.Text = string.Empty;
-
-            // This runs after Text is cleared, so the last bound text also becomes empty. A later
-            // comparison against it sees no earlier binding.
-            this.LastBoundText = this.Text;
-
-            // The selection is cleared last, matching the emptied text.
-            this.SelectedBindingSourceDescription = null;
+            // Escape restores the text of the previous binding. The selection still holds that
+            // binding, so it is kept.
+            this.Text = this.LastBoundText;
         }
 
         /// <summary>
