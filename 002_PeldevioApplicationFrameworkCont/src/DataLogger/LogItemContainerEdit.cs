@@ -191,9 +191,8 @@ namespace Peldevio.ApplicationFramework.Controls.DataLogger
             }
 
             IGlobalReferenceService globalReferenceService = ServiceContainerCF.GetService<IGlobalReferenceService>();
-            // The curve must not be null here. A row that is not an ICurve would fail at this
-            // point.
-            if (!string.IsNullOrEmpty(curve.DataSourceName) && globalReferenceService.GetObject<ILogItem>(curve.DataSourceName) != null)
+            // A row that is not an ICurve shows as blank.
+            if (curve != null && !string.IsNullOrEmpty(curve.DataSourceName) && globalReferenceService.GetObject<ILogItem>(curve.DataSourceName) != null)
             {
                 return base.GetDisplayText(editValue);
             }
