@@ -221,14 +221,17 @@ namespace Peldevio.ApplicationFramework.Controls.DatabaseImportExport.ViewModels
 
                 this.selctedStorageSource = value;
 
-                // No null check on value: setting null after a non-null source throws here, and
-                // SetSelectedItem passes null when no table name matches.
-                this.FileName = value.Name;
-                this.TableName = value.Name;
+                // SetSelectedItem passes null when no table name matches; the names are then kept.
+                if (value != null)
+                {
+                    this.FileName = value.Name;
+                    this.TableName = value.Name;
+                }
+
                 // The compared value is ignored by the private setter; these lines only trigger
                 // re-evaluation of the computed getters.
-                this.IsShowMillisecondsVisible = value.Name == "AlarmHistory";
-                this.IsFolderLimitOptionsVisible = value.Name == "DirectPortFolderCreator";
+                this.IsShowMillisecondsVisible = value != null && value.Name == "AlarmHistory";
+                this.IsFolderLimitOptionsVisible = value != null && value.Name == "DirectPortFolderCreator";
                 this.FirePropertyChanged(() => this.SelectedStorageSource);
             }
         }
