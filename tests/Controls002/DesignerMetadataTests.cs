@@ -12,6 +12,7 @@ namespace Peldevio.Tests.Controls002
         [InlineData(typeof(ResourceNamedDesigner), "No selected expression", "Other action group")]
         [InlineData(typeof(KeyNamedDesigner), "Pumps", "Process")]
         [InlineData(typeof(PlainDesigner), "PlainDesigner", "PlainDesigner")]
+        [InlineData(typeof(UnnamedResourceDesigner), "UnnamedResourceDesigner", "UnnamedResourceDesigner")]
         [InlineData(null, "", "")]
         public void DesignersAreNamedAndGroupedByTheirPresentation(Type designer, string name, string group)
         {
@@ -27,6 +28,11 @@ namespace Peldevio.Tests.Controls002
 
         [DesignerPresentation(FunctionDisplayName = "Pumps", GroupDisplayName = "Process")]
         private sealed class KeyNamedDesigner
+        {
+        }
+
+        [DesignerPresentation(TextResourceAssembly = "Peldevio.ApplicationFramework.Design", TextResourceName = "Peldevio.ApplicationFramework.Resources.Texts.TextsIde")]
+        private sealed class UnnamedResourceDesigner
         {
         }
 

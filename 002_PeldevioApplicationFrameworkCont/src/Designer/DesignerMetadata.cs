@@ -25,9 +25,9 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
 			var attribute = type.GetCustomAttributes(typeof(DesignerPresentationAttribute), true).FirstOrDefault() as DesignerPresentationAttribute;
 			if (attribute != null)
 			{
-				// The resource lookup is used only when both assembly and resource name are set;
+				// The resource lookup is used only when assembly, resource name and display name are set;
 				// an empty result falls through to the localization helper.
-				if (!string.IsNullOrEmpty(attribute.TextResourceAssembly) && !string.IsNullOrEmpty(attribute.TextResourceName))
+				if (!string.IsNullOrEmpty(attribute.TextResourceAssembly) && !string.IsNullOrEmpty(attribute.TextResourceName) && attribute.FunctionDisplayName != null)
 				{
 					// A new ResourceManager is built and the assembly loaded on every call; a
 					// missing assembly makes Assembly.Load throw here.
@@ -53,7 +53,7 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
 			var attribute = type.GetCustomAttributes(typeof(DesignerPresentationAttribute), true).FirstOrDefault() as DesignerPresentationAttribute;
 			if (attribute != null)
 			{
-				if (!string.IsNullOrEmpty(attribute.TextResourceAssembly) && !string.IsNullOrEmpty(attribute.TextResourceName))
+				if (!string.IsNullOrEmpty(attribute.TextResourceAssembly) && !string.IsNullOrEmpty(attribute.TextResourceName) && attribute.GroupDisplayName != null)
 				{
 					// Same lookup as for the display name, keyed by GroupDisplayName.
 					string testResourceValue = new ResourceManager(attribute.TextResourceName, Assembly.Load(attribute.TextResourceAssembly)).GetString(attribute.GroupDisplayName);
