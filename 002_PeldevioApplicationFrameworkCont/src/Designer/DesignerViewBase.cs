@@ -208,6 +208,8 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
             {
                 if (this.components != null)
                 {
+                    if (this.DesignerBase != null)
+                    {
 					// Unhooks the same handlers InitializeView attached, and this needs
 					// DesignerBase to be set, since the host is reached through it.
 					if (((IServiceProvider)this.DesignerBase.DesignerHost).GetService(typeof(IComponentChangeService)) as IComponentChangeService is { } changeService)
@@ -219,6 +221,7 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
                     // Also detaches the action-change handler, so the action service no longer
                     // refers to this view after disposal.
                     ConnectPropertyChangeForActions(false);
+                    }
                     this.components.Dispose();
                 }
             }
