@@ -973,7 +973,10 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
             // The context-menu hook belongs to the currently focused PeldevioGridViewBase, not
             // necessarily to the view passed in.
             if (GridContextMenu != null)
+            {
+                GridContextMenu.ContextMenuShowing -= GridContextMenu_ContextMenuShowing;
                 GridContextMenu.ContextMenuShowing += GridContextMenu_ContextMenuShowing;
+            }
             gridView.SelectionChanged += GridViewSelectionChanged;
             gridView.MouseDown += GridViewMouseDown;
             gridView.FocusedRowChanged += GridView_FocusedRowChanged;
@@ -1049,10 +1052,10 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
         /// </summary>
         private static CriteriaOperator CreateContainsCriteria(string column, string value, char replaceCharacter)
         {
-            StringBuilder sb = new StringBuilder("%%");
+            StringBuilder sb = new StringBuilder(new string(replaceCharacter, 2));
             // Add the user entered value in the current column
             sb.Append(value);
-            sb.Append("%%");
+            sb.Append(replaceCharacter, 2);
             // Replace the '*' wildcard with the '%' (Contains) used in DevExpress' FilterEditor
             sb.Replace("%", "\\%");
             sb.Replace(replaceCharacter, '%');
