@@ -10,11 +10,11 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
 
         protected override void TargetChanged(FrameworkElement frameworkElement, ITerminal oldTerminal, ITerminal newTerminal)
         {
-            // Any nonzero ExternalMemCardSupport on the new panel makes the player use the
-            // external card as its source; a zero value leaves the setting unchanged.
-            if (newTerminal.ExternalMemCardSupport != 0)
+            // With no external memory card on the new panel, the player must not keep the card as
+            // its source; otherwise the setting is left unchanged.
+            if (newTerminal.ExternalMemCardSupport == 0)
             {
-                (frameworkElement as Peldevio.ApplicationFramework.Controls.Media.MediaPlayer).UseExternalCFcardAsSource = true;
+                (frameworkElement as Peldevio.ApplicationFramework.Controls.Media.MediaPlayer).UseExternalCFcardAsSource = false;
             }
         }
     }
