@@ -363,6 +363,12 @@ namespace Peldevio.ApplicationFramework.Controls.Dialogs.InformationProgress
                 return;
             }
 
+            if (!_window.Dispatcher.CheckAccess())
+            {
+                _window.Dispatcher.Invoke(DispatcherPriority.Background, new Action<IProgressTask>(UpdateVisibility), task);
+                return;
+            }
+
             // Only the task that made a hidden window visible is recorded, so only that task's end
             // hides it again in ReturnToInvisible.
             if (_window.Visibility == Visibility.Visible)
