@@ -93,10 +93,13 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
                 SecondaryDynamicsBinder.Source = m_DataSourceSelectorViewModel.SelectedIBindingSourceDescription;
             }
             base.FinalizeClose(dialogResult);
-            // This runs after the base close for every dialog result, not only OK. While the
+            // This runs after the base close, and only for OK. While the
             // interval text box is enabled, the typed value is written even when no secondary
             // binding is chosen.
-            ApplyBlinkIntervalToSelectedElements();
+            if (dialogResult == DialogResult.OK)
+            {
+                ApplyBlinkIntervalToSelectedElements();
+            }
             CommandFacade.Instance.ActiveDynamicsService.EndDynamics();
         }
 
