@@ -102,9 +102,10 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 
       if (!string.IsNullOrEmpty(m_TrueValue.Text))
       {
-        // Convert.ToInt32 throws on text that is not an integer, for example "1.5" or "abc". The
-        // LostFocus reset only covers the box once it loses focus.
-        truenumber = Convert.ToInt32(m_TrueValue.Text);
+        // Text that is not an integer, for example "1.5" or "abc", falls back to the binder's
+        // original true value, as the LostFocus reset does.
+        if (!int.TryParse(m_TrueValue.Text, out truenumber))
+          truenumber = m_TrueValueBinding;
       }
 
       // The true value goes onto every selected target before the base applies the dynamics, so
