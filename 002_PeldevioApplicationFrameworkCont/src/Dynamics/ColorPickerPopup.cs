@@ -106,9 +106,9 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 			// picker's updated buttons.
 			Items.Clear();
 			CreateColorPicker();
-			// Assumes the popup edit was supplied; with the one-argument constructor path this
-			// field is null. The popup is closed only while it is attached to an editor.
-			if (repositoryItemPopupContainerEdit_.PopupControl.OwnerEdit != null)
+			// The popup edit may be null when none was supplied. The popup is closed only while
+			// it is attached to an editor.
+			if (repositoryItemPopupContainerEdit_ != null && repositoryItemPopupContainerEdit_.PopupControl.OwnerEdit != null)
 			{
 				((PopupBaseEdit)repositoryItemPopupContainerEdit_.PopupControl.OwnerEdit).ClosePopup();
 			}
@@ -120,7 +120,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 			peldevioColorPicker_.UpdateButtons();
 			Items.Clear();
 			CreateColorPicker();
-			if (repositoryItemPopupContainerEdit_.PopupControl.OwnerEdit != null)
+			if (repositoryItemPopupContainerEdit_ != null && repositoryItemPopupContainerEdit_.PopupControl.OwnerEdit != null)
 			{
 				((PopupBaseEdit)repositoryItemPopupContainerEdit_.PopupControl.OwnerEdit).ClosePopup();
 			}
