@@ -296,13 +296,14 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
         private void CreateConverterEditor(ConverterInfo converterInfo, DependencyProperty property)
         {
             // generate the GUI for the converter - it may return null if that converter doesnt provide a GUI
-            converterEditor = DynamicsConverterFactory.Instance.GetConverterEditor(converterInfo, property);
+            var newEditor = DynamicsConverterFactory.Instance.GetConverterEditor(converterInfo, property);
 
             // When the converter offers no editor, the previous editor controls stay in the panel.
-            if (converterEditor == null)
+            if (newEditor == null)
             {
                 return;
             }
+            converterEditor = newEditor;
 
             // populate the GUI window with the new usercontrol provided by the converter
             propertiesPanel.SuspendLayout();
