@@ -169,15 +169,16 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 
         /// <summary>
         /// The primary end moves to the default, and the dependent end keeps its offset from it.
-        /// The offset is read after the first SetValue, so the dependent end is written from the
-        /// already moved primary position.
+        /// The offset is read before the first SetValue, so the dependent end is written from the
+        /// original primary position.
         /// </summary>
         protected override void RestoreDefaultValue()
         {
+            double dependentOffset = m_DependentProperty != null ? m_LayoutObjectAdapter.GetValue(m_DependentProperty) - m_LayoutObjectAdapter.GetValue(DependencyProperty) : 0;
             m_LayoutObjectAdapter.SetValue(DependencyProperty, (double)DefaultValue);
             if (m_DependentProperty != null)
             {
-                double deltaMoveDependent = (double)DefaultValue + (m_LayoutObjectAdapter.GetValue(m_DependentProperty) - m_LayoutObjectAdapter.GetValue(DependencyProperty));
+                double deltaMoveDependent = (double)DefaultValue + dependentOffset;
                 m_LayoutObjectAdapter.SetValue(m_DependentProperty, deltaMoveDependent);
             }
         }
