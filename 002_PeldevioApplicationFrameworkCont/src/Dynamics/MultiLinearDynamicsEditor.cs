@@ -145,7 +145,10 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
                 topGroupBox.Text = TextsIde.Height;
             }
 
-            dynamicsAdorner.Changed += OnDynamicsAdornerChanged;
+            if (dynamicsAdorner != null)
+            {
+                dynamicsAdorner.Changed += OnDynamicsAdornerChanged;
+            }
 
             DynamicsBinder = CreateDynamicsBinder<LinearDynamicsBinder>(Element,
                 DependencyProperty);
@@ -569,7 +572,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
         {
             // Any key in an end field stops the adorner's animation. Enter is marked handled so
             // the form does not process it further.
-            dynamicsAdorner.EndAnimation();
+            dynamicsAdorner?.EndAnimation();
             if (e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
                 e.Handled = true;
