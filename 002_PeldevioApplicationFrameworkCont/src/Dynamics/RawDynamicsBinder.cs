@@ -62,11 +62,11 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 			if (rawDynamicsBinder == null)
 				return null;
 
-			// The default is written to this binder's own converter, not the clone's, using the
+			// The default is written to the clone's converter, using the
 			// target's current property value.
-			if (RawConverter != null)
+			if (rawDynamicsBinder.RawConverter != null)
 			{
-				RawConverter.DefaultValue = CreateDefaultValue(target);
+				rawDynamicsBinder.RawConverter.DefaultValue = CreateDefaultValue(target);
 			}
 			return rawDynamicsBinder as T;
 		}
