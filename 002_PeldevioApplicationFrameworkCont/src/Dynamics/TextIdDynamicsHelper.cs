@@ -193,7 +193,10 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
                 // find its own converter.
                 key = DependencyObjectPropertyBinder.GetConverterKeyName(Interval<string>.ValueProperty, sinterval);
 
-                frameworkElement.Resources.Add(key, new TextIdConverter());
+                if (!frameworkElement.Resources.Contains(key))
+                {
+                    frameworkElement.Resources.Add(key, new TextIdConverter());
+                }
             }
         }
 
