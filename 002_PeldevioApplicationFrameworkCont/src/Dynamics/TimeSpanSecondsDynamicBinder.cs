@@ -60,11 +60,10 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 			if (dynamicsBinder == null)
 				return null;
 
-			if (TimeSpanSecondsConverter != null)
+			if (dynamicsBinder.TimeSpanSecondsConverter != null)
 			{
-				// Updates this binder's converter rather than the clone's, from the value the
-				// target currently holds.
-				TimeSpanSecondsConverter.DefaultValue = CreateDefaultValue(target);
+				// Updates the clone's converter from the value the target currently holds.
+				dynamicsBinder.TimeSpanSecondsConverter.DefaultValue = CreateDefaultValue(target);
 			}
 			return dynamicsBinder as T;
 		}
