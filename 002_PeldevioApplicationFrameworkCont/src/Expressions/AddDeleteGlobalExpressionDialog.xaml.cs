@@ -98,11 +98,11 @@ namespace Peldevio.ApplicationFramework.Controls.Expressions
             // collection.
             IList<IExpression> globalExpressions = new List<IExpression>(this._delete ? this.ExpressionService.UserGlobalExpressions : this.ExpressionService.AllGlobalExpressions);
             this.DeleteExpressionButton.IsEnabled = false;
-            // Placeholder entry at index 0 stands for no selection; in add mode it is itself an
-            // IExpression, so choosing it and pressing OK still adds it.
+            // Placeholder entry at index 0 stands for no selection; it is itself an IExpression,
+            // so OK skips it explicitly.
             globalExpressions.Insert(0, new Expression(Peldevio.ApplicationFramework.Resources.Texts.TextsIde.NoSelectedExpression, Peldevio.ApplicationFramework.Resources.Texts.TextsIde.NoSelectedExpressionDescription, Peldevio.ApplicationFramework.Resources.Texts.TextsIde.NoSelectedExpression, true, Expression.ExpressionGuidCurrentProject));
-            this.AddGroupDescriptionToGlobalExpressionComboBox();
             this.m_GlobalExpressionComboBox.ItemsSource = globalExpressions;
+            this.AddGroupDescriptionToGlobalExpressionComboBox();
             this.m_GlobalExpressionComboBox.SuppressSelectionChangedEvent = false;
         }
         private void LoadLibraryExpressionGroups()
@@ -151,7 +151,7 @@ namespace Peldevio.ApplicationFramework.Controls.Expressions
         {
             base.OnOK();
             var selectedGlobalExpression = this.m_GlobalExpressionComboBox.SelectedItem as IExpression;
-            if (selectedGlobalExpression != null)
+            if (selectedGlobalExpression != null && !ReferenceEquals(selectedGlobalExpression, ((IList)this.m_GlobalExpressionComboBox.ItemsSource)[0]))
             {
                 if (!this._delete)
                 {
