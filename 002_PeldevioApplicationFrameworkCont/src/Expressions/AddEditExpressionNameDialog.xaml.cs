@@ -260,13 +260,14 @@ namespace Peldevio.ApplicationFramework.Controls.Expressions
                 }
 
                 var newGroupItem = new TextItemInfo(expressionGroupDialog.NewGroupName);
-                // The new item is selected before it is added to the items list.
-                this.m_ExpressionGroupsComboBox.SelectedItem = newGroupItem;
-                this.m_ExpressionGroupsComboBox.SuppressSelectionChangedEvent = false;
+                // The new item is added to the items list before it is selected.
                 this.m_ExpressionGroupsComboBox.SuppressSelectionChangedEvent = true;
                 // Added to the same list used as ItemsSource, so GroupExists will find this group
                 // if it is entered again.
                 this.ExpressionGroupTextItemInfos.Add(newGroupItem);
+                this.m_ExpressionGroupsComboBox.Items.Refresh();
+                this.m_ExpressionGroupsComboBox.SuppressSelectionChangedEvent = false;
+                this.m_ExpressionGroupsComboBox.SelectedItem = newGroupItem;
             }
         }
     }
