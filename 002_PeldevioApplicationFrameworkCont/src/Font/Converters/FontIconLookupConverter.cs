@@ -32,7 +32,7 @@ namespace Peldevio.ApplicationFramework.Controls.Font.Converters
             PeldevioWindowsFormsHost.PeldevioWindowsFormsHost host;
             if (!string.IsNullOrWhiteSpace(obj.TypeName))
             {
-                string icon = FontIconHelper.GetToolboxItemIcon(obj.TypeName);
+                string icon = FontIconHelper.GetToolboxItemIcon(obj.TypeName, "");
                 // An empty result means no match, so the lookup falls through to the hosted
                 // control.
                 if (icon != "")
