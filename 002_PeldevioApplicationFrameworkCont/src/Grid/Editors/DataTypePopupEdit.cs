@@ -144,10 +144,13 @@ namespace Peldevio.ApplicationFramework.Controls.Grid.Editors
         /// </summary>
         private void ControlSelectionDone( object sender, EventArgs e )
         {
-            if ( control.DialogResult == DialogResult.OK )
-            {
-                var grid = GridView;
+            bool accepted = control.DialogResult == DialogResult.OK;
+            var grid = GridView;
 
+            ClearSelection();
+
+            if ( accepted )
+            {
                 if ( grid != null )
                 {
                     grid.GridView.PostEditor();
@@ -158,8 +161,6 @@ namespace Peldevio.ApplicationFramework.Controls.Grid.Editors
                     grid.GridView.UpdateCurrentRow();
                 }
             }
-
-            ClearSelection();
         }
 
         /// <summary>
