@@ -158,14 +158,14 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
             // right-click.
             if (GridView.IsRowSelected(gridHitInfo.RowHandle))
             {
-                FireShowContextMenu();
-                // Order matters: subscribers to ContextMenuShowing run first, then every link is
-                // cleared, so entries they add through AddMenuItem are removed again before the
-                // menu shows.
+                // Order matters: every link is cleared first, then subscribers to
+                // ContextMenuShowing run, so entries they add through AddMenuItem stay in the
+                // menu.
                 m_PopupMenu.ItemLinks.Clear();
-                // Only a hit on a column header gives a column to edit; a click on a cell leaves
+                FireShowContextMenu();
+                // Only a hit on a row cell gives a column to edit; any other hit leaves
                 // m_Column null, so a later value change writes nothing.
-                if (gridHitInfo.HitTest is GridHitTest.Column)
+                if (gridHitInfo.HitTest == GridHitTest.RowCell)
                 {
                     m_Column = gridHitInfo.Column;
                     if (IsMultiEditSupported(gridHitInfo.Column.FieldName))
