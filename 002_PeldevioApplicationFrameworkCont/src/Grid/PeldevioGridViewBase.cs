@@ -1187,7 +1187,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
       // The ID property is looked up on the first generic argument of the list's base type. The
       // list type therefore has to derive from a generic type whose first argument is the item
       // type; otherwise this yields null and the paste goes ahead without any rewriting.
-      string idPropertyName = BindingListType.BaseType.GenericTypeArguments.FirstOrDefault()?.GetProperty("ID")?.Name;
+      string idPropertyName = BindingListType?.BaseType?.GenericTypeArguments.FirstOrDefault()?.GetProperty("ID")?.Name;
 
       if (string.IsNullOrEmpty(idPropertyName))
         return false;
