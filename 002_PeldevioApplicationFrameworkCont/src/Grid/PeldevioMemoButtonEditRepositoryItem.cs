@@ -151,9 +151,9 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
 					return;
 				}
 
-				// Copies this item's popup control onto the source before the base copy; the text
+				// Copies the source's popup control onto this item before the base copy; the text
 				// lives in that control.
-				source.PopupControl = this.PopupControl;
+				this.PopupControl = source.PopupControl;
 				base.Assign(item);
 			}
 			finally
