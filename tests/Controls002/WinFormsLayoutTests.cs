@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 using Peldevio.ApplicationFramework.Controls.Dynamics;
+using Peldevio.ApplicationFramework.Controls.Grid;
 using Peldevio.ApplicationFramework.Controls.RibbonContent;
 using Peldevio.Tests.Support;
 using Xunit;
@@ -61,6 +63,24 @@ namespace Peldevio.Tests.Controls002
                 return shown;
             });
             Assert.Equal(new[] { "Text", "Time" }, lists);
+        }
+
+        [Fact]
+        public void AMemoTextEndingWithALineBreakMovesTheTextBoxByItsTwoLines()
+        {
+            var viewInfo = new MemoViewInfo { EditValue = "Level\n", Bounds = new Rectangle(0, 0, 100, 20) };
+            Assert.Equal(40, viewInfo.TextBoxLeft());
+        }
+
+        private class MemoViewInfo : PeldevioMemoButtonEditViewInfo
+        {
+            public MemoViewInfo() : base(new RepositoryItem()) { }
+
+            public int TextBoxLeft()
+            {
+                CalcContentRect(Bounds);
+                return fMaskBoxRect.X;
+            }
         }
 
         private static void Check(Control parent, List<string> misplaced)

@@ -97,9 +97,9 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
                 // Each "\n" found adds one line. For example, "a\r\nb" gives 2.
                 while ((index = str.IndexOf("\n")) != -1)
                 {
-                    // Two characters are dropped from the newline position onward, which skips a
+                    // Everything up to and including the newline is dropped, which skips a
                     // "\r\n" pair before the next search.
-                    str = str.Remove(0, index + 2);
+                    str = str.Remove(0, index + 1);
                     count++;
                 }
 
