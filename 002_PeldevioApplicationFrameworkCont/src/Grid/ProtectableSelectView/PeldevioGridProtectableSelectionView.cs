@@ -109,7 +109,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid.ProtectableSelectView
         {
             // Uses the list source index, because filtering runs before rows get visible handles;
             // Handled stops the default filter from showing the row again.
-            if (GetRow(e.ListSourceRow) is IProtectableItem protectableItem && !_protectableItemService.Value.IsVisible(protectableItem))
+            if (DataController.GetListSourceRow(e.ListSourceRow) is IProtectableItem protectableItem && !_protectableItemService.Value.IsVisible(protectableItem))
             {
                 e.Visible = bra.hqz(0) != 0;
                 e.Handled = bra.hqz(1) != 0;
