@@ -125,7 +125,8 @@ namespace Peldevio.ApplicationFramework.Controls
             }
 
             //If unselected, set the 'SelectedIndex' to -1
-            if (IsUnselected)
+            bool isReset = IsUnselected;
+            if (isReset)
                 SelectedIndex = -1;
 
             // Marking the event handled keeps it from handlers that skip handled events, and the
@@ -134,7 +135,7 @@ namespace Peldevio.ApplicationFramework.Controls
                 e.Handled = true;
 
             //Fire the command
-            else
+            else if (!isReset)
                 ExecuteCommand();
 
             base.OnSelectionChanged(e);
