@@ -25,8 +25,8 @@ namespace Peldevio.ApplicationFramework.Controls.NumericUpDown
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value",typeof(int),typeof(NumericUpDown),new PropertyMetadata(0,OnValueChanged,CheckValue));
 
         /// <summary>
-        /// Changing either limit also raises ValueChanged, even though Value itself is not set
-        /// again.
+        /// Changing either limit coerces Value into the new range again and raises
+        /// ValueChanged.
         /// </summary>
         public static readonly DependencyProperty InputMinProperty = DependencyProperty.Register("InputMin",typeof(int),typeof(NumericUpDown),new PropertyMetadata(100,OnValueChanged));
         public static readonly DependencyProperty InputMaxProperty = DependencyProperty.Register("InputMax",typeof(int),typeof(NumericUpDown),new PropertyMetadata(0,OnValueChanged));
@@ -98,11 +98,13 @@ namespace Peldevio.ApplicationFramework.Controls.NumericUpDown
                 int i=Value;
                 Value=++i;
             }
-            else
+            else if (IsDecreasing==true)
             {
                 int i=Value;
                 Value=--i;
             }
+            else
+                return;
             // After the first repeat, the interval drops to 0.01 ms.
             this.timer.Interval=0.01;
         }
@@ -131,6 +133,8 @@ namespace Peldevio.ApplicationFramework.Controls.NumericUpDown
 
         private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
+            if (e.Property!=ValueProperty)
+                d.CoerceValue(ValueProperty);
             ((NumericUpDown)d).UpdateValue();
         }
 
