@@ -168,8 +168,8 @@ namespace Peldevio.ApplicationFramework.Controls.ObjectStyles
         /// </returns>
         private Style LoadStyle(FrameworkElement containerElement, string xmlFile)
         {
-            // The file path is passed as the text to deserialize.
-            var style = LoadObjectStyle(xmlFile);
+            // The file contents are passed as the text to deserialize.
+            var style = LoadObjectStyle(File.ReadAllText(xmlFile));
             if (style == null)
             {
                 return null;
@@ -201,7 +201,7 @@ namespace Peldevio.ApplicationFramework.Controls.ObjectStyles
             // matches. Any matched text that is not an integer makes int.Parse throw.
             Regex regex = new Regex( string.Format( @"(?<=^{0}).+(?=.xaml)", CustomVariationFileName ) );
 
-            return files.Select( a => regex.Match( a ) ).Where( a => a.Success ).Select( a => int.Parse( a.Value ) ).Max() + 1;
+            return files.Select( a => regex.Match( Path.GetFileName( a ) ) ).Where( a => a.Success ).Select( a => int.Parse( a.Value ) ).Max() + 1;
         }
         #endregion
     }
