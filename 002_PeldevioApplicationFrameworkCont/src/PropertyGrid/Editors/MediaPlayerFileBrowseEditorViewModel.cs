@@ -258,11 +258,11 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
                 }
 
                 // Check if file has a supported file format
-                var fileExtensionRegex = Path.GetFileName(fileUri.LocalPath);
+                var fileExtensionRegex = Path.GetExtension(fileUri.OriginalString);
 
-                // Only a file name that equals one of the search patterns exactly skips the
+                // Only a file whose extension matches one of the search patterns skips the
                 // question; everything else falls through to the Yes/No prompt.
-                if (!m_SourceHelper.FileSearchPatterns.Any(x => fileExtensionRegex == x))
+                if (!string.IsNullOrEmpty(fileExtensionRegex) && m_SourceHelper.FileSearchPatterns.Any(x => string.Equals(fileExtensionRegex, Path.GetExtension(x), StringComparison.OrdinalIgnoreCase)))
                 {
                     return true;
                 }
