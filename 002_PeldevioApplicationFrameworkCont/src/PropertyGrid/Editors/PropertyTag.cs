@@ -329,6 +329,8 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
     {
       Control control1 = (Control) null;
       DependencyPropertyDescriptor property = DependencyPropertyDescriptor.FromProperty(this.PropertyDescriptor);
+      if (property == null)
+        return;
       if (this.IsPositionProperty(property))
       {
         MultiLinearDynamicsEditor linearDynamicsEditor = new MultiLinearDynamicsEditor();
@@ -375,7 +377,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
       else
         control1 = (Control) new GeneralDynamicsEditor()
         {
-          // Throws if the descriptor is not a dependency property, since property is null here.
+          // Descriptors that are not dependency properties returned early, so property is set here.
           SelectedProperty = property.DependencyProperty
         };
       this.RibbonContentSettingsManager.CreateSettingsForm((object) control1);
