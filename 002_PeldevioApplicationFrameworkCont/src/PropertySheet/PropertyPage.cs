@@ -66,7 +66,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertySheet
 
 					// A value that converts to null or to a non-comparable object counts as
 					// invalid, and so does a negative one; zero is accepted.
-					if (result != null && result.CompareTo(0) >= 0)
+					if (result != null && result.CompareTo(Convert.ChangeType(0, result.GetType())) >= 0)
 					{
 						return true;
 					}
