@@ -182,6 +182,8 @@ namespace Peldevio.ApplicationFramework.Controls.PropertySheet
                 m_ShadowAngle = ShadowAngle.None;
             }
 
+            m_PeldevioItemsDropDownColorPickerShadowColor.SelectedColor = ColorConverterFX.ConvertFromFXColor(m_ShadowColor);
+
             UpdateControlsEnabledState();
             SetUpShadowLightPreviews();
 
