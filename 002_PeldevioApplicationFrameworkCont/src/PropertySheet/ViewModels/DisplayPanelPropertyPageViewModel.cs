@@ -286,13 +286,13 @@ namespace Peldevio.ApplicationFramework.Controls.PropertySheet.ViewModels
             _sourceProject.MaximizeScreenOnStartup = MaximizeIsChecked;
             // Wide scrollbars are stored only for the Pc panel group; for other groups the flag is
             // saved as false, even if it was checked earlier while a Pc terminal was selected.
-            _sourceProject.UseWideScrollbars = UseWideScrollbarsIsChecked && SelectedTerminalItem.PanelTypeGroup == PanelTypeGroup.Pc;
+            _sourceProject.UseWideScrollbars = UseWideScrollbarsIsChecked && SelectedTerminalItem?.PanelTypeGroup == PanelTypeGroup.Pc;
 
             _sourceProject.KeepBacklightOnIfNotifierWindowIsVisible = KeepDisplayOnWhileNotifierWindowIsVisible;
 
             // Switching graphics quality marks every project item dirty and removes the existing
             // build files, so the next build starts from scratch with the new mode.
-            if (SelectedGraphicsOption.Mode != _sourceProject.GraphicsQualityMode)
+            if (SelectedGraphicsOption != null && SelectedGraphicsOption.Mode != _sourceProject.GraphicsQualityMode)
             {
                 _sourceProject.GraphicsQualityMode = SelectedGraphicsOption.Mode;
                 ((IProjectItem)_sourceProject).SetAllDirty();
@@ -568,6 +568,10 @@ namespace Peldevio.ApplicationFramework.Controls.PropertySheet.ViewModels
         {
             TopMostVisibility = Visibility.Collapsed;
             TopMostIsChecked = false;
+            if (SelectedTerminalItem == null)
+            {
+                return;
+            }
             // Maximise on startup can be edited only on PC terminals, while its checked state is
             // still written in Apply.
             MaximizeIsEnabled = SelectedTerminalItem.IsPC;
