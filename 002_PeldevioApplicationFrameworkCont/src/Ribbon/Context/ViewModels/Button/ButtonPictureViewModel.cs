@@ -354,7 +354,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Butto
     {
       // Equal values mean the update took effect; only then, and only when switching to single
       // picture, is the picture cleared.
-      if (isMultiPictureEnable != m_MultiPicture)
+      if (isMultiPictureEnable == m_MultiPicture)
       {
         if (!m_MultiPicture)
         {
@@ -429,16 +429,16 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Butto
     /// </summary>
     protected override void UpdateContent()
     {
-      // Transparent is read under the localized display text as its property name, while the
-      // setter writes it under the literal name "Transparent"; the two names only meet if that
-      // text equals the property name.
-      Transparent = this.GetValue<bool>(CommandTextsIde.Transparent, false);
-      // This is read before MultiPicture is refreshed on the next line, so it reflects the
-      // previous selection's multi-picture state, not the newly selected control's.
+      // Transparent is read under the literal name "Transparent", the same name the setter
+      // writes it under.
+      Transparent = this.GetValue<bool>("Transparent", false);
+      // Loaded into the field, not through the setter, so selecting a control writes nothing back
+      // and does not clear the picture of a single-picture button.
+      m_MultiPicture = this.GetValue<bool>(MultiPicturePropertyName, false);
+      FirePropertyChanged(() => MultiPicture);
+      // This is read after MultiPicture is refreshed on the previous line, so it reflects the
+      // newly selected control's multi-picture state.
       IsTransparentEnabled = MultiPicture == false;
-      // Assigning through the property rather than the field runs the setter; when the value
-      // differs from the cached one it also writes it back to the selection as an undoable update.
-      MultiPicture = this.GetValue<bool>(MultiPicturePropertyName, false);
       base.UpdateContent();
       // The symbol name is read under the SymbolBase property name but written in the setter under
       // the literal "SymbolName"; an empty string stands in when the selection has no value.
