@@ -193,9 +193,12 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Chart
             {
                 return;
             }
-            // Rebuilt on every hover, so the unit registered on commit is the one from the last
-            // preview before it.
-            m_ChartUndoUnit = new UndoProperty(mainComponent, nameof(mainComponent.ChartType), CurrentDesignerHost);
+            // Built on the first hover of a session only, so the unit registered on commit holds
+            // the type from before any preview.
+            if (!m_CurrentStyle.HasValue)
+            {
+                m_ChartUndoUnit = new UndoProperty(mainComponent, nameof(mainComponent.ChartType), CurrentDesignerHost);
+            }
 
             // Keeps the type from before the first hover; later hovers in the same session must
             // not overwrite it with a previewed type.
