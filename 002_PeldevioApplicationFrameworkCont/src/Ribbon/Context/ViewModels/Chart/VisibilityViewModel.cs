@@ -62,10 +62,12 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Chart
 
         protected override void UpdateContent()
         {
-            // Reads the stored values, defaulting to hidden, and routes them through the setters,
-            // so only values that differ from the current state are pushed back.
-            IsLegendVisible = GetValue<bool>(() => IsLegendVisible, false);
-            IsHeaderVisible = GetValue<bool>(() => IsHeaderVisible, false);
+            // Reads the stored values, defaulting to hidden, and sets the fields directly,
+            // so loading pushes nothing back and records no undo entry.
+            _isLegendVisible = GetValue<bool>(() => IsLegendVisible, false);
+            FirePropertyChanged(() => IsLegendVisible);
+            _isHeaderVisible = GetValue<bool>(() => IsHeaderVisible, false);
+            FirePropertyChanged(() => IsHeaderVisible);
             base.UpdateContent();
         }
     }
