@@ -147,10 +147,9 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
                 return;
             }
 
-            // The lookup compares table names only. If two databases hold a table with the same
-            // name, the first listed one wins. Choosing the blank entry finds the blank entry
-            // itself, so both names become null.
-            var item = StorageSourceItemInfos.FirstOrDefault(selectInfo => selectInfo.Name == info.Name);
+            // The lookup compares both table and database names. Choosing the blank entry finds the
+            // blank entry itself, so both names become null.
+            var item = StorageSourceItemInfos.FirstOrDefault(selectInfo => selectInfo.Name == info.Name && selectInfo.DatabaseName == info.DatabaseName);
             if (item != null)
             {
                 DatabaseName = item.DatabaseName;
@@ -158,7 +157,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
             }
             else
             {
-                // If no listed entry shares the table name, both names are cleared rather than
+                // If no listed entry matches both names, both names are cleared rather than
                 // kept.
                 DatabaseName = DataTableName = null;
             }
@@ -268,6 +267,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         {
             if (e.Change == TableChangeEnum.Remove)
             {
+                FirePropertyChanged(() => StorageSourceItemInfos);
                 // SelectedStorageSourceItemInfo is null when the current names are not listed, and
                 // the array never holds null. So any removal turns on advanced mode whenever the
                 // current table is no longer listed, including a table that was browsed to and
@@ -283,7 +283,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
             if (e.Change == TableChangeEnum.Add)
             {
                 // The list is rebuilt on every read, so only a change notification is needed.
-                // Removals do not raise it here.
+                // Removals raise it in the branch above.
                 FirePropertyChanged(() => StorageSourceItemInfos);
             }
         }
