@@ -195,15 +195,16 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Media
                 return true;
             }
 
-            if (!string.IsNullOrEmpty(uri.AbsolutePath))
+            string path = uri.IsAbsoluteUri ? uri.AbsolutePath : uri.OriginalString;
+            if (!string.IsNullOrEmpty(path))
             {
                 // Only the last dot counts, so "clip.backup.mp4" yields ".mp4"; a dot at index 0
                 // or no dot at all falls to the no-item check below.
-                int extensionPosition = uri.AbsolutePath.LastIndexOf('.');
+                int extensionPosition = path.LastIndexOf('.');
 
                 if (extensionPosition > 0)
                 {
-                    string selectedFileExtension = uri.AbsolutePath.Substring(extensionPosition);
+                    string selectedFileExtension = path.Substring(extensionPosition);
 
                     var hasFileExtension = !string.IsNullOrEmpty(selectedFileExtension);
                     if (hasFileExtension)
@@ -222,14 +223,14 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Media
                 {
                     // The placeholder shown when nothing is selected has no extension, so it is
                     // accepted here instead of raising the unsupported-file warning.
-                    if (Path.GetFileName(uri.LocalPath) == TextsIde.NoItemSelectedText)
+                    if (Path.GetFileName(uri.IsAbsoluteUri ? uri.LocalPath : uri.OriginalString) == TextsIde.NoItemSelectedText)
                     {
                         return true;
                     }
                 }
             }
 
-            // Any path that reaches here, including one with an empty AbsolutePath, asks the user;
+            // Any path that reaches here, including an empty one, asks the user;
             // No is the default button, so dismissing the prompt rejects the file.
             IMessageBoxServiceCF messageBoxService = ServiceContainerCF.GetService<IMessageBoxServiceIde>();
             PeldevioDialogResult answer = messageBoxService.Show(TextsIde.MediaPlayerUnsupportedFileMessage + "\n" +
