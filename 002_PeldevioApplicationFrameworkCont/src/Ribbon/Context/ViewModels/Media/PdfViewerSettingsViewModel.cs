@@ -28,7 +28,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Media
 	    /// This is the standard file dialog filter: pairs of text and pattern, separated by "|".
 	    /// </summary>
 	    readonly string _filter = string.Format(
-            @"{0}|{1}|", 
+            @"{0}|{1}", 
             FileDialogFilters.PdfFiles.Value,
             FileDialogFilters.AllFiles.Value);
 
@@ -346,9 +346,12 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Media
             var destinationFile = System.IO.Path.Combine(ProjectFilesFolderPath, fileName);
             // Only a file whose name is not yet in the project files folder is copied. If a file
             // of that name already exists there, the method returns without copying and FileName
-            // keeps its earlier value.
+            // is pointed at that existing file.
             if (System.IO.File.Exists(destinationFile))
+            {
+                FileName = fileName;
                 return;
+            }
 
             try
             {
