@@ -25,9 +25,9 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Controls
                     UIElement currentElement = dependencyObject as UIElement;
                     if (currentElement != null)
                     {
-                        // PredictFocus may return either a UIElement or a ContentElement, so both
-                        // are tried.
-                        DependencyObject nextElement = currentElement.PredictFocus(FocusNavigationDirection.Next);
+                        // Focus is moved to the next element in tab order, which may be either a
+                        // UIElement or a ContentElement, so both are tried.
+                        DependencyObject nextElement = currentElement.MoveFocus(new TraversalRequest(FocusNavigationDirection.Next)) ? Keyboard.FocusedElement as DependencyObject : null;
                         if (nextElement != null)
                         {
                             UIElement nextUIELelement = nextElement as UIElement;
