@@ -21,10 +21,18 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Controls
             if (e.Property == IsCollapsedProperty)
             {
                 object actualDataContext = DataContext;
+                bool isInherited = DependencyPropertyHelper.GetValueSource(this, DataContextProperty).BaseValueSource == BaseValueSource.Inherited;
                 // Setting the same value again would not raise a change, so it is cleared to null
                 // first.
                 DataContext = null;
-                DataContext = actualDataContext;
+                if (isInherited)
+                {
+                    ClearValue(DataContextProperty);
+                }
+                else
+                {
+                    DataContext = actualDataContext;
+                }
             }
         }
     }
