@@ -151,9 +151,13 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Data
             // Deleting the user file first makes the following load fall back to the default
             // configuration file.
             DeleteConfigurationFileIfExists();
-            // When no default file exists either, the current list is kept and no presets are
-            // rebuilt.
+            // When no default file exists either, the presets are rebuilt.
+            ribbonButtonQuickStyles = new List<FrameworkElement>();
             LoadQuickStyles();
+            if (ribbonButtonQuickStyles.Count == 0)
+            {
+                CreateRibbonButtonQuickStyles();
+            }
         }
         #endregion Public Members
 
