@@ -436,12 +436,8 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 
         private void OnTargetChanged()
         {
-            // A target change only rebuilds the ports when the project has no stored modes yet.
-            // When modes are stored, the lists from the earlier target stay in place.
-            if (ComPortModes == null || !ComPortModes.Any())
-            {
-                UpdateComPortsViewModelState();
-            }
+            // A target change always rebuilds the ports, so the lists match the new target.
+            UpdateComPortsViewModelState();
         }
 
         //---------------------------------------------------------------------------------------------------
@@ -880,37 +876,37 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                 {
                     // A list with a single entry always selects that entry, whatever name is
                     // stored. Otherwise a name that is not in the list sets the selection to null.
-                    SelectedCom1PortMode = Com1PortModes.Count == 1 ? Com1PortModes.First() : Com1PortModes.FirstOrDefault(x => x.Name == portModeName);
+                    SelectedCom1PortMode = Com1PortModes?.Count == 1 ? Com1PortModes.First() : Com1PortModes?.FirstOrDefault(x => x.Name == portModeName);
                     break;
                 }
 
                 case ComPort.COM2:
                 {
-                    SelectedCom2PortMode = Com2PortModes.Count == 1 ? Com2PortModes.First() : Com2PortModes.FirstOrDefault(x => x.Name == portModeName);
+                    SelectedCom2PortMode = Com2PortModes?.Count == 1 ? Com2PortModes.First() : Com2PortModes?.FirstOrDefault(x => x.Name == portModeName);
                     break;
                 }
 
                 case ComPort.COM3:
                 {
-                    SelectedCom3PortMode = Com3PortModes.Count == 1 ? Com3PortModes.First() : Com3PortModes.FirstOrDefault(x => x.Name == portModeName);
+                    SelectedCom3PortMode = Com3PortModes?.Count == 1 ? Com3PortModes.First() : Com3PortModes?.FirstOrDefault(x => x.Name == portModeName);
                     break;
                 }
 
                 case ComPort.COM4:
                 {
-                    SelectedCom4PortMode = Com4PortModes.Count == 1 ? Com4PortModes.First() : Com4PortModes.FirstOrDefault(x => x.Name == portModeName);
+                    SelectedCom4PortMode = Com4PortModes?.Count == 1 ? Com4PortModes.First() : Com4PortModes?.FirstOrDefault(x => x.Name == portModeName);
                     break;
                 }
 
                 case ComPort.COM5:
                 {
-                    SelectedCom5PortMode = Com5PortModes.Count == 1 ? Com5PortModes.First() : Com5PortModes.FirstOrDefault(x => x.Name == portModeName);
+                    SelectedCom5PortMode = Com5PortModes?.Count == 1 ? Com5PortModes.First() : Com5PortModes?.FirstOrDefault(x => x.Name == portModeName);
                     break;
                 }
 
                 case ComPort.COM6:
                 {
-                    SelectedCom6PortMode = Com6PortModes.Count == 1 ? Com6PortModes.First() : Com6PortModes.FirstOrDefault(x => x.Name == portModeName);
+                    SelectedCom6PortMode = Com6PortModes?.Count == 1 ? Com6PortModes.First() : Com6PortModes?.FirstOrDefault(x => x.Name == portModeName);
                     break;
                 }
             }
