@@ -542,7 +542,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 			if (SelectedTimeZone == null)
 			{
 				//when the selectedTimeZone does not contain the restored value, and no one is selected, we need to notify the user that his time zone was reset.
-				if (currentProjectTimeZoneId == (int)TargetIds.System)
+				if (IsSystemController)
 				{
 					ProjectManager.Project.TimeZoneId = noTimeZoneId;
 					messageBoxService.Value.Show(TextsIde.TimeZoneLossDuringProjectConversion, TextsIde.TimeZoneConversion);
