@@ -69,8 +69,14 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                 this.Languages.Add(language);
             }
             
-            // On the first call SelectedLanguage.Value is still unset, so this branch runs and the
-            // selection is taken from the service instead of from the old value.
+            // On the first call SelectedLanguage.Value is still unset, so the selection is taken
+            // from the service's current language instead of from the old value.
+            if (lastLanguage == null)
+            {
+                this.UpdateSelectedLanguage();
+                lastLanguage = this.SelectedLanguage.Value;
+            }
+
             if (!this.Languages.Contains(lastLanguage))
             {
                 // Default to the first language if the last selected one is not available anymore.
