@@ -130,9 +130,9 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                 {
                     return;
                 }
-                // A bound property uses the small image path without its extension, together with
+                // A bound property uses the same large icon naming convention, together with
                 // the filled font icon variation.
-                command.LargeImageUri = new Uri(string.Format("{0}", smallImageUriWithoutPoint));
+                command.LargeImageUri = new Uri(string.Format("{0}Large.ico", smallImageUriWithoutPoint));
                 command.FontIconVariation = "Fill";
             }
         }
