@@ -162,9 +162,13 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
             {
                 if (_fontColorCommand == null)
                 {
-                    // The brush was already written during preview, so the commit only records the
-                    // change.
-                    Action<Brush> applySelectedBrush = brush => CommitAppearance(CommandTextsIde.FontColor);
+                    // The brush is applied again on commit, since a selection can arrive without a
+                    // preview.
+                    Action<Brush> applySelectedBrush = brush =>
+                        {
+                            SetFontColor(brush);
+                            CommitAppearance(CommandTextsIde.FontColor);
+                        };
                     _fontColorCommand = new PreviewLocalDelegateCommand<Brush>(this, applySelectedBrush, brush => SetFontColor(brush), () => RevertAppearance());
                 }
                 return _fontColorCommand;
@@ -219,14 +223,14 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                 // instances differ. Null when the font is not in the list.
                 SelectedFontFamily.Value = _allFonts.Value.Items.FirstOrDefault(a => a.FontFamily.Source == font.Font.Source);
                 SelectedFontColor = font.BrushInfo.Brush;
-                // Runs before SelectedFontSize takes the new value, so it compares against the
-                // size shown for the previous selection.
+                // Runs after SelectedFontSize takes the new value, so it compares against the
+                // size of the current selection.
+                SelectedFontSize.Value = font.FontSize;
                 UpdateFontSizes();
                 IsBold.Value = font.Bold;
                 SetDefaultFontSizes();
                 IsUnderline.Value = font.Underline;
                 IsItalic.Value = font.Italic;
-                SelectedFontSize.Value = font.FontSize;
             }
             else
             {
