@@ -611,7 +611,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
         /// </summary>
         void CustomizeQuickStylesCommandAction()
         {
-            var deffault = new CustomizeQuickStyleGallery(_quickStylesManager.RibbonButtonQuickStyles);
+            var deffault = new CustomizeQuickStyleGallery(_RibbonButtonQuickStyleManager.RibbonButtonQuickStyles);
             // The main window is made the owner so the modal dialog stays above it.
             deffault.MakeMainWindowOwner();
             deffault.ShowDialog();
