@@ -86,7 +86,10 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                 // Values pass through the public setters, so loading also writes them back to the
                 // component and raises the project changed event for any value that differs from
                 // the cached field.
-                GetKeyPanelConfigRootComponent(KeyPanelConfigRootComponent);
+                if (KeyPanelConfigRootComponent != null)
+                {
+                    GetKeyPanelConfigRootComponent(KeyPanelConfigRootComponent);
+                }
             }
         }
 
@@ -136,9 +139,9 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
         private IKeyPanelConfigRootComponent _GetKeyPanelConfigRootComponent()
         {
             var item = GetKeyPanelItem();
-            // GetKeyPanelItem can return null, and the member access here then throws; a contained
+            // GetKeyPanelItem can return null, which gives null here; a contained
             // object of another type gives null.
-            return item.ContainedObject as IKeyPanelConfigRootComponent;
+            return item?.ContainedObject as IKeyPanelConfigRootComponent;
         }
 
         private void GetKeyPanelConfigRootComponent(IKeyPanelConfigRootComponent keyPanelConfigRootComponent)
