@@ -16,7 +16,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
         public NameViewModel()
         {
             Title = CommandTextsIde.NameGroupTitle;
-            LargeImage = new System.Uri("/ControlsIde;component/Resources/Images/Ribbon/Object_Name_32Rop.png");
+            LargeImage = new System.Uri("/ControlsIde;component/Resources/Images/Ribbon/Object_Name_32Rop.png", System.UriKind.Relative);
             FontIcon = "\uee08";
         }
         #endregion
