@@ -102,9 +102,10 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                 FirePropertyChanged(() => ProjectName);
 
                 // Rename only when the service exists and the name differs. On failure the field
-                // keeps the typed value and is not rolled back.
+                // is re-read so it shows the name the project actually has.
                 if (!UpdateProjectName(this.projectName))
                 {
+                    RefreshProjectName();
                     return;
                 }
 
