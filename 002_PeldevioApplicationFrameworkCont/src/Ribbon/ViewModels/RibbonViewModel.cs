@@ -59,7 +59,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 
             // If a project is already open when the ribbon is built, its ProjectOpened event has
             // passed, so the target items are set up here instead.
-            if (projectManager.IsProjectOpen)
+            if (projectManager != null && projectManager.IsProjectOpen)
             {
                 InitializeCurrentTarget();
             }
