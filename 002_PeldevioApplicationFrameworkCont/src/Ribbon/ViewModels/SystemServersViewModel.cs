@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
         public SystemServersViewModel()
         {
             Title = CommandTextsIde.ServersGroupTitle;
-            LargeImage = new Uri(@"/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Tree/System-Servers.png");
+            LargeImage = new Uri(@"/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Tree/System-Servers.png", UriKind.Relative);
             FontIcon = @"\uE2D7";
             // The base constructor has already subscribed to ProjectOpened, so a project opened
             // before this view model exists would otherwise never trigger an availability update.
@@ -46,8 +46,8 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                         this,
                         FtpAction)
                     {
-                        LargeImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/FTP_32x32.png"),
-                        SmallImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/FTP_16x16.png"),
+                        LargeImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/FTP_32x32.png", UriKind.Relative),
+                        SmallImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/FTP_16x16.png", UriKind.Relative),
                         FontIcon = @"\uE478",
                         Text = CommandTextsIde.Ftp,
                         ToolTipDescription = CommandTextsIde.FtpTooltip,
@@ -68,8 +68,8 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
                         this,
                         RemoteAccessAction)
                     {
-                        LargeImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/Remote_Access_32x32.png"),
-                        SmallImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/Remote_Access_16x16.png"),
+                        LargeImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/Remote_Access_32x32.png", UriKind.Relative),
+                        SmallImageUri = new Uri("/Peldevio.ApplicationFramework.Resources.Ide;component/Images/Command/Servers/Remote_Access_16x16.png", UriKind.Relative),
                         FontIcon = @"\uEFEF",
                         Text = CommandTextsIde.RemoteAccess,
                         ToolTipDescription = CommandTextsIde.RemoteAccessTooltip,
