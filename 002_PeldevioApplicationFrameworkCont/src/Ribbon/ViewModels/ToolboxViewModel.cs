@@ -455,8 +455,12 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 			if (importThirdPartyControlsService != null)
 			{
 				// The cursor tool is activated before the import dialog so no drawing tool stays
-				// active while controls change; this expects a cursor item to be present.
-				this.OnCommandToolboxItemExecuted(this.GetCursorToolboxItem().ToolboxItem);
+				// active while controls change; this is skipped when no cursor item is present.
+				ToolboxItemCommand cursorToolboxItem = this.GetCursorToolboxItem();
+				if (cursorToolboxItem != null)
+				{
+					this.OnCommandToolboxItemExecuted(cursorToolboxItem.ToolboxItem);
+				}
 				importThirdPartyControlsService.ConfigureControls();
 			}
 
