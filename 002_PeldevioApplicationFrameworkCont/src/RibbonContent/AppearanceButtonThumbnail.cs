@@ -152,7 +152,9 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
 				img.Frames.Add(System.Windows.Media.Imaging.BitmapFrame.Create(renderTargetBitmap));
 				img.Save(ms);
 
-				bitmap = new System.Drawing.Bitmap(ms);
+				using (System.Drawing.Bitmap decoded = new System.Drawing.Bitmap(ms)) {
+					bitmap = new System.Drawing.Bitmap(decoded);
+				}
 			}
 
 			return bitmap;
