@@ -64,21 +64,21 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
 
 		private void ButtonRestoreClick(object sender, RoutedEventArgs e)
 		{
-			// Restore reports Cancel while Cancel reports Restore; callers act on the reported
+			// Restore reports RestoreDefault; callers act on the reported
 			// value.
-			CustomizeQuickStyleDialogResult = CustomizeQuickStyleDialogResult.Cancel;
+			CustomizeQuickStyleDialogResult = CustomizeQuickStyleDialogResult.RestoreDefault;
 			Close();
 		}
 
 		private void ButtonSaveClick(object sender, RoutedEventArgs e)
 		{
-			CustomizeQuickStyleDialogResult = CustomizeQuickStyleDialogResult.Ok;
+			CustomizeQuickStyleDialogResult = CustomizeQuickStyleDialogResult.Save;
 			Close();
 		}
 
 		private void ButtonCancelClick(object sender, RoutedEventArgs e)
 		{
-			CustomizeQuickStyleDialogResult = CustomizeQuickStyleDialogResult.Restore;
+			CustomizeQuickStyleDialogResult = CustomizeQuickStyleDialogResult.Cancel;
 			Close();
 		}
 
