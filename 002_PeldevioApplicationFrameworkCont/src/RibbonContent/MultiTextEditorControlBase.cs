@@ -117,7 +117,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             InitGrid();
             InitializeTexts();
 
-            EnableGridEditing();
+            if (HasDataSource)
+                EnableGridEditing();
 
             m_TextIdBrowserEdit.Init(target, dependencyProperty);
             m_TextIdBrowserEdit.GridControl = m_GridControl;
@@ -260,12 +261,6 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                     new ActiveDesignerDataSourcesObserver(),
                     GetTargetPropertyName);
 
-            m_DataSourceSelectorViewModelObserver = new PropertyObserver<NonCommittingDataSourceSelectorViewModel>(m_DataSourceSelectorViewModel)
-                .RegisterHandler(viewModel => viewModel.ExpressionName,
-                                 OnExpressionNameChanged)
-                .RegisterHandler(viewModel => viewModel.SelectedBindingSourceDescription,
-                                 OnSelectedBindingSourceDescriptionChanged);
-
             // The drop-down takes the host's width as it is at this point and does not follow
             // later resizing.
             m_DataSourceSelectorViewModel.DropDownWidth = m_BindingSourceBrowserElementHost.Width;
@@ -278,9 +273,15 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
 
             SetupBindings(view);
 
+            m_DataSourceSelectorViewModel.UpdateTargets(new DependencyObject[] { this.m_Target }, this.m_Target);
             m_DataSourceSelectorViewModel.UpdateSelectedBindingSourceDescriptionFromPrimaryTarget();
             m_DataSourceSelectorViewModel.ExpressionName = new ExpressionHelper().GetExpressionName(m_Target, targetPropertyName);
-            m_DataSourceSelectorViewModel.UpdateTargets(new DependencyObject[] { this.m_Target }, this.m_Target);
+
+            m_DataSourceSelectorViewModelObserver = new PropertyObserver<NonCommittingDataSourceSelectorViewModel>(m_DataSourceSelectorViewModel)
+                .RegisterHandler(viewModel => viewModel.ExpressionName,
+                                 OnExpressionNameChanged)
+                .RegisterHandler(viewModel => viewModel.SelectedBindingSourceDescription,
+                                 OnSelectedBindingSourceDescriptionChanged);
 
             m_BindingSourceBrowserElementHost.Child = view;
             view.DataContext = this.m_DataSourceSelectorViewModel;
@@ -762,6 +763,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         private void OnSelectedBindingSourceDescriptionChanged(NonCommittingDataSourceSelectorViewModel viewModel)
         {
             this.m_IsDirty = true;
+            if (HasDataSource)
+                EnableGridEditing();
         }
         #endregion
     }
