@@ -228,13 +228,19 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                 return;
             }
 
-            // Only the list is new; it holds the same items the holder enumerates, and the
+            // The list holds copies of the items the holder enumerates, and the
             // holder's own list is not replaced until CommitChanges.
             var list = new NavigationInfoList();
 
             foreach (var info in holder.NavigationInfos)
             {
-                list.Add(info);
+                var copy = new NavigationInfo();
+                copy.Image = info.Image;
+                copy.ScriptInfo = info.ScriptInfo;
+                copy.ImageName = info.ImageName;
+                copy.ScreenName = info.ScreenName;
+                copy.Text = info.Text;
+                list.Add(copy);
             }
 
             // Lets the binding source create rows, which raises AddingNew and runs
