@@ -78,6 +78,8 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             // its own button that opens MoreColorsDialog.
             DisplayMoreColors = false;
             CanCustomize = false;
+            Name = name;
+            Text = text;
 
             appearanceAdapters = new List<IAppearanceAdapter>();
         }
