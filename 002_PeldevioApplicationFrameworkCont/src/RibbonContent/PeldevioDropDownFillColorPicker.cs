@@ -31,7 +31,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         /// <summary>
         /// The upper luminosity threshold.
         /// </summary>
-        private static readonly double ThresholdValueFromEpsilon = (1.0 / 255.0) - ReciprocalThresholdEpsilon;
+        private static readonly double ThresholdValueFromEpsilon = 1.0 - ReciprocalThresholdEpsilon;
 
         #endregion
 
