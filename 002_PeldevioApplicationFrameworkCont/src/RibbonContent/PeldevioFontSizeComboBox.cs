@@ -209,12 +209,12 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                 return;
             }
 
-            var fontSizeString = this.SelectedItem.ToString();
+            var fontSizeString = System.Convert.ToString(this.SelectedItem, CultureInfo.InvariantCulture);
 
             if (IsFontValue(fontSizeString))
             {
                 // IsFontValue has already accepted this string under the invariant culture.
-                SelectedFontSize = System.Convert.ToDouble(fontSizeString);
+                SelectedFontSize = System.Convert.ToDouble(fontSizeString, CultureInfo.InvariantCulture);
             }
         }
 
@@ -274,7 +274,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             double SystemNumber;
             // Tries the current culture first, so a local decimal separator is accepted, then
             // falls back to the invariant culture.
-            if (double.TryParse(this.Text, out SystemNumber))
+            if (double.TryParse(this.Text, NumberStyles.AllowDecimalPoint, CultureInfo.CurrentCulture, out SystemNumber))
             {
                 return SystemNumber;
             }
