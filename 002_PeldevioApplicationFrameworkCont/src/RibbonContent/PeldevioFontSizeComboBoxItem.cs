@@ -65,10 +65,13 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         {
 			if (e.KeyCode == Keys.Return)
 			{
-                // Enter only selects the valid text here; the size is stored and announced through
-                // SelectedIndexChanged.
+                // Enter stores and announces the valid size, then selects the text.
                 if (CheckIfValidFontSize())
+                {
+                    SelectedFontSize = Convert.ToDouble(ControlText, CultureInfo.InvariantCulture);
+                    OnSelectedFontSizeChanged();
                     ((ComboBox)ComboBoxEx).SelectAll();
+                }
             }
         }
 
