@@ -99,7 +99,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
             // Expects a selected entry; ApplyRound leaves one selected whenever the list is
             // non-empty.
             var bevel = (RibbonButtonStyle)m_BevelListBox.SelectedItem;
-            var bevelEffectInfo = bevel.BevelEffectInfo;
+            var bevelEffectInfo = BevelEffectInfo ?? bevel.BevelEffectInfo;
 
             if (PropertyObject is RibbonButtonStyle propertyObject)
             {
@@ -140,6 +140,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
             ChangeBevelElementStyle(defaultEffect);
 
             UpdateBevelEffectInfo();
+            m_PropertyChanged = false;
         }
 
         private void ChangeBevelElementStyle(IEffectsInfo effectInfo)
