@@ -135,7 +135,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
         return;
       }
 
-      if (!string.IsNullOrEmpty(DefaultPropertyName))
+      if (!string.IsNullOrEmpty(DefaultPropertyName) && DefaultPropertyName != DefaultFillInfoPropertyName)
       {
         this.fillInfo = AppearanceCommandFacade.Instance.GetInfo<IFillInfo>(DefaultPropertyName);
       }
