@@ -153,7 +153,10 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
             }
 
             // The control value is cast to double to match the stroke thickness type.
-            strokeInfo.Thickness = (double)this.m_NumericUpDownThickness.Value;
+            if (this.m_NumericUpDownThickness.IsEnabled)
+            {
+                strokeInfo.Thickness = (double)this.m_NumericUpDownThickness.Value;
+            }
             strokeInfo.Brush = this.m_SelectedBrush;
 
             // An object other than the primary selection is updated directly through the adapter,
