@@ -87,7 +87,10 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
                 selectedBrush = this.TextBlockCenter.Foreground as SolidColorBrush;
                 // Only a SolidColorBrush foreground yields a colour; any other brush type makes
                 // selectedBrush null here.
-                this.m_TextColorPicker.SelectedColor = ColorConverterFX.ConvertFromFXColor(selectedBrush.Color);
+                if (selectedBrush != null)
+                {
+                    this.m_TextColorPicker.SelectedColor = ColorConverterFX.ConvertFromFXColor(selectedBrush.Color);
+                }
             }
 
             this.m_TextColorPicker.HasNoFillButton = false;
