@@ -204,6 +204,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
 			}
 			else
 			{
+				this.SetDesignValueFromText(this.timeRangeDynamicsBinder, this.m_TimeSpanDesignValue);
 				this.timeRangeDynamicsBinder.Apply();
 			}
 
@@ -223,6 +224,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
 			}
 			else
 			{
+				this.SetDesignValueFromText(this.timeOffsetDynamicsBinder, this.m_TimeOffsetDesignValue);
 				this.timeOffsetDynamicsBinder.Apply();
 			}
 		}
