@@ -117,7 +117,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
         {
             this.InitializeComponent();
 
-            if (this.windowService != null)
+            if (this.WindowService != null)
             {
                 System.Windows.Application.Current.Deactivated += this.OnCurrentApplicationDeactivated;
                 this.windowService.MainWindow.Activated += this.OnMainWindowActivated;
@@ -416,14 +416,14 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             }
             else
             {
-                // Interactive windows keep the keyboard hook installed and raise nothing when
-                // hidden; they only finish through OK, Cancel or Close.
+                this.keyboardHook.Uninstall();
+
+                // Interactive windows raise nothing when hidden; they only finish through OK,
+                // Cancel or Close.
                 if (this.DropDownStyle == DropDownStyle.Interactive)
                 {
                     return;
                 }
-
-                this.keyboardHook.Uninstall();
 
                 Point mousePosition = System.Windows.Forms.Control.MousePosition;
                 System.Drawing.Rectangle senderRect = this.GetVisualBounds(this.savedSender);
