@@ -147,9 +147,13 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                 return;
             }
             this.settingForm.Close();
-            // If the form is modeless, OnFormClosed has usually disposed the manager already; this
-            // call then finds a null form and does nothing.
-            this.Dispose();
+            // If the form is modeless, OnFormClosed has usually disposed the manager already. A form
+            // that is still visible was kept open by a listener or is modal, so it is left for
+            // OnFormClosed or ShowDialog to dispose.
+            if ((this.settingForm != null) && !this.settingForm.Visible)
+            {
+                this.Dispose();
+            }
         }
 
         private void SubscribeEvents()
@@ -263,9 +267,9 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                 this.UnsubscribeEvents();
                 if (this.settingForm != null)
                 {
-                    // The form is disposed before the hosted control is removed from it.
-                    this.settingForm.Dispose();
+                    // The hosted control is removed before the form is disposed.
                     this.settingForm.RemoveControl(this.hostedControl);
+                    this.settingForm.Dispose();
                     this.settingForm = null;
                 }
                 this.hostedControl = null;
