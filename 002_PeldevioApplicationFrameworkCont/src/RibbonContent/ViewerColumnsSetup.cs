@@ -29,6 +29,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
 
         private bool isAppliedPressed = false;
         private Dictionary<string, string> toolTipDictionary = null;
+        private Dictionary<string, int> columnWidthDictionary = new Dictionary<string, int>();
 
         private IContainer components;
         private System.Windows.Forms.Label lblColumnHeader;
@@ -155,9 +156,11 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
             }
 
             MyToolTipDictionary.Clear();
+            columnWidthDictionary.Clear();
             foreach (IColumnInfo item in availableColumns)
             {
                 MyToolTipDictionary.Add(item.MappingName, item.HeaderName);
+                columnWidthDictionary[item.MappingName] = item.ColumnWidth;
             }
         }
 
@@ -179,7 +182,24 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                     {
                         ModifyColumnHeader(oldColumnHeader, newColumnHeader);
                     }
+                    int oldColumnWidth;
+                    if (columnWidthDictionary.TryGetValue(item.MappingName, out oldColumnWidth))
+                    {
+                        item.ColumnWidth = oldColumnWidth;
+                    }
                 }
+                if (visibleColumns != null)
+                {
+                    foreach (IColumnInfo item in visibleColumns)
+                    {
+                        int oldColumnWidth;
+                        if (item != null && columnWidthDictionary.TryGetValue(item.MappingName, out oldColumnWidth))
+                        {
+                            item.ColumnWidth = oldColumnWidth;
+                        }
+                    }
+                }
+                RaiseVisibleColumnsChanged();
             }
         }
 
