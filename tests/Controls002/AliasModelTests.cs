@@ -59,6 +59,17 @@ namespace Peldevio.Tests.Controls002
         }
 
         [Fact]
+        public void ADefinitionCanBeReplacedInTheList()
+        {
+            var configuration = new AliasConfiguration();
+            configuration.Definitions.Add(AliasDefinition.CreateDefaultDefinition("Tank"));
+
+            configuration.Definitions[0] = AliasDefinition.CreateDefaultDefinition("Pump");
+
+            Assert.Equal("Pump", configuration.Definitions.Single().Name);
+        }
+
+        [Fact]
         public void AnInstanceBecomesTheRuntimeInstanceDataAndHoldsOneValuePerName()
         {
             var instance = new AliasInstance { Name = "Left" };

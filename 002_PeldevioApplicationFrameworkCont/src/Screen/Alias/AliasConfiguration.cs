@@ -308,19 +308,20 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.Alias
             if (e.ListChangedType == ListChangedType.ItemChanged)
             {
                 var definition = Definitions[e.NewIndex];
+                string propertyName = e.PropertyDescriptor != null ? e.PropertyDescriptor.Name : String.Empty;
                 // A DataType change skips the global-reference lookup. That lookup is itself what
                 // sets DataType, so skipping it stops it from being triggered again by its own
                 // change.
-                if (e.PropertyDescriptor.Name != "DataType")
+                if (propertyName != "DataType")
                 {
-                    if (e.PropertyDescriptor.Name == "Name")
+                    if (propertyName == "Name")
                         FixValueNames();
                     else
                         SetDescriptionFromGlobalReference(definition);
                 }
 
                 // The change event fires for every property, DataType included.
-                FireChanged(definition, new PropertyChangedEventArgs(e.PropertyDescriptor.Name));
+                FireChanged(definition, new PropertyChangedEventArgs(propertyName));
             }
 
             else if (e.ListChangedType == ListChangedType.ItemAdded)
