@@ -31,10 +31,10 @@ namespace Peldevio.ApplicationFramework.Controls.Screen.Alias
             // Values is hidden as a single column because each value gets its own column below.
             var descriptorCollection = new PropertyDescriptorCollection(
                 _propertyDescriptors.OfType<PropertyDescriptor>()
-                    .Where(a => a.Name != nameof(AliasInstance.Values)).ToArray());
+                    .Where(a => a.Name != nameof(AliasInstance.Values) && a.Name != "Name").ToArray());
 
-            // The descriptor from TypeDescriptor may already include "Name". Adding this one gives
-            // a Name that renames through the name service.
+            // The plain Name from TypeDescriptor is left out above; this one renames through the
+            // name service.
             descriptorCollection.Add(new AliasInstanceNamePropertyDescriptor());
 
             if (this.Count == 0) return descriptorCollection;
