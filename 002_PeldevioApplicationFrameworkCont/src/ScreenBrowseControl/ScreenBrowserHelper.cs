@@ -138,10 +138,14 @@ namespace Peldevio.ApplicationFramework.Controls.ScreenBrowseControl
                 yield return ScreenInfoNullObject.GetInstance();                
             }
             
-            // Unlike AddScreenProjectItems, this does not check for a missing IProjectItemFinder
-            // service. The screens are sorted here instead of by insertion, and nothing runs until
+            // Like AddScreenProjectItems, this yields no screens when no IProjectItemFinder
+            // service is registered. The screens are sorted here instead of by insertion, and nothing runs until
             // the caller enumerates.
-            var screens = ServiceContainerCF.GetServiceSafe<IProjectItemFinder>()
+            var projectItemFinder = ServiceContainerCF.GetServiceSafe<IProjectItemFinder>();
+            if (projectItemFinder == null)
+                yield break;
+
+            var screens = projectItemFinder
                 .GetProjectItems(new Func<IProjectItem, bool>(IsViewableScreen))
                 .OrderBy(item => item.Name, AlphaNumericStringComparer.Instance);
 
