@@ -187,11 +187,13 @@ namespace Peldevio.ApplicationFramework.Controls.Security
 		#region private methods
 		private void OpenUndo(IEnumerable<FrameworkElement> elements)
 		{
-			// Records the attached property value even for screens, which are set through their
-			// own SecurityGroups property in the setter.
+			// Records the screen's own SecurityGroups for screens, which are set through that
+			// property in the setter, and the attached property value for other elements.
 			CreateUndoUnits(elements, TextsIde.SecurityGroupsUndoText, element =>
 				{
-					SecurityGroups securityGroupsRequired = SecurityProperties.GetSecurityGroupsRequired(element);
+					SecurityGroups securityGroupsRequired = element is IScreen
+						? ((IScreen)element).SecurityGroups
+						: SecurityProperties.GetSecurityGroupsRequired(element);
 					return new SecurityGroupsUndoUnit(element, securityGroupsRequired);
 				});
 		}
