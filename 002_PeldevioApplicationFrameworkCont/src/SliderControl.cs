@@ -261,8 +261,8 @@ namespace Peldevio.ApplicationFramework.Controls
             btnZoomOut = GetTemplateChild(PART_ZoomOutButton) as System.Windows.Controls.Button;
             if (btnZoomOut != null)
             {
-                btnZoomOut.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(BtnZoomOutMouseLeftButtonDown);
-                btnZoomOut.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(BtnZoomOutMouseLeftButtonUp);
+                btnZoomOut.AddHandler(UIElement.MouseLeftButtonDownEvent, new System.Windows.Input.MouseButtonEventHandler(BtnZoomOutMouseLeftButtonDown), true);
+                btnZoomOut.AddHandler(UIElement.MouseLeftButtonUpEvent, new System.Windows.Input.MouseButtonEventHandler(BtnZoomOutMouseLeftButtonUp), true);
                 // Click performs the single step for an ordinary press, and the timer adds further
                 // steps while the button is still held.
                 btnZoomOut.Click += new RoutedEventHandler(BtnZoomOutClick);
@@ -270,8 +270,8 @@ namespace Peldevio.ApplicationFramework.Controls
 
             if (btnZoomIn != null)
             {
-                btnZoomIn.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(BtnZoomInMouseLeftButtonDown);
-                btnZoomIn.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(BtnZoomInMouseLeftButtonUp);
+                btnZoomIn.AddHandler(UIElement.MouseLeftButtonDownEvent, new System.Windows.Input.MouseButtonEventHandler(BtnZoomInMouseLeftButtonDown), true);
+                btnZoomIn.AddHandler(UIElement.MouseLeftButtonUpEvent, new System.Windows.Input.MouseButtonEventHandler(BtnZoomInMouseLeftButtonUp), true);
                 btnZoomIn.Click += new RoutedEventHandler(BtnZoomInClick);
             }
 
@@ -361,8 +361,12 @@ namespace Peldevio.ApplicationFramework.Controls
         /// <param name="e">Event arguments.</param>
         private void ZoomInFunction(object sender, EventArgs e)
         {
-            // This assumes the template supplied PART_Slider; without it m_Slider is null and this
-            // line throws when a button is used.
+            // Without PART_Slider in the template there is no value to change.
+            if (m_Slider == null)
+            {
+                return;
+            }
+
             double val = m_Slider.Value;
 
             // The step is skipped only when the slider value equals Max exactly; a value that
@@ -389,6 +393,11 @@ namespace Peldevio.ApplicationFramework.Controls
         /// <param name="e">Event arguments.</param>
         private void ZoomOutFunction(object sender, EventArgs e)
         {
+            if (m_Slider == null)
+            {
+                return;
+            }
+
             double val = m_Slider.Value;
 
             // The same exact-equality check as zoom in, against Min; a step that would go below
