@@ -169,14 +169,12 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
         /// <summary>
         /// Gets or sets the parameter that is passed to the command.
         /// </summary>
-        public ICommand CommandParameter
+        public object CommandParameter
         {
-            // Typed as ICommand even though the shared ButtonBase property accepts any object; a
-            // parameter value that is not an ICommand makes this getter throw
-            // InvalidCastException.
+            // Typed as object, like the shared ButtonBase property, so any parameter value reads back.
             get
             {
-                return (ICommand)GetValue(CommandParameterProperty);
+                return GetValue(CommandParameterProperty);
             }
             set
             {
