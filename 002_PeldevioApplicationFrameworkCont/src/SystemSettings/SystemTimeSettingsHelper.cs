@@ -138,12 +138,14 @@ namespace Peldevio.ApplicationFramework.Controls.SystemSettings
 			timeZoneSettings = new List<TimeZoneSetting>();
 			if (!File.Exists(TimeZonesPath))
 				throw new FileNotFoundException(TimeZonesPath);
-			// Only DisplayName and Id are read; OSId and daylight saving support stay at their
-			// defaults for settings loaded here. A missing attribute or non-numeric Id throws.
+			// DisplayName, Id, OSId and daylight saving support are read. A missing DisplayName or
+			// Id attribute, or a non-numeric Id, throws.
 			timeZoneSettings = XElement.Load(TimeZonesPath).Elements("TimeZone").Select(element => new TimeZoneSetting
 				                                                                                {
 					                                                                                DisplayName = element.Attribute("DisplayName").Value,
-					                                                                                Id = Convert.ToInt32(element.Attribute("Id").Value)
+					                                                                                Id = Convert.ToInt32(element.Attribute("Id").Value),
+					                                                                                OSId = (string)element.Attribute("OSId"),
+					                                                                                SupportsDaylightSavingTime = (bool?)element.Attribute("SupportsDaylightSavingTime") ?? false
 				                                                                                }).ToList();
 		}
 
