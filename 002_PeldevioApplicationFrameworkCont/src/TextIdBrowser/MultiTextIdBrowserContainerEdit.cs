@@ -188,8 +188,8 @@ namespace Peldevio.ApplicationFramework.Controls.TextIdBrowser
             
            var prop = StringIntervalHelper.GetMultiTextDecoratedProperty(Target);
            var propName = prop.Name;
-           // Names one entry by row handle, e.g. a property "Texts" at row 2 gives "Texts[2]".
-           return string.Format("{0}[{1}]", propName, rowHandle);
+           // Names one entry by binding position, e.g. a property "Texts" at position 2 gives "Texts[2]".
+           return string.Format("{0}[{1}]", propName, GetBindingIndex(GridControl.GetObject(rowHandle)));
         }
     }
 }
