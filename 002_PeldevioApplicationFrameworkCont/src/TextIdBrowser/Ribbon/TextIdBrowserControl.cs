@@ -52,7 +52,7 @@ namespace Peldevio.ApplicationFramework.Controls.TextIdBrowser.Ribbon
 		private IScreenUndoService _undoService;
 		private string _editingBeginValue;
 		private DependencyPropertyDescriptor _propertyDescriptor;
-		private bool _isEventHandlerRemoved;
+		private bool _isEventHandlerRemoved = true;
 
 		public ICommand EscapeKeyCommand
 		{
@@ -594,13 +594,17 @@ namespace Peldevio.ApplicationFramework.Controls.TextIdBrowser.Ribbon
 
 		private void ClosePropertyDescriptorEvents(object oldTarget)
 		{
-			if (_propertyDescriptor == null || oldTarget == null || !_isEventHandlerRemoved)
+			if (_propertyDescriptor == null || oldTarget == null || _isEventHandlerRemoved)
 			{
 				return;
 			}
 
-			_propertyDescriptor.RemoveValueChanged(oldTarget, SetText);
+			// The handler sits on the first element when the old target was a collection, as in
+			// GetRealTarget.
+			var oldList = oldTarget as IEnumerable<object>;
+			_propertyDescriptor.RemoveValueChanged(oldList != null ? oldList.First() : oldTarget, SetText);
 			_propertyDescriptor = null;
+			_isEventHandlerRemoved = true;
 		}
 
 		private void CloseUndoService()
@@ -747,6 +751,7 @@ namespace Peldevio.ApplicationFramework.Controls.TextIdBrowser.Ribbon
 			// Applies the Enter handling for the current AcceptsReturn, since the property
 			// callback runs only when the value changes.
 			OnAcceptsReturnChanged(AcceptsReturn);
+			UpdatePropertyDescriptorEvents();
 			UpdateTexts();
 		}
 
