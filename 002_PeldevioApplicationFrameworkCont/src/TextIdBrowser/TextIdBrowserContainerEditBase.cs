@@ -256,9 +256,10 @@ namespace Peldevio.ApplicationFramework.Controls.TextIdBrowser
             {
                 // When closed, a value change is allowed only if the focused row is bound to a
                 // text ID item or a binding source description. Any other bound item cancels the
-                // change. boundItem must not be null here, because GetType is called on it.
+                // change. A missing bound item also cancels the change.
                 var boundItem = GetBoundItemFromRow(GridControl.GridView.FocusedRowHandle);
-                if (!typeof(ITextIDDesignerResourceItem).IsAssignableFrom(boundItem.GetType()) &&
+                if (boundItem == null ||
+                    !typeof(ITextIDDesignerResourceItem).IsAssignableFrom(boundItem.GetType()) &&
                     !typeof(BindingSourceDescription).IsAssignableFrom(boundItem.GetType()))
                 {
                     e.Cancel = true;
