@@ -29,6 +29,11 @@ namespace Peldevio.ApplicationFramework.Controls.Undo
         protected override IUndoUnit CreateRedoUnit()
         {
             var element = this.GetFrameworkElement();
+            if (element == null)
+            {
+                return null;
+            }
+
             var undoVisibilityModes = SecurityProperties.GetVisibilityOnAccessDenied(element);
             return new SecurityVisibilityUndoUnit(element, undoVisibilityModes);
         }
