@@ -58,7 +58,7 @@ namespace Peldevio.ApplicationFramework.Controls.Undo
             }
 
             // Add the event range from the other unit into this unit.
-            previousMergeUnit.ElementNames.AddRange(this.ElementNames);
+            previousMergeUnit.ElementNames.AddRange(this.ElementNames.Where(name => !previousMergeUnit.ElementNames.Contains(name)));
             return true;
         }
     }
