@@ -219,17 +219,15 @@ namespace Peldevio.ApplicationFramework.Controls.Undo
                 var stringIntervalControl = frameworkElement as ISupportStringIntervals;
                 if (stringIntervalControl == null)
                 {
-                    // The first element that is not a string-interval control ends the whole
-                    // revert, so elements listed after it are left unreverted.
-                    return;
+                    // Elements that are not string-interval controls are skipped.
+                    continue;
                 }
 
                 List<StringIntervalUndoInfo> undoInfos;
                 if (!StringIntervalUndoInfos.TryGetValue(frameworkElement.Name, out undoInfos))
                 {
-                    // An element with no saved intervals also ends the revert for every element
-                    // after it, not just this one.
-                    return;
+                    // An element with no saved intervals is skipped.
+                    continue;
                 }
 
                 // Skips elements whose current intervals equal the snapshot by value, owner, start
