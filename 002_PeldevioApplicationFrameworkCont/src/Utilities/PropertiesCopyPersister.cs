@@ -483,6 +483,11 @@ namespace Peldevio.ApplicationFramework.Controls.Utilities
                 return false;
             }
 
+            if (property.GetValue(obj) == null)
+            {
+                return false;
+            }
+
             var stringIntervalMapper = new StringIntervalMapper();
             var propertyBindingDataObject = new PropertyBindingDataObject { Value = stringIntervalMapper };
             // The index is incremented first, so it starts at 0. The copied intervals are added in
@@ -633,8 +638,8 @@ namespace Peldevio.ApplicationFramework.Controls.Utilities
         {
             var serializationSuccessful = false;
             var stream = new MemoryStream();
-            // Only the stream is cleaned up here. XmlSerializer exceptions reach the caller, so
-            // this returns true or throws.
+            // Only the stream is cleaned up here. When XmlSerializer cannot handle the value,
+            // this returns false.
             try
             {
                 var serializer = new XmlSerializer(value.GetType());
@@ -642,6 +647,12 @@ namespace Peldevio.ApplicationFramework.Controls.Utilities
                 stream.Position = 0;
                 propertyValue = serializer.Deserialize(stream);
                 serializationSuccessful = true;
+            }
+            catch (InvalidOperationException exception)
+            {
+                logger.Info("Exception was thrown while serializing an object's property value with XmlSerializer.", exception);
+                propertyValue = null;
+                return false;
             }
             finally
             {
@@ -806,7 +817,7 @@ namespace Peldevio.ApplicationFramework.Controls.Utilities
                     return dependentProperty != null && dependentProperty.GroupName == dependentPropertyGroupAttribute.GroupName;
                 })
                 .OrderByDescending(p => GetDependentPropertyGroupAttribute(p).SortOrder);
-            return sortedChildProperties.Select(p => CreatePropertyObject(sourceObject, p));
+            return sortedChildProperties.Select(p => CreatePropertyObject(sourceObject, p)).Where(p => p != null);
         }
 
         /// <summary>
