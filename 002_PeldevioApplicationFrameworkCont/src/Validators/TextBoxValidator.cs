@@ -334,9 +334,13 @@ namespace Peldevio.ApplicationFramework.Controls.Validators
 
             // Convert value
             object convertedValue;
-            // Always succeeds at this point, because ValidateTextbox has just run the same
-            // conversion on the same text.
+            // Succeeds for double and int, because ValidateTextbox has just run the same
+            // conversion on the same text; a string property takes the text as typed.
             bool successful = this.TryConvertValue(propertyHelper, textBox.Text, out convertedValue);
+            if (propertyHelper.PropertyType == typeof(string))
+            {
+                convertedValue = textBox.Text;
+            }
 
             // When Override is false, the property is not written, but Validated is still raised.
             if (propertyHelper.Override)
