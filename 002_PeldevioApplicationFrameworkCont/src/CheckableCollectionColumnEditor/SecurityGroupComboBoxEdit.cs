@@ -100,7 +100,7 @@ namespace Peldevio.ApplicationFramework.Controls.CheckableCollectionColumnEditor
 
             // Ticks the names from the focused cell's current list. A cell with no list passes
             // null.
-            var grp = gridControl.GridView.GetFocusedRowCellValue(view.FocusedColumn) as IList<ISecurityGroup>;
+            var grp = view.GetFocusedRowCellValue(view.FocusedColumn) as IList<ISecurityGroup>;
             var groupList = grp?.Select(g => g.GroupName).ToList();
 
             SetCheckedItems(groupList, ce.InternalListBox);
