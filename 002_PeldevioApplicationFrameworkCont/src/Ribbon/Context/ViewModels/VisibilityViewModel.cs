@@ -21,8 +21,8 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
             get => m_Transparent;
             set
             {
-                // The equality check keeps UpdateContent from writing the value it just read back
-                // to the selection as an undo step.
+                // The equality check keeps an unchanged value from being written to the selection
+                // as an undo step.
                 if (m_Transparent == value)
                     return;
 
@@ -36,8 +36,10 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         
         protected override void UpdateContent()
         {
-            // Visible is used when the selection does not supply the property.
-            Transparent = GetValue(Peldevio.ApplicationFramework.Controls.Controls.RenderableControl.TransparentProperty.Name, Visibility.Visible);
+            // Visible is used when the selection does not supply the property. The field is set
+            // directly, so loading writes nothing back and records no undo entry.
+            m_Transparent = GetValue(Peldevio.ApplicationFramework.Controls.Controls.RenderableControl.TransparentProperty.Name, Visibility.Visible);
+            FirePropertyChanged(() => Transparent);
             base.UpdateContent();
         }
     }

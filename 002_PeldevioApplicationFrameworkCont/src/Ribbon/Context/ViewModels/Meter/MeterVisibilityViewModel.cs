@@ -53,9 +53,10 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels.Meter
         /// </summary>
         protected override void UpdateContent()
         {
-            // A control with no stored value is shown as Visible; the setter then writes that
-            // default back only if it differs from the current field.
-            this.IsScaleVisible = this.GetValue(RenderableControl.ScaleVisibleProperty.Name, Visibility.Visible);
+            // A control with no stored value is shown as Visible. The field is set directly, so
+            // loading writes nothing back and records no undo entry.
+            this.isScaleVisible = this.GetValue(RenderableControl.ScaleVisibleProperty.Name, Visibility.Visible);
+            this.FirePropertyChanged(() => this.IsScaleVisible);
             base.UpdateContent();
         }
     }
