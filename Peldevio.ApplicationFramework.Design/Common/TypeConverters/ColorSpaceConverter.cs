@@ -3,12 +3,12 @@ using Peldevio.ApplicationFramework.Common.Converters;
 
 namespace Peldevio.ApplicationFramework.Common.TypeConverters
 {
-    /// <summary>ColorSpaceConverterFX for System.Drawing colours: lightness (0..255) and lighter/darker variations.</summary>
+    /// <summary>ColorSpaceConverterFX for System.Drawing colours: lightness (0..1, as Color.GetBrightness) and lighter/darker variations.</summary>
     public static class ColorSpaceConverter
     {
         public static double GetLuminance(Color color)
         {
-            return ColorSpaceConverterFX.GetLuminance(color.ConvertToFXColor());
+            return color.GetBrightness();
         }
 
         public static void GetLightAndDarkColorVariations(Color color, double delta, ref Color lightColor, ref Color darkColor)
