@@ -34,7 +34,9 @@ namespace Peldevio.ApplicationFramework.Controls.Undo
                 return null;
             }
 
-            var undoSecurityGroups = SecurityProperties.GetSecurityGroupsRequired(element);
+            var undoSecurityGroups = element is IScreen
+                ? ((IScreen)element).SecurityGroups
+                : SecurityProperties.GetSecurityGroupsRequired(element);
             return new SecurityGroupsUndoUnit(element, undoSecurityGroups);
         }
 
@@ -48,7 +50,11 @@ namespace Peldevio.ApplicationFramework.Controls.Undo
                 return;
             }
 
-            SecurityProperties.SetSecurityGroupsRequired(element, this.SecurityGroups);
+            // A screen keeps its groups in its own property, not in the attached property.
+            if (element is IScreen)
+                ((IScreen)element).SecurityGroups = this.SecurityGroups;
+            else
+                SecurityProperties.SetSecurityGroupsRequired(element, this.SecurityGroups);
         }
     }
 }
