@@ -2,7 +2,6 @@ using System.ComponentModel;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Controls.Script;
-using PeldevioThread = System.Threading;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

@@ -1,10 +1,3 @@
-using Na = Peldevio.ApplicationFramework.Generated;
-using Naf = Peldevio.ApplicationFramework;
-using Ncf = Peldevio.ApplicationFramework.Controls;
-using Ncfn = Peldevio.ApplicationFramework.Common;
-using Nfi = Peldevio.ApplicationFramework.Interfaces;
-using Ni = Peldevio.ApplicationFramework.Interfaces;
-using Nmml = Peldevio.ApplicationFramework.Common.MessageLibrary;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Principal;
 using System.Windows.Forms;
