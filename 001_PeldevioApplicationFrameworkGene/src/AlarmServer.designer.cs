@@ -578,7 +578,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmIOX1.Name = "Default_AlarmIOX1";
             this.Default_AlarmIOX1.OutputDevices = null;
             this.Default_AlarmIOX1.RepeatCount = true;
-            this.Default_AlarmIOX1.TriggerValue = ((object)(0));
+            this.Default_AlarmIOX1.TriggerValue = 0;
             // 
             // Default_AlarmIOX2
             // 
@@ -597,7 +597,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmIOX2.Name = "Default_AlarmIOX2";
             this.Default_AlarmIOX2.OutputDevices = null;
             this.Default_AlarmIOX2.RepeatCount = true;
-            this.Default_AlarmIOX2.TriggerValue = ((object)(0));
+            this.Default_AlarmIOX2.TriggerValue = 0;
             // 
             // Default_AlarmAxiomatic
             // 
@@ -616,7 +616,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmAxiomatic.Name = "Default_AlarmAxiomatic";
             this.Default_AlarmAxiomatic.OutputDevices = null;
             this.Default_AlarmAxiomatic.RepeatCount = true;
-            this.Default_AlarmAxiomatic.TriggerValue = ((object)(0));
+            this.Default_AlarmAxiomatic.TriggerValue = 0;
             // 
             // Default_AlarmPlus1PVG
             // 
@@ -635,7 +635,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmPlus1PVG.Name = "Default_AlarmPlus1PVG";
             this.Default_AlarmPlus1PVG.OutputDevices = null;
             this.Default_AlarmPlus1PVG.RepeatCount = true;
-            this.Default_AlarmPlus1PVG.TriggerValue = ((object)(1234));
+            this.Default_AlarmPlus1PVG.TriggerValue = 1234;
             // 
             // Default_AlarmPlus1S90
             // 
@@ -654,7 +654,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmPlus1S90.Name = "Default_AlarmPlus1S90";
             this.Default_AlarmPlus1S90.OutputDevices = null;
             this.Default_AlarmPlus1S90.RepeatCount = true;
-            this.Default_AlarmPlus1S90.TriggerValue = ((object)(1234));
+            this.Default_AlarmPlus1S90.TriggerValue = 1234;
             // 
             // Default_AlarmESX3XL
             // 
@@ -673,7 +673,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmESX3XL.Name = "Default_AlarmESX3XL";
             this.Default_AlarmESX3XL.OutputDevices = null;
             this.Default_AlarmESX3XL.RepeatCount = true;
-            this.Default_AlarmESX3XL.TriggerValue = ((object)(0));
+            this.Default_AlarmESX3XL.TriggerValue = 0;
             // 
             // Default_AlarmGHChem1
             // 
@@ -692,7 +692,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem1.Name = "Default_AlarmGHChem1";
             this.Default_AlarmGHChem1.OutputDevices = null;
             this.Default_AlarmGHChem1.RepeatCount = true;
-            this.Default_AlarmGHChem1.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem1.TriggerValue = 0;
             // 
             // Default_AlarmGHChem2
             // 
@@ -711,7 +711,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem2.Name = "Default_AlarmGHChem2";
             this.Default_AlarmGHChem2.OutputDevices = null;
             this.Default_AlarmGHChem2.RepeatCount = true;
-            this.Default_AlarmGHChem2.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem2.TriggerValue = 0;
             // 
             // Default_AlarmGHChem3
             // 
@@ -730,7 +730,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem3.Name = "Default_AlarmGHChem3";
             this.Default_AlarmGHChem3.OutputDevices = null;
             this.Default_AlarmGHChem3.RepeatCount = true;
-            this.Default_AlarmGHChem3.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem3.TriggerValue = 0;
             // 
             // Default_AlarmGHChem4
             // 
@@ -749,7 +749,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem4.Name = "Default_AlarmGHChem4";
             this.Default_AlarmGHChem4.OutputDevices = null;
             this.Default_AlarmGHChem4.RepeatCount = true;
-            this.Default_AlarmGHChem4.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem4.TriggerValue = 0;
             // 
             // Default_AlarmGHChem5
             // 
@@ -768,7 +768,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem5.Name = "Default_AlarmGHChem5";
             this.Default_AlarmGHChem5.OutputDevices = null;
             this.Default_AlarmGHChem5.RepeatCount = true;
-            this.Default_AlarmGHChem5.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem5.TriggerValue = 0;
             // 
             // Default_AlarmGHChem6
             // 
@@ -787,7 +787,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem6.Name = "Default_AlarmGHChem6";
             this.Default_AlarmGHChem6.OutputDevices = null;
             this.Default_AlarmGHChem6.RepeatCount = true;
-            this.Default_AlarmGHChem6.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem6.TriggerValue = 0;
             // 
             // Default_AlarmGHChem7
             // 
@@ -806,7 +806,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem7.Name = "Default_AlarmGHChem7";
             this.Default_AlarmGHChem7.OutputDevices = null;
             this.Default_AlarmGHChem7.RepeatCount = true;
-            this.Default_AlarmGHChem7.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem7.TriggerValue = 0;
             // 
             // Default_AlarmGHChem8
             // 
@@ -825,7 +825,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem8.Name = "Default_AlarmGHChem8";
             this.Default_AlarmGHChem8.OutputDevices = null;
             this.Default_AlarmGHChem8.RepeatCount = true;
-            this.Default_AlarmGHChem8.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem8.TriggerValue = 0;
             // 
             // Default_AlarmGHSystem
             // 
@@ -844,7 +844,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHSystem.Name = "Default_AlarmGHSystem";
             this.Default_AlarmGHSystem.OutputDevices = null;
             this.Default_AlarmGHSystem.RepeatCount = true;
-            this.Default_AlarmGHSystem.TriggerValue = ((object)(0));
+            this.Default_AlarmGHSystem.TriggerValue = 0;
             // 
             // Default_AlarmGHTankPaddle
             // 
@@ -863,7 +863,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHTankPaddle.Name = "Default_AlarmGHTankPaddle";
             this.Default_AlarmGHTankPaddle.OutputDevices = null;
             this.Default_AlarmGHTankPaddle.RepeatCount = true;
-            this.Default_AlarmGHTankPaddle.TriggerValue = ((object)(0));
+            this.Default_AlarmGHTankPaddle.TriggerValue = 0;
             // 
             // Default_AlarmGHSuction
             // 
@@ -882,7 +882,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHSuction.Name = "Default_AlarmGHSuction";
             this.Default_AlarmGHSuction.OutputDevices = null;
             this.Default_AlarmGHSuction.RepeatCount = true;
-            this.Default_AlarmGHSuction.TriggerValue = ((object)(0));
+            this.Default_AlarmGHSuction.TriggerValue = 0;
             // 
             // Default_AlarmGHDischarge
             // 
@@ -901,7 +901,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHDischarge.Name = "Default_AlarmGHDischarge";
             this.Default_AlarmGHDischarge.OutputDevices = null;
             this.Default_AlarmGHDischarge.RepeatCount = true;
-            this.Default_AlarmGHDischarge.TriggerValue = ((object)(0));
+            this.Default_AlarmGHDischarge.TriggerValue = 0;
             // 
             // Default_AlarmGHChem9
             // 
@@ -920,7 +920,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem9.Name = "Default_AlarmGHChem9";
             this.Default_AlarmGHChem9.OutputDevices = null;
             this.Default_AlarmGHChem9.RepeatCount = true;
-            this.Default_AlarmGHChem9.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem9.TriggerValue = 0;
             // 
             // Default_AlarmGHChem10
             // 
@@ -939,7 +939,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem10.Name = "Default_AlarmGHChem10";
             this.Default_AlarmGHChem10.OutputDevices = null;
             this.Default_AlarmGHChem10.RepeatCount = true;
-            this.Default_AlarmGHChem10.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem10.TriggerValue = 0;
             // 
             // Default_AlarmGHChem11
             // 
@@ -958,7 +958,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem11.Name = "Default_AlarmGHChem11";
             this.Default_AlarmGHChem11.OutputDevices = null;
             this.Default_AlarmGHChem11.RepeatCount = true;
-            this.Default_AlarmGHChem11.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem11.TriggerValue = 0;
             // 
             // Default_AlarmGHChem12
             // 
@@ -977,7 +977,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHChem12.Name = "Default_AlarmGHChem12";
             this.Default_AlarmGHChem12.OutputDevices = null;
             this.Default_AlarmGHChem12.RepeatCount = true;
-            this.Default_AlarmGHChem12.TriggerValue = ((object)(0));
+            this.Default_AlarmGHChem12.TriggerValue = 0;
             // 
             // Default_AlarmPlus1PVG2
             // 
@@ -996,7 +996,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmPlus1PVG2.Name = "Default_AlarmPlus1PVG2";
             this.Default_AlarmPlus1PVG2.OutputDevices = null;
             this.Default_AlarmPlus1PVG2.RepeatCount = true;
-            this.Default_AlarmPlus1PVG2.TriggerValue = ((object)(1234));
+            this.Default_AlarmPlus1PVG2.TriggerValue = 1234;
             // 
             // Default_AlarmGHBlenderRate
             // 
@@ -1015,7 +1015,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHBlenderRate.Name = "Default_AlarmGHBlenderRate";
             this.Default_AlarmGHBlenderRate.OutputDevices = null;
             this.Default_AlarmGHBlenderRate.RepeatCount = true;
-            this.Default_AlarmGHBlenderRate.TriggerValue = ((object)(0));
+            this.Default_AlarmGHBlenderRate.TriggerValue = 0;
             // 
             // Default_AlarmGHHydrPressure
             // 
@@ -1034,7 +1034,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHHydrPressure.Name = "Default_AlarmGHHydrPressure";
             this.Default_AlarmGHHydrPressure.OutputDevices = null;
             this.Default_AlarmGHHydrPressure.RepeatCount = true;
-            this.Default_AlarmGHHydrPressure.TriggerValue = ((object)(0));
+            this.Default_AlarmGHHydrPressure.TriggerValue = 0;
             // 
             // Default_AlarmPlus1PVGError
             // 
@@ -1053,7 +1053,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmPlus1PVGError.Name = "Default_AlarmPlus1PVGError";
             this.Default_AlarmPlus1PVGError.OutputDevices = null;
             this.Default_AlarmPlus1PVGError.RepeatCount = true;
-            this.Default_AlarmPlus1PVGError.TriggerValue = ((object)(1234));
+            this.Default_AlarmPlus1PVGError.TriggerValue = 1234;
             // 
             // Default_AlarmPlus1S90Error
             // 
@@ -1072,7 +1072,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmPlus1S90Error.Name = "Default_AlarmPlus1S90Error";
             this.Default_AlarmPlus1S90Error.OutputDevices = null;
             this.Default_AlarmPlus1S90Error.RepeatCount = true;
-            this.Default_AlarmPlus1S90Error.TriggerValue = ((object)(1234));
+            this.Default_AlarmPlus1S90Error.TriggerValue = 1234;
             // 
             // Default_AlarmPlus1PVG2Error
             // 
@@ -1091,7 +1091,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmPlus1PVG2Error.Name = "Default_AlarmPlus1PVG2Error";
             this.Default_AlarmPlus1PVG2Error.OutputDevices = null;
             this.Default_AlarmPlus1PVG2Error.RepeatCount = true;
-            this.Default_AlarmPlus1PVG2Error.TriggerValue = ((object)(1234));
+            this.Default_AlarmPlus1PVG2Error.TriggerValue = 1234;
             // 
             // Default_AlarmGHHydration
             // 
@@ -1110,7 +1110,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmGHHydration.Name = "Default_AlarmGHHydration";
             this.Default_AlarmGHHydration.OutputDevices = null;
             this.Default_AlarmGHHydration.RepeatCount = true;
-            this.Default_AlarmGHHydration.TriggerValue = ((object)(0));
+            this.Default_AlarmGHHydration.TriggerValue = 0;
             // 
             // Default
             // 
