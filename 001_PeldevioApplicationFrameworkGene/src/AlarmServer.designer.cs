@@ -556,9 +556,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Default
             // 
-            this.Default.AcknowledgeBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(127)))), ((int)(((byte)(70)))));
+            this.Default.AcknowledgeBackColor = System.Drawing.Color.FromArgb(67, 127, 70);
             this.Default.AcknowledgeForeColor = System.Drawing.Color.White;
-            this.Default.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(19)))), ((int)(((byte)(41)))));
+            this.Default.ActiveBackColor = System.Drawing.Color.FromArgb(191, 19, 41);
             this.Default.ActiveForeColor = System.Drawing.Color.White;
             // 
             // Default_AlarmIOX1
@@ -1144,7 +1144,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default.AlarmItems.Add(this.Default_AlarmPlus1PVG2Error);
             this.Default.AlarmItems.Add(this.Default_AlarmGHHydration);
             this.Default.EnableDistribution = false;
-            this.Default.InactiveBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(204)))), ((int)(((byte)(71)))));
+            this.Default.InactiveBackColor = System.Drawing.Color.FromArgb(241, 204, 71);
             this.Default.InactiveForeColor = System.Drawing.Color.Black;
             this.Default.Name = "Default";
             // 

@@ -797,7 +797,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_SymbolControl1
             // 
-            this.m_SymbolControl1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
+            this.m_SymbolControl1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255)
             , System.Drawing.Color.Empty
             , Peldevio.ApplicationFramework.Interfaces.FillDirection.UprightDiagonal
             );
@@ -818,15 +818,15 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(62)))), ((int)(((byte)(101)))), ((int)(((byte)(178)))))
-            , System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
+            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178)
+            , System.Drawing.Color.FromArgb(0, 0, 0)
             , Peldevio.ApplicationFramework.Interfaces.FillDirection.FrontDiagonal
             );
             this.m_Rectangle1.Height = 38;
             this.m_Rectangle1.Left = 26;
             this.m_Rectangle1.Name = "m_Rectangle1";
             this.m_Rectangle1.ScreenOwnerName = "Alarm_Setup";
-            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
+            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0)
             , System.Drawing.Color.Empty
             , Peldevio.ApplicationFramework.Interfaces.FillDirection.UprightDiagonal
             );
@@ -842,7 +842,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text3.EnabledDynamicsValue = true;
             this.m_Text3.FontFamily = "Arial Unicode MS";
             this.m_Text3.FontSizePixels = 28;
-            this.m_Text3.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.m_Text3.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             this.m_Text3.Height = 46;
             this.m_Text3.Left = 32;
             this.m_Text3.Name = "m_Text3";
@@ -885,7 +885,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_SymbolControl2
             // 
-            this.m_SymbolControl2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
+            this.m_SymbolControl2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255)
             , System.Drawing.Color.Empty
             , Peldevio.ApplicationFramework.Interfaces.FillDirection.UprightDiagonal
             );
@@ -937,7 +937,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text15.EnabledDynamicsValue = true;
             this.m_Text15.FontFamily = "Arial Unicode MS";
             this.m_Text15.FontSizePixels = 20;
-            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
+            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_Text15.Height = 36;
             this.m_Text15.Left = 103;
             this.m_Text15.Name = "m_Text15";

@@ -318,7 +318,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_SymbolControl3
             // 
-            this.m_SymbolControl3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_SymbolControl3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(236, 233, 216), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_SymbolControl3.BlinkDynamicsValue = false;
             this.m_SymbolControl3.EnabledDynamicsValue = true;
             this.m_SymbolControl3.Height = 442;
@@ -367,12 +367,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(62)))), ((int)(((byte)(101)))), ((int)(((byte)(178))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Radial_D1_P0_RelativeAngle);
+            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.Radial_D1_P0_RelativeAngle);
             this.m_Rectangle1.Height = 38;
             this.m_Rectangle1.Left = 26;
             this.m_Rectangle1.Name = "m_Rectangle1";
             this.m_Rectangle1.ScreenOwnerName = "Chemical_Calibration";
-            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_Rectangle1.Top = 78;
             this.m_Rectangle1.VisibleDynamicsValue = true;
             this.m_Rectangle1.Width = 627;
@@ -385,7 +385,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text3.EnabledDynamicsValue = true;
             this.m_Text3.FontFamily = "Arial Unicode MS";
             this.m_Text3.FontSizePixels = 28;
-            this.m_Text3.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.m_Text3.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             this.m_Text3.Height = 44;
             this.m_Text3.Left = 32;
             this.m_Text3.Name = "m_Text3";
@@ -397,11 +397,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_numChemical
             // 
-            this.m_numChemical.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
+            this.m_numChemical.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
             this.m_numChemical.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Radiant225);
             this.m_numChemical.BlinkDynamicsValue = false;
             this.m_numChemical.Bold = true;
-            this.m_numChemical.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_numChemical.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_numChemical.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_numChemical.EnabledDynamicsValue = true;
             this.m_numChemical.FontFamily = "Arial Unicode MS";
@@ -446,7 +446,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_lblGoToPID.EnabledDynamicsValue = true;
             this.m_lblGoToPID.FontFamily = "Arial Unicode MS";
             this.m_lblGoToPID.FontSizePixels = 11;
-            this.m_lblGoToPID.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
+            this.m_lblGoToPID.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_lblGoToPID.Height = 65;
             this.m_lblGoToPID.Left = 544;
             this.m_lblGoToPID.MultiLine = true;
@@ -503,11 +503,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric7
             // 
-            this.m_AnalogNumeric7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
+            this.m_AnalogNumeric7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
             this.m_AnalogNumeric7.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Radiant225);
             this.m_AnalogNumeric7.BlinkDynamicsValue = false;
             this.m_AnalogNumeric7.Bold = true;
-            this.m_AnalogNumeric7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_AnalogNumeric7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_AnalogNumeric7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric7.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.ECMADecimal;
             this.m_AnalogNumeric7.EnabledDynamicsValue = true;
@@ -527,11 +527,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric8
             // 
-            this.m_AnalogNumeric8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
+            this.m_AnalogNumeric8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
             this.m_AnalogNumeric8.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Radiant225);
             this.m_AnalogNumeric8.BlinkDynamicsValue = false;
             this.m_AnalogNumeric8.Bold = true;
-            this.m_AnalogNumeric8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_AnalogNumeric8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_AnalogNumeric8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric8.EnabledDynamicsValue = true;
             this.m_AnalogNumeric8.FontFamily = "Arial Unicode MS";
@@ -550,11 +550,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric9
             // 
-            this.m_AnalogNumeric9.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
+            this.m_AnalogNumeric9.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
             this.m_AnalogNumeric9.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Radiant225);
             this.m_AnalogNumeric9.BlinkDynamicsValue = false;
             this.m_AnalogNumeric9.Bold = true;
-            this.m_AnalogNumeric9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_AnalogNumeric9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_AnalogNumeric9.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric9.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.ECMADecimal;
             this.m_AnalogNumeric9.EnabledDynamicsValue = true;
@@ -595,7 +595,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_btnGoToPID
             // 
             this.m_btnGoToPID.BlinkDynamicsValue = false;
-            this.m_btnGoToPID.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_btnGoToPID.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_btnGoToPID.EnabledDynamicsValue = true;
             this.m_btnGoToPID.FontSizePixels = 10;
             this.m_btnGoToPID.Height = 70;
@@ -639,7 +639,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text15.EnabledDynamicsValue = true;
             this.m_Text15.FontFamily = "Arial Unicode MS";
             this.m_Text15.FontSizePixels = 11;
-            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
+            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_Text15.Height = 48;
             this.m_Text15.Left = 552;
             this.m_Text15.MultiLine = true;
@@ -653,11 +653,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric1
             // 
-            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
+            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Square_D1_P2_RelativeAngle);
             this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Radiant225);
             this.m_AnalogNumeric1.BlinkDynamicsValue = false;
             this.m_AnalogNumeric1.Bold = true;
-            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_AnalogNumeric1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric1.EnabledDynamicsValue = true;
             this.m_AnalogNumeric1.FontFamily = "Arial Unicode MS";
@@ -702,7 +702,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_lblGoToManual.EnabledDynamicsValue = true;
             this.m_lblGoToManual.FontFamily = "Arial Unicode MS";
             this.m_lblGoToManual.FontSizePixels = 11;
-            this.m_lblGoToManual.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
+            this.m_lblGoToManual.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_lblGoToManual.Height = 65;
             this.m_lblGoToManual.Left = 543;
             this.m_lblGoToManual.MultiLine = true;
@@ -718,7 +718,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_btnGoToManual
             // 
             this.m_btnGoToManual.BlinkDynamicsValue = false;
-            this.m_btnGoToManual.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
+            this.m_btnGoToManual.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Linear_D1_P0_RelativeAngle);
             this.m_btnGoToManual.EnabledDynamicsValue = true;
             this.m_btnGoToManual.FontSizePixels = 10;
             this.m_btnGoToManual.Height = 70;

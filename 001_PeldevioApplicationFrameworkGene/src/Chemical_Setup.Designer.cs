@@ -460,11 +460,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric1
 			// 
-			this.m_AnalogNumeric1.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric1.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric1.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric1.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric1.Bold = true;
-			this.m_AnalogNumeric1.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric1.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric1.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric1.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(0);
 			this.m_AnalogNumeric1.EnabledDynamicsValue = true;
@@ -562,11 +562,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric2
 			// 
-			this.m_AnalogNumeric2.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric2.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric2.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric2.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric2.Bold = true;
-			this.m_AnalogNumeric2.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric2.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric2.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric2.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(2);
 			this.m_AnalogNumeric2.EnabledDynamicsValue = true;
@@ -586,12 +586,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle1.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle1.BlinkDynamicsValue = false;
 			this.m_Rectangle1.EnabledDynamicsValue = true;
-			this.m_Rectangle1.Fill = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(62)))),((int)(((byte)(101)))),((int)(((byte)(178))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))),((int)(((byte)(0)))),((int)(((byte)(0))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_Rectangle1.Fill = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62,101,178), System.Drawing.Color.FromArgb(0,0,0), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
 			this.m_Rectangle1.Height = 38;
 			this.m_Rectangle1.Left = 26;
 			this.m_Rectangle1.Name = "m_Rectangle1";
 			this.m_Rectangle1.ScreenOwnerName = "Chemical_Setup";
-			this.m_Rectangle1.Stroke = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))),((int)(((byte)(0)))),((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_Rectangle1.Stroke = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0,0,0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_Rectangle1.Top = 82;
 			this.m_Rectangle1.VisibleDynamicsValue = true;
 			this.m_Rectangle1.Width = 627;
@@ -604,7 +604,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text6.EnabledDynamicsValue = true;
 			this.m_Text6.FontFamily = "Arial Unicode MS";
 			this.m_Text6.FontSizePixels = 28;
-			this.m_Text6.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255)))));
+			this.m_Text6.Foreground = System.Drawing.Color.FromArgb(255,255,255);
 			this.m_Text6.Height = 44;
 			this.m_Text6.Left = 32;
 			this.m_Text6.Name = "m_Text6";
@@ -616,11 +616,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric4
 			// 
-			this.m_AnalogNumeric4.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric4.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric4.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric4.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric4.Bold = true;
-			this.m_AnalogNumeric4.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric4.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric4.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric4.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(0);
 			this.m_AnalogNumeric4.EnabledDynamicsValue = true;
@@ -638,11 +638,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric5
 			// 
-			this.m_AnalogNumeric5.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric5.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric5.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric5.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric5.Bold = true;
-			this.m_AnalogNumeric5.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric5.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric5.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric5.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(2);
 			this.m_AnalogNumeric5.EnabledDynamicsValue = true;
@@ -659,11 +659,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric7
 			// 
-			this.m_AnalogNumeric7.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric7.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric7.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric7.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric7.Bold = true;
-			this.m_AnalogNumeric7.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric7.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric7.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric7.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(0);
 			this.m_AnalogNumeric7.EnabledDynamicsValue = true;
@@ -681,11 +681,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric8
 			// 
-			this.m_AnalogNumeric8.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric8.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric8.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric8.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric8.Bold = true;
-			this.m_AnalogNumeric8.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric8.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric8.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric8.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(2);
 			this.m_AnalogNumeric8.EnabledDynamicsValue = true;
@@ -702,11 +702,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric10
 			// 
-			this.m_AnalogNumeric10.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric10.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric10.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric10.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric10.Bold = true;
-			this.m_AnalogNumeric10.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric10.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric10.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric10.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(0);
 			this.m_AnalogNumeric10.EnabledDynamicsValue = true;
@@ -724,11 +724,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric11
 			// 
-			this.m_AnalogNumeric11.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric11.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric11.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric11.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric11.Bold = true;
-			this.m_AnalogNumeric11.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric11.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric11.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric11.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(2);
 			this.m_AnalogNumeric11.EnabledDynamicsValue = true;
@@ -745,11 +745,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric13
 			// 
-			this.m_AnalogNumeric13.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric13.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric13.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric13.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric13.Bold = true;
-			this.m_AnalogNumeric13.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric13.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric13.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric13.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(0);
 			this.m_AnalogNumeric13.EnabledDynamicsValue = true;
@@ -767,11 +767,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric14
 			// 
-			this.m_AnalogNumeric14.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric14.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric14.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric14.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric14.Bold = true;
-			this.m_AnalogNumeric14.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric14.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric14.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric14.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(2);
 			this.m_AnalogNumeric14.EnabledDynamicsValue = true;
@@ -788,11 +788,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric16
 			// 
-			this.m_AnalogNumeric16.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric16.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric16.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric16.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric16.Bold = true;
-			this.m_AnalogNumeric16.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric16.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric16.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric16.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(0);
 			this.m_AnalogNumeric16.EnabledDynamicsValue = true;
@@ -810,11 +810,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_AnalogNumeric17
 			// 
-			this.m_AnalogNumeric17.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+			this.m_AnalogNumeric17.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
 			this.m_AnalogNumeric17.BitmapEffect = new PeldevioCommon.Graphics.Logic.BitmapEffectCF(2, 0, PeldevioCommon.Graphics.Logic.LightAngle.TopLeft);
 			this.m_AnalogNumeric17.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric17.Bold = true;
-			this.m_AnalogNumeric17.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))),((int)(((byte)(157)))),((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_AnalogNumeric17.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127,157,185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_AnalogNumeric17.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_AnalogNumeric17.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(2);
 			this.m_AnalogNumeric17.EnabledDynamicsValue = true;
@@ -836,7 +836,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line2.Fill = null;
 			this.m_Line2.Name = "m_Line2";
 			this.m_Line2.ScreenOwnerName = "Chemical_Setup";
-			this.m_Line2.Stroke = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))),((int)(((byte)(0)))),((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_Line2.Stroke = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0,0,0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_Line2.VisibleDynamicsValue = true;
 			this.m_Line2.X1 = 26F;
 			this.m_Line2.X2 = 653F;
@@ -845,10 +845,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnChem1
 			// 
-			this.m_btnChem1.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_btnChem1.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
 			this.m_btnChem1.BlinkDynamicsValue = false;
 			this.m_btnChem1.Bold = true;
-			this.m_btnChem1.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))),((int)(((byte)(112)))),((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_btnChem1.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112,112,112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_btnChem1.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupName = "AutoManualStatus";
 			this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = messagelibrarygroupresolver1;
@@ -871,10 +871,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnChem2
 			// 
-			this.m_btnChem2.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_btnChem2.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
 			this.m_btnChem2.BlinkDynamicsValue = false;
 			this.m_btnChem2.Bold = true;
-			this.m_btnChem2.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))),((int)(((byte)(112)))),((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_btnChem2.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112,112,112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_btnChem2.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.messagelibrarydynamicsconvertercf2.MessageLibraryGroupName = "AutoManualStatus";
 			this.messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = messagelibrarygroupresolver2;
@@ -897,10 +897,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnChem3
 			// 
-			this.m_btnChem3.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_btnChem3.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
 			this.m_btnChem3.BlinkDynamicsValue = false;
 			this.m_btnChem3.Bold = true;
-			this.m_btnChem3.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))),((int)(((byte)(112)))),((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_btnChem3.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112,112,112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_btnChem3.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupName = "AutoManualStatus";
 			this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = messagelibrarygroupresolver3;
@@ -923,10 +923,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnChem4
 			// 
-			this.m_btnChem4.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_btnChem4.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
 			this.m_btnChem4.BlinkDynamicsValue = false;
 			this.m_btnChem4.Bold = true;
-			this.m_btnChem4.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))),((int)(((byte)(112)))),((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_btnChem4.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112,112,112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_btnChem4.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.messagelibrarydynamicsconvertercf4.MessageLibraryGroupName = "AutoManualStatus";
 			this.messagelibrarydynamicsconvertercf4.MessageLibraryGroupResolver = messagelibrarygroupresolver4;
@@ -949,10 +949,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnChem5
 			// 
-			this.m_btnChem5.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_btnChem5.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
 			this.m_btnChem5.BlinkDynamicsValue = false;
 			this.m_btnChem5.Bold = true;
-			this.m_btnChem5.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))),((int)(((byte)(112)))),((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_btnChem5.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112,112,112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_btnChem5.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.messagelibrarydynamicsconvertercf5.MessageLibraryGroupName = "AutoManualStatus";
 			this.messagelibrarydynamicsconvertercf5.MessageLibraryGroupResolver = messagelibrarygroupresolver5;
@@ -975,10 +975,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnChem6
 			// 
-			this.m_btnChem6.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))),((int)(((byte)(255)))),((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))),((int)(((byte)(208)))),((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_btnChem6.Background = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255,255,255), System.Drawing.Color.FromArgb(212,208,200), Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
 			this.m_btnChem6.BlinkDynamicsValue = false;
 			this.m_btnChem6.Bold = true;
-			this.m_btnChem6.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))),((int)(((byte)(112)))),((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_btnChem6.BorderBrush = new PeldevioCommon.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112,112,112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
 			this.m_btnChem6.BorderThickness = new PeldevioCommon.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.messagelibrarydynamicsconvertercf6.MessageLibraryGroupName = "AutoManualStatus";
 			this.messagelibrarydynamicsconvertercf6.MessageLibraryGroupResolver = messagelibrarygroupresolver6;
@@ -1021,7 +1021,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text2.EnabledDynamicsValue = true;
 			this.m_Text2.FontFamily = "Arial Unicode MS";
 			this.m_Text2.FontSizePixels = 20;
-			this.m_Text2.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))),((int)(((byte)(90)))),((int)(((byte)(128)))));
+			this.m_Text2.Foreground = System.Drawing.Color.FromArgb(8,90,128);
 			this.m_Text2.Height = 42;
 			this.m_Text2.Left = 32;
 			this.m_Text2.MultiLine = true;
@@ -1041,7 +1041,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_txtNext6.EnabledDynamicsValue = true;
 			this.m_txtNext6.FontFamily = "Arial Unicode MS";
 			this.m_txtNext6.FontSizePixels = 20;
-			this.m_txtNext6.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(6)))),((int)(((byte)(107)))),((int)(((byte)(6)))));
+			this.m_txtNext6.Foreground = System.Drawing.Color.FromArgb(6,107,6);
 			this.m_txtNext6.Height = 42;
 			this.m_txtNext6.Left = 556;
 			this.m_txtNext6.MultiLine = true;

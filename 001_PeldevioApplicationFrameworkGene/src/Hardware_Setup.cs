@@ -229,7 +229,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text1.EnabledDynamicsValue = true;
       this.m_Text1.FontFamily = "Arial Unicode MS";
       this.m_Text1.FontSizePixels = 22;
-      this.m_Text1.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(58)))), ((int)(((byte)(26)))), ((int)(((byte)(98)))));
+      this.m_Text1.Foreground = System.Drawing.Color.FromArgb(58, 26, 98);
       this.m_Text1.Height = 69;
       this.m_Text1.Left = 312;
       this.m_Text1.MultiLine = true;
@@ -249,7 +249,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text2.EnabledDynamicsValue = true;
       this.m_Text2.FontFamily = "Arial Unicode MS";
       this.m_Text2.FontSizePixels = 22;
-      this.m_Text2.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(111)))), ((int)(((byte)(15)))), ((int)(((byte)(4)))));
+      this.m_Text2.Foreground = System.Drawing.Color.FromArgb(111, 15, 4);
       this.m_Text2.Height = 36;
       this.m_Text2.Left = 494;
       this.m_Text2.MultiLine = true;
@@ -269,7 +269,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text5.EnabledDynamicsValue = true;
       this.m_Text5.FontFamily = "Arial Unicode MS";
       this.m_Text5.FontSizePixels = 22;
-      this.m_Text5.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(91)))), ((int)(((byte)(2)))));
+      this.m_Text5.Foreground = System.Drawing.Color.FromArgb(23, 91, 2);
       this.m_Text5.Height = 79;
       this.m_Text5.Left = 12;
       this.m_Text5.MultiLine = true;
@@ -289,7 +289,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text7.EnabledDynamicsValue = true;
       this.m_Text7.FontFamily = "Arial Unicode MS";
       this.m_Text7.FontSizePixels = 22;
-      this.m_Text7.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(17)))), ((int)(((byte)(105)))), ((int)(((byte)(91)))));
+      this.m_Text7.Foreground = System.Drawing.Color.FromArgb(17, 105, 91);
       this.m_Text7.Height = 36;
       this.m_Text7.Left = 12;
       this.m_Text7.MultiLine = true;
@@ -323,7 +323,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text15.EnabledDynamicsValue = true;
       this.m_Text15.FontFamily = "Arial Unicode MS";
       this.m_Text15.FontSizePixels = 20;
-      this.m_Text15.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
+      this.m_Text15.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
       this.m_Text15.Height = 36;
       this.m_Text15.Left = 544;
       this.m_Text15.MultiLine = true;
@@ -388,7 +388,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text6.EnabledDynamicsValue = true;
       this.m_Text6.FontFamily = "Arial Unicode MS";
       this.m_Text6.FontSizePixels = 22;
-      this.m_Text6.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(91)))), ((int)(((byte)(2)))));
+      this.m_Text6.Foreground = System.Drawing.Color.FromArgb(23, 91, 2);
       this.m_Text6.Height = 36;
       this.m_Text6.Left = 503;
       this.m_Text6.MultiLine = true;

@@ -464,7 +464,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Line4.Fill = null;
             this.m_Line4.Name = "m_Line4";
             this.m_Line4.ScreenOwnerName = "Main_Screen";
-            this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.HorizontalBeginEnd);
+            this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.HorizontalBeginEnd);
             this.m_Line4.VisibleDynamicsValue = true;
             this.m_Line4.X1 = 235;
             this.m_Line4.X2 = 235;
@@ -475,7 +475,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Line6.Fill = null;
             this.m_Line6.Name = "m_Line6";
             this.m_Line6.ScreenOwnerName = "Main_Screen";
-            this.m_Line6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.HorizontalBeginEnd);
+            this.m_Line6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.HorizontalBeginEnd);
             this.m_Line6.VisibleDynamicsValue = true;
             this.m_Line6.X1 = 481;
             this.m_Line6.X2 = 481;

@@ -240,12 +240,12 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle12.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle12.BlinkDynamicsValue = false;
       this.m_Rectangle12.EnabledDynamicsValue = true;
-      this.m_Rectangle12.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(153)))), ((int)(((byte)(87))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToLeft);
+      this.m_Rectangle12.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(54, 153, 87), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToLeft);
       this.m_Rectangle12.Height = 31;
       this.m_Rectangle12.Left = 481;
       this.m_Rectangle12.Name = "m_Rectangle12";
       this.m_Rectangle12.ScreenOwnerName = "Main_Screen";
-      this.m_Rectangle12.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle12.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle12.Top = 217;
       this.m_Rectangle12.VisibleDynamicsValue = true;
       this.m_Rectangle12.Width = 170;
@@ -255,12 +255,12 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle13.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle13.BlinkDynamicsValue = false;
       this.m_Rectangle13.EnabledDynamicsValue = true;
-      this.m_Rectangle13.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(62)))), ((int)(((byte)(178)))), ((int)(((byte)(178))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToLeft);
+      this.m_Rectangle13.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 178, 178), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToLeft);
       this.m_Rectangle13.Height = 31;
       this.m_Rectangle13.Left = 23;
       this.m_Rectangle13.Name = "m_Rectangle13";
       this.m_Rectangle13.ScreenOwnerName = "Main_Screen";
-      this.m_Rectangle13.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle13.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle13.Top = 217;
       this.m_Rectangle13.VisibleDynamicsValue = true;
       this.m_Rectangle13.Width = 213;
@@ -270,12 +270,12 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle11.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle11.BlinkDynamicsValue = false;
       this.m_Rectangle11.EnabledDynamicsValue = true;
-      this.m_Rectangle11.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(153)))), ((int)(((byte)(87))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToLeft);
+      this.m_Rectangle11.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(54, 153, 87), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToLeft);
       this.m_Rectangle11.Height = 31;
       this.m_Rectangle11.Left = 402;
       this.m_Rectangle11.Name = "m_Rectangle11";
       this.m_Rectangle11.ScreenOwnerName = "Main_Screen";
-      this.m_Rectangle11.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle11.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle11.Top = 76;
       this.m_Rectangle11.VisibleDynamicsValue = true;
       this.m_Rectangle11.Width = 250;
@@ -285,7 +285,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle5.BlinkDynamicsValue = false;
       this.m_Rectangle5.EnabledDynamicsValue = true;
-      this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(226)))), ((int)(((byte)(230))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle5.Height = 23;
       this.m_Rectangle5.Left = 24;
       this.m_Rectangle5.Name = "m_Rectangle5";
@@ -300,7 +300,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle4.BlinkDynamicsValue = false;
       this.m_Rectangle4.EnabledDynamicsValue = true;
-      this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(226)))), ((int)(((byte)(230))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle4.Height = 23;
       this.m_Rectangle4.Left = 24;
       this.m_Rectangle4.Name = "m_Rectangle4";
@@ -315,7 +315,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle2.BlinkDynamicsValue = false;
       this.m_Rectangle2.EnabledDynamicsValue = true;
-      this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(226)))), ((int)(((byte)(230))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle2.Height = 23;
       this.m_Rectangle2.Left = 24;
       this.m_Rectangle2.Name = "m_Rectangle2";
@@ -330,7 +330,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle3.BlinkDynamicsValue = false;
       this.m_Rectangle3.EnabledDynamicsValue = true;
-      this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(226)))), ((int)(((byte)(230))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle3.Height = 23;
       this.m_Rectangle3.Left = 24;
       this.m_Rectangle3.Name = "m_Rectangle3";
@@ -345,7 +345,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle1.BlinkDynamicsValue = false;
       this.m_Rectangle1.EnabledDynamicsValue = true;
-      this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(226)))), ((int)(((byte)(230))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle1.Height = 23;
       this.m_Rectangle1.Left = 24;
       this.m_Rectangle1.Name = "m_Rectangle1";
@@ -360,7 +360,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle6.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle6.BlinkDynamicsValue = false;
       this.m_Rectangle6.EnabledDynamicsValue = true;
-      this.m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(226)))), ((int)(((byte)(230))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle6.Height = 23;
       this.m_Rectangle6.Left = 24;
       this.m_Rectangle6.Name = "m_Rectangle6";
@@ -375,7 +375,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Rectangle8.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
       this.m_Rectangle8.BlinkDynamicsValue = false;
       this.m_Rectangle8.EnabledDynamicsValue = true;
-      this.m_Rectangle8.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(226)))), ((int)(((byte)(230))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+      this.m_Rectangle8.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
       this.m_Rectangle8.Height = 23;
       this.m_Rectangle8.Left = 24;
       this.m_Rectangle8.Name = "m_Rectangle8";

@@ -26,10 +26,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			#region TextBox: m_C12PPT
 			this.m_C12PPT.ScreenOwnerName = "Main_Screen";
 			this.m_C12PPT.TextHorizontalAlignment = "Right";
-			this.m_C12PPT.Top = ((int)(556));
+			this.m_C12PPT.Top = 556;
 			this.m_C12PPT.Transparent = true;
 			this.m_C12PPT.VisibleDynamicsValue = true;
-			this.m_C12PPT.Width = ((int)(113));
+			this.m_C12PPT.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C1PPT
@@ -40,9 +40,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C1PPT.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C1PPT.EnabledDynamicsValue = true;
 			this.m_C1PPT.FontFamily = "Arial Unicode MS";
-			this.m_C1PPT.FontSizePixels = ((int)(22));
-			this.m_C1PPT.Height = ((int)(34));
-			this.m_C1PPT.Left = ((int)(241));
+			this.m_C1PPT.FontSizePixels = 22;
+			this.m_C1PPT.Height = 34;
+			this.m_C1PPT.Left = 241;
 			this.m_C1PPT.LimitNumberOfCharacters = true;
 			this.m_C1PPT.MaxValue = 3D;
 			this.m_C1PPT.MinValue = 0.5D;
@@ -50,10 +50,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C1PPT.NumberOfDecimals = 2;
 			this.m_C1PPT.ScreenOwnerName = "Main_Screen";
 			this.m_C1PPT.TextHorizontalAlignment = "Right";
-			this.m_C1PPT.Top = ((int)(292));
+			this.m_C1PPT.Top = 292;
 			this.m_C1PPT.Transparent = true;
 			this.m_C1PPT.VisibleDynamicsValue = true;
-			this.m_C1PPT.Width = ((int)(113));
+			this.m_C1PPT.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C6Rate
@@ -64,9 +64,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C6Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C6Rate.EnabledDynamicsValue = true;
 			this.m_C6Rate.FontFamily = "Arial Unicode MS";
-			this.m_C6Rate.FontSizePixels = ((int)(22));
-			this.m_C6Rate.Height = ((int)(34));
-			this.m_C6Rate.Left = ((int)(241));
+			this.m_C6Rate.FontSizePixels = 22;
+			this.m_C6Rate.Height = 34;
+			this.m_C6Rate.Left = 241;
 			this.m_C6Rate.LimitNumberOfCharacters = true;
 			this.m_C6Rate.MaxValue = 3D;
 			this.m_C6Rate.MinValue = 0.5D;
@@ -74,10 +74,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C6Rate.NumberOfDecimals = 2;
 			this.m_C6Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C6Rate.TextHorizontalAlignment = "Right";
-			this.m_C6Rate.Top = ((int)(413));
+			this.m_C6Rate.Top = 413;
 			this.m_C6Rate.Transparent = true;
 			this.m_C6Rate.VisibleDynamicsValue = true;
-			this.m_C6Rate.Width = ((int)(113));
+			this.m_C6Rate.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C8Rate
@@ -88,9 +88,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C8Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C8Rate.EnabledDynamicsValue = true;
 			this.m_C8Rate.FontFamily = "Arial Unicode MS";
-			this.m_C8Rate.FontSizePixels = ((int)(22));
-			this.m_C8Rate.Height = ((int)(34));
-			this.m_C8Rate.Left = ((int)(241));
+			this.m_C8Rate.FontSizePixels = 22;
+			this.m_C8Rate.Height = 34;
+			this.m_C8Rate.Left = 241;
 			this.m_C8Rate.LimitNumberOfCharacters = true;
 			this.m_C8Rate.MaxValue = 3D;
 			this.m_C8Rate.MinValue = 0.5D;
@@ -98,10 +98,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C8Rate.NumberOfDecimals = 2;
 			this.m_C8Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C8Rate.TextHorizontalAlignment = "Right";
-			this.m_C8Rate.Top = ((int)(460));
+			this.m_C8Rate.Top = 460;
 			this.m_C8Rate.Transparent = true;
 			this.m_C8Rate.VisibleDynamicsValue = true;
-			this.m_C8Rate.Width = ((int)(113));
+			this.m_C8Rate.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C2Rate
@@ -112,9 +112,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C2Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C2Rate.EnabledDynamicsValue = true;
 			this.m_C2Rate.FontFamily = "Arial Unicode MS";
-			this.m_C2Rate.FontSizePixels = ((int)(22));
-			this.m_C2Rate.Height = ((int)(34));
-			this.m_C2Rate.Left = ((int)(241));
+			this.m_C2Rate.FontSizePixels = 22;
+			this.m_C2Rate.Height = 34;
+			this.m_C2Rate.Left = 241;
 			this.m_C2Rate.LimitNumberOfCharacters = true;
 			this.m_C2Rate.MaxValue = 3D;
 			this.m_C2Rate.MinValue = 0.5D;
@@ -122,10 +122,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C2Rate.NumberOfDecimals = 2;
 			this.m_C2Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C2Rate.TextHorizontalAlignment = "Right";
-			this.m_C2Rate.Top = ((int)(317));
+			this.m_C2Rate.Top = 317;
 			this.m_C2Rate.Transparent = true;
 			this.m_C2Rate.VisibleDynamicsValue = true;
-			this.m_C2Rate.Width = ((int)(113));
+			this.m_C2Rate.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C3Rate
@@ -136,9 +136,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C3Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C3Rate.EnabledDynamicsValue = true;
 			this.m_C3Rate.FontFamily = "Arial Unicode MS";
-			this.m_C3Rate.FontSizePixels = ((int)(22));
-			this.m_C3Rate.Height = ((int)(34));
-			this.m_C3Rate.Left = ((int)(241));
+			this.m_C3Rate.FontSizePixels = 22;
+			this.m_C3Rate.Height = 34;
+			this.m_C3Rate.Left = 241;
 			this.m_C3Rate.LimitNumberOfCharacters = true;
 			this.m_C3Rate.MaxValue = 3D;
 			this.m_C3Rate.MinValue = 0.5D;
@@ -146,10 +146,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C3Rate.NumberOfDecimals = 2;
 			this.m_C3Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C3Rate.TextHorizontalAlignment = "Right";
-			this.m_C3Rate.Top = ((int)(341));
+			this.m_C3Rate.Top = 341;
 			this.m_C3Rate.Transparent = true;
 			this.m_C3Rate.VisibleDynamicsValue = true;
-			this.m_C3Rate.Width = ((int)(113));
+			this.m_C3Rate.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C4Rate
@@ -160,9 +160,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C4Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C4Rate.EnabledDynamicsValue = true;
 			this.m_C4Rate.FontFamily = "Arial Unicode MS";
-			this.m_C4Rate.FontSizePixels = ((int)(22));
-			this.m_C4Rate.Height = ((int)(34));
-			this.m_C4Rate.Left = ((int)(241));
+			this.m_C4Rate.FontSizePixels = 22;
+			this.m_C4Rate.Height = 34;
+			this.m_C4Rate.Left = 241;
 			this.m_C4Rate.LimitNumberOfCharacters = true;
 			this.m_C4Rate.MaxValue = 3D;
 			this.m_C4Rate.MinValue = 0.5D;
@@ -170,10 +170,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C4Rate.NumberOfDecimals = 2;
 			this.m_C4Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C4Rate.TextHorizontalAlignment = "Right";
-			this.m_C4Rate.Top = ((int)(365));
+			this.m_C4Rate.Top = 365;
 			this.m_C4Rate.Transparent = true;
 			this.m_C4Rate.VisibleDynamicsValue = true;
-			this.m_C4Rate.Width = ((int)(113));
+			this.m_C4Rate.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C5Rate
@@ -184,9 +184,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C5Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C5Rate.EnabledDynamicsValue = true;
 			this.m_C5Rate.FontFamily = "Arial Unicode MS";
-			this.m_C5Rate.FontSizePixels = ((int)(22));
-			this.m_C5Rate.Height = ((int)(34));
-			this.m_C5Rate.Left = ((int)(241));
+			this.m_C5Rate.FontSizePixels = 22;
+			this.m_C5Rate.Height = 34;
+			this.m_C5Rate.Left = 241;
 			this.m_C5Rate.LimitNumberOfCharacters = true;
 			this.m_C5Rate.MaxValue = 3D;
 			this.m_C5Rate.MinValue = 0.5D;
@@ -194,10 +194,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C5Rate.NumberOfDecimals = 2;
 			this.m_C5Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C5Rate.TextHorizontalAlignment = "Right";
-			this.m_C5Rate.Top = ((int)(389));
+			this.m_C5Rate.Top = 389;
 			this.m_C5Rate.Transparent = true;
 			this.m_C5Rate.VisibleDynamicsValue = true;
-			this.m_C5Rate.Width = ((int)(113));
+			this.m_C5Rate.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C7Rate
@@ -208,9 +208,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C7Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C7Rate.EnabledDynamicsValue = true;
 			this.m_C7Rate.FontFamily = "Arial Unicode MS";
-			this.m_C7Rate.FontSizePixels = ((int)(22));
-			this.m_C7Rate.Height = ((int)(34));
-			this.m_C7Rate.Left = ((int)(241));
+			this.m_C7Rate.FontSizePixels = 22;
+			this.m_C7Rate.Height = 34;
+			this.m_C7Rate.Left = 241;
 			this.m_C7Rate.LimitNumberOfCharacters = true;
 			this.m_C7Rate.MaxValue = 3D;
 			this.m_C7Rate.MinValue = 0.5D;
@@ -218,10 +218,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C7Rate.NumberOfDecimals = 2;
 			this.m_C7Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C7Rate.TextHorizontalAlignment = "Right";
-			this.m_C7Rate.Top = ((int)(436));
+			this.m_C7Rate.Top = 436;
 			this.m_C7Rate.Transparent = true;
 			this.m_C7Rate.VisibleDynamicsValue = true;
-			this.m_C7Rate.Width = ((int)(113));
+			this.m_C7Rate.Width = 113;
 			#endregion
 			
 			#region TextBox: m_C9Rate
@@ -232,9 +232,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C9Rate.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NoFormatting;
 			this.m_C9Rate.EnabledDynamicsValue = true;
 			this.m_C9Rate.FontFamily = "Arial Unicode MS";
-			this.m_C9Rate.FontSizePixels = ((int)(22));
-			this.m_C9Rate.Height = ((int)(34));
-			this.m_C9Rate.Left = ((int)(241));
+			this.m_C9Rate.FontSizePixels = 22;
+			this.m_C9Rate.Height = 34;
+			this.m_C9Rate.Left = 241;
 			this.m_C9Rate.LimitNumberOfCharacters = true;
 			this.m_C9Rate.MaxValue = 3D;
 			this.m_C9Rate.MinValue = 0.5D;
@@ -242,23 +242,23 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_C9Rate.NumberOfDecimals = 2;
 			this.m_C9Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C9Rate.TextHorizontalAlignment = "Right";
-			this.m_C9Rate.Top = ((int)(484));
+			this.m_C9Rate.Top = 484;
 			this.m_C9Rate.Transparent = true;
 			this.m_C9Rate.VisibleDynamicsValue = true;
-			this.m_C9Rate.Width = ((int)(113));
+			this.m_C9Rate.Width = 113;
 			#endregion
 			
 			#region LinearMeter: m_LinearMeter2
-			this.m_LinearMeter2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_LinearMeter2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
 			this.m_LinearMeter2.BlinkDynamicsValue = false;
 			this.m_LinearMeter2.EnabledDynamicsValue = true;
 			this.m_LinearMeter2.FontSizePixels = 11;
-			this.m_LinearMeter2.Foreground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-			this.m_LinearMeter2.Height = ((int)(73));
-			this.m_LinearMeter2.IndicatorColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(26)), ((int)(116)), ((int)(21))), System.Drawing.Color.FromArgb(((int)(190)), ((int)(212)), ((int)(255))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToRightAngle);
+			this.m_LinearMeter2.Foreground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_LinearMeter2.Height = 73;
+			this.m_LinearMeter2.IndicatorColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.FromArgb(190, 212, 255), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToRightAngle);
 			this.m_LinearMeter2.IndicatorMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(28.284999999999975D, 27.276666666666667D, 28.285000000000025D, 25D);
 			this.m_LinearMeter2.InvalidateAtValueChanged = true;
-			this.m_LinearMeter2.Left = ((int)(390));
+			this.m_LinearMeter2.Left = 390;
 			this.m_LinearMeter2.MajorScaleMarginFirst = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
 			this.m_LinearMeter2.MajorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(27.284999999999975D, 51D, 27.285000000000025D, 12D);
 			this.m_LinearMeter2.MajorTickCount = 11;
@@ -269,43 +269,43 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_LinearMeter2.MinorTickCount = 4;
 			this.m_LinearMeter2.Name = "m_LinearMeter2";
 			this.m_LinearMeter2.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Horizontal;
-			this.m_LinearMeter2.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_LinearMeter2.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
 			this.m_LinearMeter2.ScaleVisible = false;
 			this.m_LinearMeter2.ScreenOwnerName = "Main_Screen";
 			this.m_LinearMeter2.TextScaleMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(18.279999999999973D, 12D, 18.28000000000003D, 47.72333333333333D);
-			this.m_LinearMeter2.Top = ((int)(138));
+			this.m_LinearMeter2.Top = 138;
 			this.m_LinearMeter2.VisibleDynamicsValue = true;
-			this.m_LinearMeter2.Width = ((int)(288));
+			this.m_LinearMeter2.Width = 288;
 			#endregion
 			
 			#region Rectangle: m_Rectangle10
 			this.m_Rectangle10.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle10.BlinkDynamicsValue = false;
 			this.m_Rectangle10.EnabledDynamicsValue = true;
-			this.m_Rectangle10.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(62)), ((int)(101)), ((int)(178))), System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(0))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			this.m_Rectangle10.Height = ((int)(31));
-			this.m_Rectangle10.Left = ((int)(24));
+			this.m_Rectangle10.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_Rectangle10.Height = 31;
+			this.m_Rectangle10.Left = 24;
 			this.m_Rectangle10.Name = "m_Rectangle10";
 			this.m_Rectangle10.ScreenOwnerName = "Main_Screen";
-			this.m_Rectangle10.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-			this.m_Rectangle10.Top = ((int)(76));
+			this.m_Rectangle10.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_Rectangle10.Top = 76;
 			this.m_Rectangle10.VisibleDynamicsValue = true;
-			this.m_Rectangle10.Width = ((int)(379));
+			this.m_Rectangle10.Width = 379;
 			#endregion
 			
 			#region Rectangle: m_Rectangle9
 			this.m_Rectangle9.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle9.BlinkDynamicsValue = false;
 			this.m_Rectangle9.EnabledDynamicsValue = true;
-			this.m_Rectangle9.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(62)), ((int)(101)), ((int)(178))), System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(0))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			this.m_Rectangle9.Height = ((int)(31));
-			this.m_Rectangle9.Left = ((int)(235));
+			this.m_Rectangle9.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+			this.m_Rectangle9.Height = 31;
+			this.m_Rectangle9.Left = 235;
 			this.m_Rectangle9.Name = "m_Rectangle9";
 			this.m_Rectangle9.ScreenOwnerName = "Main_Screen";
-			this.m_Rectangle9.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-			this.m_Rectangle9.Top = ((int)(217));
+			this.m_Rectangle9.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_Rectangle9.Top = 217;
 			this.m_Rectangle9.VisibleDynamicsValue = true;
-			this.m_Rectangle9.Width = ((int)(247));
+			this.m_Rectangle9.Width = 247;
 			#endregion
 			
 			#region Text: m_Text1
@@ -314,16 +314,16 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text1.Bold = true;
 			this.m_Text1.EnabledDynamicsValue = true;
 			this.m_Text1.FontFamily = "Arial Unicode MS";
-			this.m_Text1.FontSizePixels = ((int)(20));
-			this.m_Text1.Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
-			this.m_Text1.Height = ((int)(40));
-			this.m_Text1.Left = ((int)(20));
+			this.m_Text1.FontSizePixels = 20;
+			this.m_Text1.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
+			this.m_Text1.Height = 40;
+			this.m_Text1.Left = 20;
 			this.m_Text1.Name = "m_Text1";
 			this.m_Text1.ScreenOwnerName = "Main_Screen";
 			this.m_Text1.TextVerticalAlignment = "Center";
-			this.m_Text1.Top = ((int)(72));
+			this.m_Text1.Top = 72;
 			this.m_Text1.VisibleDynamicsValue = true;
-			this.m_Text1.Width = ((int)(152));
+			this.m_Text1.Width = 152;
 			#endregion
 			
 			#region Text: m_Text2
@@ -332,16 +332,16 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text2.Bold = true;
 			this.m_Text2.EnabledDynamicsValue = true;
 			this.m_Text2.FontFamily = "Arial Unicode MS";
-			this.m_Text2.FontSizePixels = ((int)(20));
-			this.m_Text2.Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
-			this.m_Text2.Height = ((int)(40));
-			this.m_Text2.Left = ((int)(162));
+			this.m_Text2.FontSizePixels = 20;
+			this.m_Text2.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
+			this.m_Text2.Height = 40;
+			this.m_Text2.Left = 162;
 			this.m_Text2.Name = "m_Text2";
 			this.m_Text2.ScreenOwnerName = "Main_Screen";
 			this.m_Text2.TextVerticalAlignment = "Center";
-			this.m_Text2.Top = ((int)(72));
+			this.m_Text2.Top = 72;
 			this.m_Text2.VisibleDynamicsValue = true;
-			this.m_Text2.Width = ((int)(254));
+			this.m_Text2.Width = 254;
 			#endregion
 			
 			#region Text: m_Text3
@@ -350,27 +350,27 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text3.Bold = true;
 			this.m_Text3.EnabledDynamicsValue = true;
 			this.m_Text3.FontFamily = "Arial Unicode MS";
-			this.m_Text3.FontSizePixels = ((int)(22));
-			this.m_Text3.Height = ((int)(36));
-			this.m_Text3.Left = ((int)(26));
+			this.m_Text3.FontSizePixels = 22;
+			this.m_Text3.Height = 36;
+			this.m_Text3.Left = 26;
 			this.m_Text3.Name = "m_Text3";
 			this.m_Text3.ScreenOwnerName = "Main_Screen";
-			this.m_Text3.Top = ((int)(104));
+			this.m_Text3.Top = 104;
 			this.m_Text3.VisibleDynamicsValue = true;
-			this.m_Text3.Width = ((int)(354));
+			this.m_Text3.Width = 354;
 			#endregion
 			
 			#region LinearMeter: m_LinearMeter1
-			this.m_LinearMeter1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_LinearMeter1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
 			this.m_LinearMeter1.BlinkDynamicsValue = false;
 			this.m_LinearMeter1.EnabledDynamicsValue = true;
 			this.m_LinearMeter1.FontSizePixels = 11;
-			this.m_LinearMeter1.Foreground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-			this.m_LinearMeter1.Height = ((int)(73));
-			this.m_LinearMeter1.IndicatorColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(26)), ((int)(116)), ((int)(21))), System.Drawing.Color.FromArgb(((int)(190)), ((int)(212)), ((int)(255))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToRightAngle);
+			this.m_LinearMeter1.Foreground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_LinearMeter1.Height = 73;
+			this.m_LinearMeter1.IndicatorColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.FromArgb(190, 212, 255), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToRightAngle);
 			this.m_LinearMeter1.IndicatorMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(28.284999999999975D, 27.276666666666667D, 28.285000000000025D, 25D);
 			this.m_LinearMeter1.InvalidateAtValueChanged = true;
-			this.m_LinearMeter1.Left = ((int)(390));
+			this.m_LinearMeter1.Left = 390;
 			this.m_LinearMeter1.MajorScaleMarginFirst = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(double.NaN, double.NaN, double.NaN, double.NaN);
 			this.m_LinearMeter1.MajorScaleMarginSecond = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(27.284999999999975D, 51D, 27.285000000000025D, 12D);
 			this.m_LinearMeter1.MajorTickCount = 11;
@@ -381,13 +381,13 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_LinearMeter1.MinorTickCount = 4;
 			this.m_LinearMeter1.Name = "m_LinearMeter1";
 			this.m_LinearMeter1.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Horizontal;
-			this.m_LinearMeter1.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_LinearMeter1.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
 			this.m_LinearMeter1.ScaleVisible = false;
 			this.m_LinearMeter1.ScreenOwnerName = "Main_Screen";
 			this.m_LinearMeter1.TextScaleMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(18.279999999999973D, 12D, 18.28000000000003D, 47.72333333333333D);
-			this.m_LinearMeter1.Top = ((int)(88));
+			this.m_LinearMeter1.Top = 88;
 			this.m_LinearMeter1.VisibleDynamicsValue = true;
-			this.m_LinearMeter1.Width = ((int)(288));
+			this.m_LinearMeter1.Width = 288;
 			#endregion
 			
 			#region Line: m_Line2
@@ -396,12 +396,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line2.Fill = null;
 			this.m_Line2.Name = "m_Line2";
 			this.m_Line2.ScreenOwnerName = "Main_Screen";
-			this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
 			this.m_Line2.VisibleDynamicsValue = true;
-			this.m_Line2.X1 = ((int)(402));
-			this.m_Line2.X2 = ((int)(402));
-			this.m_Line2.Y1 = ((int)(106));
-			this.m_Line2.Y2 = ((int)(218));
+			this.m_Line2.X1 = 402;
+			this.m_Line2.X2 = 402;
+			this.m_Line2.Y1 = 106;
+			this.m_Line2.Y2 = 218;
 			#endregion
 			
 			#region Text: m_Text15
@@ -410,14 +410,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text15.Bold = true;
 			this.m_Text15.EnabledDynamicsValue = true;
 			this.m_Text15.FontFamily = "Arial Unicode MS";
-			this.m_Text15.FontSizePixels = ((int)(22));
-			this.m_Text15.Height = ((int)(35));
-			this.m_Text15.Left = ((int)(410));
+			this.m_Text15.FontSizePixels = 22;
+			this.m_Text15.Height = 35;
+			this.m_Text15.Left = 410;
 			this.m_Text15.Name = "m_Text15";
 			this.m_Text15.ScreenOwnerName = "Main_Screen";
-			this.m_Text15.Top = ((int)(130));
+			this.m_Text15.Top = 130;
 			this.m_Text15.VisibleDynamicsValue = true;
-			this.m_Text15.Width = ((int)(194));
+			this.m_Text15.Width = 194;
 			#endregion
 			
 			#region Text: m_Text16
@@ -426,14 +426,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text16.Bold = true;
 			this.m_Text16.EnabledDynamicsValue = true;
 			this.m_Text16.FontFamily = "Arial Unicode MS";
-			this.m_Text16.FontSizePixels = ((int)(22));
-			this.m_Text16.Height = ((int)(36));
-			this.m_Text16.Left = ((int)(410));
+			this.m_Text16.FontSizePixels = 22;
+			this.m_Text16.Height = 36;
+			this.m_Text16.Left = 410;
 			this.m_Text16.Name = "m_Text16";
 			this.m_Text16.ScreenOwnerName = "Main_Screen";
-			this.m_Text16.Top = ((int)(180));
+			this.m_Text16.Top = 180;
 			this.m_Text16.VisibleDynamicsValue = true;
-			this.m_Text16.Width = ((int)(193));
+			this.m_Text16.Width = 193;
 			#endregion
 			
 			#region Text: m_Text25
@@ -442,18 +442,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text25.Bold = true;
 			this.m_Text25.EnabledDynamicsValue = true;
 			this.m_Text25.FontFamily = "Arial Unicode MS";
-			this.m_Text25.FontSizePixels = ((int)(20));
-			this.m_Text25.Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
-			this.m_Text25.Height = ((int)(34));
-			this.m_Text25.Left = ((int)(30));
+			this.m_Text25.FontSizePixels = 20;
+			this.m_Text25.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
+			this.m_Text25.Height = 34;
+			this.m_Text25.Left = 30;
 			this.m_Text25.MultiLine = true;
 			this.m_Text25.Name = "m_Text25";
 			this.m_Text25.ScreenOwnerName = "Main_Screen";
 			this.m_Text25.TextHorizontalAlignment = "Center";
 			this.m_Text25.TextVerticalAlignment = "Center";
-			this.m_Text25.Top = ((int)(216));
+			this.m_Text25.Top = 216;
 			this.m_Text25.VisibleDynamicsValue = true;
-			this.m_Text25.Width = ((int)(198));
+			this.m_Text25.Width = 198;
 			this.m_Text25.WordWrap = true;
 			#endregion
 			
@@ -463,18 +463,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text26.Bold = true;
 			this.m_Text26.EnabledDynamicsValue = true;
 			this.m_Text26.FontFamily = "Arial Unicode MS";
-			this.m_Text26.FontSizePixels = ((int)(20));
-			this.m_Text26.Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
-			this.m_Text26.Height = ((int)(34));
-			this.m_Text26.Left = ((int)(241));
+			this.m_Text26.FontSizePixels = 20;
+			this.m_Text26.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
+			this.m_Text26.Height = 34;
+			this.m_Text26.Left = 241;
 			this.m_Text26.MultiLine = true;
 			this.m_Text26.Name = "m_Text26";
 			this.m_Text26.ScreenOwnerName = "Main_Screen";
 			this.m_Text26.TextHorizontalAlignment = "Center";
 			this.m_Text26.TextVerticalAlignment = "Center";
-			this.m_Text26.Top = ((int)(216));
+			this.m_Text26.Top = 216;
 			this.m_Text26.VisibleDynamicsValue = true;
-			this.m_Text26.Width = ((int)(236));
+			this.m_Text26.Width = 236;
 			this.m_Text26.WordWrap = true;
 			#endregion
 			
@@ -484,18 +484,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text28.Bold = true;
 			this.m_Text28.EnabledDynamicsValue = true;
 			this.m_Text28.FontFamily = "Arial Unicode MS";
-			this.m_Text28.FontSizePixels = ((int)(20));
-			this.m_Text28.Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
-			this.m_Text28.Height = ((int)(34));
-			this.m_Text28.Left = ((int)(486));
+			this.m_Text28.FontSizePixels = 20;
+			this.m_Text28.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
+			this.m_Text28.Height = 34;
+			this.m_Text28.Left = 486;
 			this.m_Text28.MultiLine = true;
 			this.m_Text28.Name = "m_Text28";
 			this.m_Text28.ScreenOwnerName = "Main_Screen";
 			this.m_Text28.TextHorizontalAlignment = "Center";
 			this.m_Text28.TextVerticalAlignment = "Center";
-			this.m_Text28.Top = ((int)(216));
+			this.m_Text28.Top = 216;
 			this.m_Text28.VisibleDynamicsValue = true;
-			this.m_Text28.Width = ((int)(158));
+			this.m_Text28.Width = 158;
 			this.m_Text28.WordWrap = true;
 			#endregion
 			
@@ -505,12 +505,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line3.Fill = null;
 			this.m_Line3.Name = "m_Line3";
 			this.m_Line3.ScreenOwnerName = "Main_Screen";
-			this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
 			this.m_Line3.VisibleDynamicsValue = true;
-			this.m_Line3.X1 = ((int)(24));
-			this.m_Line3.X2 = ((int)(650));
-			this.m_Line3.Y1 = ((int)(247));
-			this.m_Line3.Y2 = ((int)(247));
+			this.m_Line3.X1 = 24;
+			this.m_Line3.X2 = 650;
+			this.m_Line3.Y1 = 247;
+			this.m_Line3.Y2 = 247;
 			#endregion
 			
 			#region TextBox: m_lblCT5_Suction
@@ -521,15 +521,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = messageLibraryGroupResolver_C12PPT;
 			this.m_lblCT5_Suction.EnabledDynamicsValue = true;
 			this.m_lblCT5_Suction.FontFamily = "Arial Unicode MS";
-			this.m_lblCT5_Suction.FontSizePixels = ((int)(22));
-			this.m_lblCT5_Suction.Height = ((int)(34));
-			this.m_lblCT5_Suction.Left = ((int)(15));
+			this.m_lblCT5_Suction.FontSizePixels = 22;
+			this.m_lblCT5_Suction.Height = 34;
+			this.m_lblCT5_Suction.Left = 15;
 			this.m_lblCT5_Suction.Name = "m_lblCT5_Suction";
 			this.m_lblCT5_Suction.ScreenOwnerName = "Main_Screen";
 			this.m_lblCT5_Suction.TextHorizontalAlignment = "Right";
-			this.m_lblCT5_Suction.Top = ((int)(244));
+			this.m_lblCT5_Suction.Top = 244;
 			this.m_lblCT5_Suction.VisibleDynamicsValue = true;
-			this.m_lblCT5_Suction.Width = ((int)(202));
+			this.m_lblCT5_Suction.Width = 202;
 			#endregion
 			
 			#region Text: m_Text7
@@ -538,15 +538,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text7.Bold = true;
 			this.m_Text7.EnabledDynamicsValue = true;
 			this.m_Text7.FontFamily = "Arial Unicode MS";
-			this.m_Text7.FontSizePixels = ((int)(22));
-			this.m_Text7.Height = ((int)(34));
-			this.m_Text7.Left = ((int)(15));
+			this.m_Text7.FontSizePixels = 22;
+			this.m_Text7.Height = 34;
+			this.m_Text7.Left = 15;
 			this.m_Text7.Name = "m_Text7";
 			this.m_Text7.ScreenOwnerName = "Main_Screen";
 			this.m_Text7.TextHorizontalAlignment = "Right";
-			this.m_Text7.Top = ((int)(266));
+			this.m_Text7.Top = 266;
 			this.m_Text7.VisibleDynamicsValue = true;
-			this.m_Text7.Width = ((int)(202));
+			this.m_Text7.Width = 202;
 			#endregion
 			
 			#region Text: m_Text18
@@ -555,15 +555,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text18.Bold = true;
 			this.m_Text18.EnabledDynamicsValue = true;
 			this.m_Text18.FontFamily = "Arial Unicode MS";
-			this.m_Text18.FontSizePixels = ((int)(22));
-			this.m_Text18.Height = ((int)(34));
-			this.m_Text18.Left = ((int)(15));
+			this.m_Text18.FontSizePixels = 22;
+			this.m_Text18.Height = 34;
+			this.m_Text18.Left = 15;
 			this.m_Text18.Name = "m_Text18";
 			this.m_Text18.ScreenOwnerName = "Main_Screen";
 			this.m_Text18.TextHorizontalAlignment = "Right";
-			this.m_Text18.Top = ((int)(314));
+			this.m_Text18.Top = 314;
 			this.m_Text18.VisibleDynamicsValue = true;
-			this.m_Text18.Width = ((int)(202));
+			this.m_Text18.Width = 202;
 			 #endregion
 			
 			#region Text: m_Text20
@@ -572,15 +572,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text20.Bold = true;
 			this.m_Text20.EnabledDynamicsValue = true;
 			this.m_Text20.FontFamily = "Arial Unicode MS";
-			this.m_Text20.FontSizePixels = ((int)(22));
-			this.m_Text20.Height = ((int)(34));
-			this.m_Text20.Left = ((int)(15));
+			this.m_Text20.FontSizePixels = 22;
+			this.m_Text20.Height = 34;
+			this.m_Text20.Left = 15;
 			this.m_Text20.Name = "m_Text20";
 			this.m_Text20.ScreenOwnerName = "Main_Screen";
 			this.m_Text20.TextHorizontalAlignment = "Right";
-			this.m_Text20.Top = ((int)(362));
+			this.m_Text20.Top = 362;
 			this.m_Text20.VisibleDynamicsValue = true;
-			this.m_Text20.Width = ((int)(202));
+			this.m_Text20.Width = 202;
 			#endregion
 			
 			#region Text: m_Text21
@@ -589,15 +589,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text21.Bold = true;
 			this.m_Text21.EnabledDynamicsValue = true;
 			this.m_Text21.FontFamily = "Arial Unicode MS";
-			this.m_Text21.FontSizePixels = ((int)(22));
-			this.m_Text21.Height = ((int)(34));
-			this.m_Text21.Left = ((int)(15));
+			this.m_Text21.FontSizePixels = 22;
+			this.m_Text21.Height = 34;
+			this.m_Text21.Left = 15;
 			this.m_Text21.Name = "m_Text21";
 			this.m_Text21.ScreenOwnerName = "Main_Screen";
 			this.m_Text21.TextHorizontalAlignment = "Right";
-			this.m_Text21.Top = ((int)(410));
+			this.m_Text21.Top = 410;
 			this.m_Text21.VisibleDynamicsValue = true;
-			this.m_Text21.Width = ((int)(202));
+			this.m_Text21.Width = 202;
 			#endregion
 			
 			#region Text: m_Text23
@@ -606,30 +606,30 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text23.Bold = true;
 			this.m_Text23.EnabledDynamicsValue = true;
 			this.m_Text23.FontFamily = "Arial Unicode MS";
-			this.m_Text23.FontSizePixels = ((int)(22));
-			this.m_Text23.Height = ((int)(34));
-			this.m_Text23.Left = ((int)(15));
+			this.m_Text23.FontSizePixels = 22;
+			this.m_Text23.Height = 34;
+			this.m_Text23.Left = 15;
 			this.m_Text23.Name = "m_Text23";
 			this.m_Text23.ScreenOwnerName = "Main_Screen";
 			this.m_Text23.TextHorizontalAlignment = "Right";
-			this.m_Text23.Top = ((int)(458));
+			this.m_Text23.Top = 458;
 			this.m_Text23.VisibleDynamicsValue = true;
-			this.m_Text23.Width = ((int)(202));
+			this.m_Text23.Width = 202;
 			#endregion
 			
 			#region Rectangle: m_Rectangle7
 			this.m_Rectangle7.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle7.BlinkDynamicsValue = false;
 			this.m_Rectangle7.EnabledDynamicsValue = true;
-			this.m_Rectangle7.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(219)), ((int)(226)), ((int)(230))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-			this.m_Rectangle7.Height = ((int)(23));
-			this.m_Rectangle7.Left = ((int)(25));
+			this.m_Rectangle7.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+			this.m_Rectangle7.Height = 23;
+			this.m_Rectangle7.Left = 25;
 			this.m_Rectangle7.Name = "m_Rectangle7";
 			this.m_Rectangle7.ScreenOwnerName = "Main_Screen";
 			this.m_Rectangle7.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
-			this.m_Rectangle7.Top = ((int)(148));
+			this.m_Rectangle7.Top = 148;
 			this.m_Rectangle7.VisibleDynamicsValue = true;
-			this.m_Rectangle7.Width = ((int)(361));
+			this.m_Rectangle7.Width = 361;
 			#endregion
 			
 			#region Text: m_Text24
@@ -638,15 +638,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text24.Bold = true;
 			this.m_Text24.EnabledDynamicsValue = true;
 			this.m_Text24.FontFamily = "Arial Unicode MS";
-			this.m_Text24.FontSizePixels = ((int)(22));
-			this.m_Text24.Height = ((int)(34));
-			this.m_Text24.Left = ((int)(15));
+			this.m_Text24.FontSizePixels = 22;
+			this.m_Text24.Height = 34;
+			this.m_Text24.Left = 15;
 			this.m_Text24.Name = "m_Text24";
 			this.m_Text24.ScreenOwnerName = "Main_Screen";
 			this.m_Text24.TextHorizontalAlignment = "Right";
-			this.m_Text24.Top = ((int)(482));
+			this.m_Text24.Top = 482;
 			this.m_Text24.VisibleDynamicsValue = true;
-			this.m_Text24.Width = ((int)(202));
+			this.m_Text24.Width = 202;
 			#endregion
 			
 			#region Text: m_Text19
