@@ -1007,18 +1007,18 @@ namespace Peldevio.ApplicationFramework.Generated {
                                 & (Globals.Tags.HardwareSetupUnitType.Value == 10))));
                 Globals.Tags.ShowPPT12.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(((Globals.Tags.Chem_Chem12Type.Value > 0) 
                                 & (Globals.Tags.HardwareSetupUnitType.Value == 10))));
-                Globals.Tags.ShowRate1.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate2.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate3.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate4.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate5.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate6.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate7.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate8.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate9.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate10.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate11.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowRate12.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
+                Globals.Tags.ShowRate1.Value = false;
+                Globals.Tags.ShowRate2.Value = false;
+                Globals.Tags.ShowRate3.Value = false;
+                Globals.Tags.ShowRate4.Value = false;
+                Globals.Tags.ShowRate5.Value = false;
+                Globals.Tags.ShowRate6.Value = false;
+                Globals.Tags.ShowRate7.Value = false;
+                Globals.Tags.ShowRate8.Value = false;
+                Globals.Tags.ShowRate9.Value = false;
+                Globals.Tags.ShowRate10.Value = false;
+                Globals.Tags.ShowRate11.Value = false;
+                Globals.Tags.ShowRate12.Value = false;
             }
             else {
                 // Mirror of the concentration branch: the same type and unit-type conditions,
@@ -1042,18 +1042,18 @@ namespace Peldevio.ApplicationFramework.Generated {
                                 & (Globals.Tags.HardwareSetupUnitType.Value == 10))));
                 Globals.Tags.ShowRate12.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(((Globals.Tags.Chem_Chem12Type.Value > 0) 
                                 & (Globals.Tags.HardwareSetupUnitType.Value == 10))));
-                Globals.Tags.ShowPPT1.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT2.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT3.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT4.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT5.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT6.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT7.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT8.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT9.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT10.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT11.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
-                Globals.Tags.ShowPPT12.Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(false));
+                Globals.Tags.ShowPPT1.Value = false;
+                Globals.Tags.ShowPPT2.Value = false;
+                Globals.Tags.ShowPPT3.Value = false;
+                Globals.Tags.ShowPPT4.Value = false;
+                Globals.Tags.ShowPPT5.Value = false;
+                Globals.Tags.ShowPPT6.Value = false;
+                Globals.Tags.ShowPPT7.Value = false;
+                Globals.Tags.ShowPPT8.Value = false;
+                Globals.Tags.ShowPPT9.Value = false;
+                Globals.Tags.ShowPPT10.Value = false;
+                Globals.Tags.ShowPPT11.Value = false;
+                Globals.Tags.ShowPPT12.Value = false;
             }
             // Restarting here resumes the 500 ms cycle only after the whole tick has finished.
             myTimer.Enabled = true;
