@@ -68,13 +68,13 @@ namespace Peldevio.ApplicationFramework.Controls.Action
             for(int i = 0; i < Objects.Length; i++)
             {
                 object obj = Objects[i];
-                FrameworkElement oFlwdElem = obj as FrameworkElement;
+                FrameworkElement element = obj as FrameworkElement;
 
                 // Framework elements are named by their Name property. Other components are named
                 // by their site name. Objects that are neither are left out.
-                if(oFlwdElem != null)
+                if(element != null)
                 {
-                    AddObjectItem((oFlwdElem).Name);
+                    AddObjectItem(element.Name);
                     continue;
                 }
                 
