@@ -105,7 +105,7 @@ namespace Peldevio.ApplicationFramework.Controls
     {
       if (this.ShowToolTipsChanged == null)
         return;
-      this.ShowToolTipsChanged((object)this, EventArgs.Empty);
+      this.ShowToolTipsChanged(this, EventArgs.Empty);
     }
 
     public event EventHandler ShowPanelAroundChanged;
@@ -114,7 +114,7 @@ namespace Peldevio.ApplicationFramework.Controls
     {
       if (this.ShowPanelAroundChanged == null)
         return;
-      this.ShowPanelAroundChanged((object)this, EventArgs.Empty);
+      this.ShowPanelAroundChanged(this, EventArgs.Empty);
     }
 
     public event EventHandler EnableInplaceEditingChanged;
@@ -123,7 +123,7 @@ namespace Peldevio.ApplicationFramework.Controls
     {
       if (this.EnableInplaceEditingChanged == null)
         return;
-      this.EnableInplaceEditingChanged((object)this, EventArgs.Empty);
+      this.EnableInplaceEditingChanged(this, EventArgs.Empty);
     }
 
     public event EventHandler ShowSizeAndDistanceInformationChanged;
@@ -132,7 +132,7 @@ namespace Peldevio.ApplicationFramework.Controls
     {
       if (this.ShowSizeAndDistanceInformationChanged == null)
         return;
-      this.ShowSizeAndDistanceInformationChanged((object)this, EventArgs.Empty);
+      this.ShowSizeAndDistanceInformationChanged(this, EventArgs.Empty);
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace Peldevio.ApplicationFramework.Controls
   public class ShortFormatDateTimePickerDataGridColumn : DataGridViewColumn
   {
     public ShortFormatDateTimePickerDataGridColumn()
-      : base((DataGridViewCell) new ShortFormatDateTimePickerDataGridCell())
+      : base(new ShortFormatDateTimePickerDataGridCell())
     {
     }
   }

@@ -20,7 +20,7 @@ namespace Peldevio.ApplicationFramework.Controls
   public class TimeFormatDateTimePickerDataGridColumn : DataGridViewColumn
   {
     public TimeFormatDateTimePickerDataGridColumn()
-      : base((DataGridViewCell) new TimeFormatDateTimePickerDataGridCell())
+      : base(new TimeFormatDateTimePickerDataGridCell())
     {
     }
   }

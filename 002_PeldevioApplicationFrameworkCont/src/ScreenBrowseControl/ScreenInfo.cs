@@ -210,7 +210,7 @@ namespace Peldevio.ApplicationFramework.Controls.ScreenBrowseControl
             {
                 // The type is mixed in so a subclass with the same name hashes differently;
                 // unchecked keeps the XOR free of overflow checks.
-                return (int)GetType().GetHashCode() ^ Name.GetHashCode();
+                return GetType().GetHashCode() ^ Name.GetHashCode();
             }
         }
 

@@ -15,7 +15,7 @@ namespace Peldevio.ApplicationFramework.Controls.TreeViews
 
         public object SelectedItem
         {
-            get { return (object)GetValue(SelectedItemProperty); }
+            get { return GetValue(SelectedItemProperty); }
             set { SetValue(SelectedItemProperty, value); }
         }
 

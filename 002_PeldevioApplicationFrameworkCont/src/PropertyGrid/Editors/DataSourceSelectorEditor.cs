@@ -9,7 +9,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
   {
     public DataSourceSelectorEditor()
     {
-      this.InlineTemplate = (object) Editors.TagEditorKey;
+      this.InlineTemplate = Editors.TagEditorKey;
     }
   }
 }

@@ -9,7 +9,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
   {
     public SecurityGroupsEditor()
     {
-      this.InlineTemplate = (object) Editors.SecurityGroupsEditorKey;
+      this.InlineTemplate = Editors.SecurityGroupsEditorKey;
     }
   }
 }

@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
       {
         using (Control control = this.GetHostedControl(propertyValue))
         {
-          settingFormManager.CreateSettingsForm((object) null, control);
+          settingFormManager.CreateSettingsForm(null, control);
           return settingFormManager.ShowDialog();
         }
       }
@@ -34,7 +34,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
     /// </summary>
     protected virtual Control GetHostedControl(PropertyItemValue propertyValue)
     {
-      return (Control) null;
+      return null;
     }
   }
 }

@@ -9,7 +9,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
   {
     public SymbolEditor()
     {
-      this.InlineTemplate = (object) Editors.SymbolEditorKey;
+      this.InlineTemplate = Editors.SymbolEditorKey;
     }
   }
 }

@@ -47,55 +47,55 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Controls
         public bool ControlHasFocus
         {
             get => (bool) this.GetValue(DataSourceSelector.ControlHasFocusProperty);
-            set => this.SetValue(DataSourceSelector.ControlHasFocusProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.ControlHasFocusProperty, value);
         }
 
         public bool IsRibbonMinimized
         {
             get => (bool) this.GetValue(DataSourceSelector.IsRibbonMinimizedProperty);
-            set => this.SetValue(DataSourceSelector.IsRibbonMinimizedProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.IsRibbonMinimizedProperty, value);
         }
 
         public INotifyPropertyChanged DropDownViewModel
         {
             get => (INotifyPropertyChanged) this.GetValue(DataSourceSelector.DropDownViewModelProperty);
-            set => this.SetValue(DataSourceSelector.DropDownViewModelProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.DropDownViewModelProperty, value);
         }
 
         public ICommand EnterKeyCommand
         {
             get => (ICommand) this.GetValue(DataSourceSelector.EnterKeyCommandProperty);
-            set => this.SetValue(DataSourceSelector.EnterKeyCommandProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.EnterKeyCommandProperty, value);
         }
 
         public ICommand ResetCommand
         {
             get => (ICommand) this.GetValue(DataSourceSelector.ResetCommandProperty);
-            set => this.SetValue(DataSourceSelector.ResetCommandProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.ResetCommandProperty, value);
         }
 
         public ICommand EscapeKeyCommand
         {
             get => (ICommand) this.GetValue(DataSourceSelector.EscapeKeyCommandProperty);
-            set => this.SetValue(DataSourceSelector.EscapeKeyCommandProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.EscapeKeyCommandProperty, value);
         }
 
         public string FilterDescription
         {
             get => (string) this.GetValue(DataSourceSelector.FilterDescriptionProperty);
-            set => this.SetValue(DataSourceSelector.FilterDescriptionProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.FilterDescriptionProperty, value);
         }
 
         public ICommand ExpressionCommand
         {
             get => (ICommand) this.GetValue(DataSourceSelector.ExpressionCommandProperty);
-            set => this.SetValue(DataSourceSelector.ExpressionCommandProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.ExpressionCommandProperty, value);
         }
 
         public bool IsUsingExpression
         {
             get => (bool) this.GetValue(DataSourceSelector.IsUsingExpressionProperty);
-            set => this.SetValue(DataSourceSelector.IsUsingExpressionProperty, (object) value);
+            set => this.SetValue(DataSourceSelector.IsUsingExpressionProperty, value);
         }
 
         protected override void OnIsKeyboardFocusWithinChanged(DependencyPropertyChangedEventArgs e)
@@ -135,7 +135,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Controls
             // With no subscribers the event is not fired at all.
             if (this.FocusChanged == null)
                 return;
-            this.FocusChanged.Fire((object) this, System.EventArgs.Empty);
+            this.FocusChanged.Fire(this, System.EventArgs.Empty);
         }
 
         private void DataSourceSelector_PreviewKeyDown(object sender, KeyEventArgs e)
@@ -144,14 +144,14 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Controls
             // set. Otherwise the key falls through to normal ComboBox handling.
             if (e.Key == Key.Return && this.EnterKeyCommand != null)
             {
-                this.EnterKeyCommand.Execute((object) null);
+                this.EnterKeyCommand.Execute(null);
                 // Marking the key as handled in the preview phase stops the ComboBox and the text
                 // box inside it from acting on Enter.
                 e.Handled = true;
             }
             if (e.Key != Key.Escape || this.EscapeKeyCommand == null)
                 return;
-            this.EscapeKeyCommand.Execute((object) null);
+            this.EscapeKeyCommand.Execute(null);
             e.Handled = true;
         }
     }
