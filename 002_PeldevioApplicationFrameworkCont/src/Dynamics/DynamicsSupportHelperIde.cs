@@ -32,7 +32,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
             get
             {
                 if (m_GlobalCommandService == null)
-                    m_GlobalCommandService = (IGlobalCommandService)ServiceContainerCF.GetService<IGlobalCommandService>();
+                    m_GlobalCommandService = ServiceContainerCF.GetService<IGlobalCommandService>();
 
                 return m_GlobalCommandService;
             }
@@ -43,7 +43,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
             get
             {
                 if (m_GlobalSelectionService == null)
-                    m_GlobalSelectionService = (IGlobalSelectionService)ServiceContainerCF.GetServiceSafe<IGlobalSelectionService>();
+                    m_GlobalSelectionService = ServiceContainerCF.GetServiceSafe<IGlobalSelectionService>();
 
                 return m_GlobalSelectionService;
             }

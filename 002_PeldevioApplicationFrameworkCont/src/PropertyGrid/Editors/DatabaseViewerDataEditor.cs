@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertyGrid.Editors
             var initialDirectory = (string)globalCommandService.GetProperty(primaryObject, DatabasePropertyName, string.Empty);
 
             var browseDialog = new DatabaseTableBrowseDialog { InitialDirectory = initialDirectory };
-            bool? result = ((Window)browseDialog).ShowDialog();
+            bool? result = browseDialog.ShowDialog();
             // A null result is not treated as cancel, so it still writes the path and table below.
             if (result == false)
             {
