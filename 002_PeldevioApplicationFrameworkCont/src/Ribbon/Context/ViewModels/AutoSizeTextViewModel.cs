@@ -154,8 +154,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         {
             get
             {
-                var x = DesignerHost.GetService<IScreenDesignerView>();
-                return x;
+                return DesignerHost.GetService<IScreenDesignerView>();
             }
         }
         Core.Component.Api.Design.IPeldevioDesignerHost DesignerHost
@@ -164,8 +163,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
             {
                 // The active designer is cast to IPeldevioDesignerHost; a designer of another type
                 // makes the cast throw.
-                var x = (Core.Component.Api.Design.IPeldevioDesignerHost)ServiceContainerCF.GetService<System.ComponentModel.Design.IDesignerEventService>().ActiveDesigner;
-                return x;
+                return (Core.Component.Api.Design.IPeldevioDesignerHost)ServiceContainerCF.GetService<System.ComponentModel.Design.IDesignerEventService>().ActiveDesigner;
             }
         }
 
