@@ -20,10 +20,10 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages {
             m_TopNumericUpDown.Value = ((int)(margin.Top));
             m_RightNumericUpDown.Value = ((int)(margin.Right));
             m_BottomNumericUpDown.Value = ((int)(margin.Bottom));
-            m_TransparentCheckBox.IsChecked = new System.Nullable<bool>(((bool)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("Transparent", ((bool)(false))))));
+            m_TransparentCheckBox.IsChecked = new System.Nullable<bool>(((bool)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("Transparent", false))));
             // The aspect-ratio lock box shows and sets the HasDifferentDimensions property.
-            m_LockAspectRatioCheckBox.IsChecked = new System.Nullable<bool>(((bool)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("HasDifferentDimensions", ((bool)(false))))));
-            m_ImageStretchCheckBox.IsChecked = new System.Nullable<bool>(((bool)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("BitmapStretch", ((bool)(false))))));
+            m_LockAspectRatioCheckBox.IsChecked = new System.Nullable<bool>(((bool)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("HasDifferentDimensions", false))));
+            m_ImageStretchCheckBox.IsChecked = new System.Nullable<bool>(((bool)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("BitmapStretch", false))));
             m_HorizontalAlignmentComboBox.SelectedValue = ((System.Windows.HorizontalAlignment)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("HorizontalContentAlignment", System.Windows.HorizontalAlignment.Left)));
             m_VerticalAlignmentComboBox.SelectedValue = ((System.Windows.VerticalAlignment)(Peldevio.ApplicationFramework.Controls.Commands.CommandFacade.Instance.GetProperty("VerticalContentAlignment", System.Windows.VerticalAlignment.Top)));
         }
@@ -37,7 +37,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages {
             try {
                 // If any of the four values cannot be read as a number, all four sides fall back
                 // to zero rather than keeping some of them.
-                margin = new System.Windows.Thickness(((double)(m_LeftNumericUpDown.Value)), ((double)(m_TopNumericUpDown.Value)), ((double)(m_RightNumericUpDown.Value)), ((double)(m_BottomNumericUpDown.Value)));
+                margin = new System.Windows.Thickness(m_LeftNumericUpDown.Value, m_TopNumericUpDown.Value, m_RightNumericUpDown.Value, m_BottomNumericUpDown.Value);
             }
             catch {
                 margin = new System.Windows.Thickness(0);
