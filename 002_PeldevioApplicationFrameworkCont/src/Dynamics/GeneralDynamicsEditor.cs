@@ -443,7 +443,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
                 return;
             }
             bool iskeepSelectionProperty = false;
-            //#125804:This issue is resolved by preventing the property selection if the converter type changes without on Ok click
+            // The property selection is kept if the converter type changes without a click on OK
             if (this.converterEditor != null)
             {
                 var editor = this.converterEditor as DynamicsEditorBase;
