@@ -329,7 +329,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_SymbolControl2.Value = 0D;
             this.m_SymbolControl2.VisibleDynamicsValue = true;
             this.m_SymbolControl2.Width = 657;
-            this.m_AnalogNumeric30.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((short)(2)), ((short)(0)), Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LightRight);
+            this.m_AnalogNumeric30.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LightRight);
             this.m_AnalogNumeric30.BlinkDynamicsValue = false;
             this.m_AnalogNumeric30.Bold = true;
             this.m_AnalogNumeric30.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -351,7 +351,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric30.VisibleDynamicsValue = true;
             this.m_AnalogNumeric30.Width = 128;
             this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.VerticalCenter);
-            this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((short)(2)), ((short)(0)), Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LightRight);
+            this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LightRight);
             this.m_AnalogNumeric1.BlinkDynamicsValue = false;
             this.m_AnalogNumeric1.Bold = true;
             this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(143, 164, 190), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);

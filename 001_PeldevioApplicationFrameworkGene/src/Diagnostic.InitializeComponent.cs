@@ -470,7 +470,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric4.Bold = true;
             this.m_AnalogNumeric4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric4.EnabledDynamicsValue = true;
-            this.m_AnalogNumeric4.FontSizePixels = ((ushort)(16));
+            this.m_AnalogNumeric4.FontSizePixels = 16;
             this.m_AnalogNumeric4.Height = 30;
             this.m_AnalogNumeric4.Left = 40;
             this.m_AnalogNumeric4.LimitNumberOfCharacters = true;
@@ -489,7 +489,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric5.Bold = true;
             this.m_AnalogNumeric5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric5.EnabledDynamicsValue = true;
-            this.m_AnalogNumeric5.FontSizePixels = ((ushort)(16));
+            this.m_AnalogNumeric5.FontSizePixels = 16;
             this.m_AnalogNumeric5.Height = 30;
             this.m_AnalogNumeric5.Left = 175;
             this.m_AnalogNumeric5.LimitNumberOfCharacters = true;
@@ -519,7 +519,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric24.Bold = true;
             this.m_AnalogNumeric24.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric24.EnabledDynamicsValue = true;
-            this.m_AnalogNumeric24.FontSizePixels = ((ushort)(16));
+            this.m_AnalogNumeric24.FontSizePixels = 16;
             this.m_AnalogNumeric24.Height = 30;
             this.m_AnalogNumeric24.Left = 339;
             this.m_AnalogNumeric24.LimitNumberOfCharacters = true;
@@ -538,7 +538,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric25.Bold = true;
             this.m_AnalogNumeric25.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric25.EnabledDynamicsValue = true;
-            this.m_AnalogNumeric25.FontSizePixels = ((ushort)(16));
+            this.m_AnalogNumeric25.FontSizePixels = 16;
             this.m_AnalogNumeric25.Height = 30;
             this.m_AnalogNumeric25.Left = 339;
             this.m_AnalogNumeric25.LimitNumberOfCharacters = true;
@@ -557,7 +557,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric26.Bold = true;
             this.m_AnalogNumeric26.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric26.EnabledDynamicsValue = true;
-            this.m_AnalogNumeric26.FontSizePixels = ((ushort)(16));
+            this.m_AnalogNumeric26.FontSizePixels = 16;
             this.m_AnalogNumeric26.Height = 30;
             this.m_AnalogNumeric26.Left = 339;
             this.m_AnalogNumeric26.LimitNumberOfCharacters = true;

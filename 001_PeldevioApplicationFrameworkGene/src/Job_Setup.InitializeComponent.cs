@@ -118,7 +118,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Background
             // 
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.FixedSingle;
             this.ControlBox = false;
             // 
@@ -127,12 +127,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle2.BlinkDynamicsValue = false;
             this.m_Rectangle2.EnabledDynamicsValue = true;
-            this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle2.Height = 99;
             this.m_Rectangle2.Left = 29;
             this.m_Rectangle2.Name = "m_Rectangle2";
             this.m_Rectangle2.ScreenOwnerName = "Job_Setup";
-            this.m_Rectangle2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle2.Top = 128;
             this.m_Rectangle2.VisibleDynamicsValue = true;
             this.m_Rectangle2.Width = 247;
@@ -142,12 +142,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle5.BlinkDynamicsValue = false;
             this.m_Rectangle5.EnabledDynamicsValue = true;
-            this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle5.Height = 332;
             this.m_Rectangle5.Left = 275;
             this.m_Rectangle5.Name = "m_Rectangle5";
             this.m_Rectangle5.ScreenOwnerName = "Job_Setup";
-            this.m_Rectangle5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle5.Top = 242;
             this.m_Rectangle5.VisibleDynamicsValue = true;
             this.m_Rectangle5.Width = 250;
@@ -157,23 +157,23 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle1.Height = 327;
             this.m_Rectangle1.Left = 29;
             this.m_Rectangle1.Name = "m_Rectangle1";
             this.m_Rectangle1.ScreenOwnerName = "Job_Setup";
-            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle1.Top = 247;
             this.m_Rectangle1.VisibleDynamicsValue = true;
             this.m_Rectangle1.Width = 247;
             // 
             // m_numStage
             // 
-            this.m_numStage.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_numStage.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_numStage.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_numStage.BlinkDynamicsValue = false;
             this.m_numStage.Bold = true;
-            this.m_numStage.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_numStage.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_numStage.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_numStage.EnabledDynamicsValue = true;
             this.m_numStage.FontFamily = "Arial Unicode MS";
@@ -212,11 +212,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric5
             // 
-            this.m_AnalogNumeric5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric5.BlinkDynamicsValue = false;
             this.m_AnalogNumeric5.Bold = true;
-            this.m_AnalogNumeric5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric5.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric5.EnabledDynamicsValue = true;
@@ -235,11 +235,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric8
             // 
-            this.m_AnalogNumeric8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric8.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric8.BlinkDynamicsValue = false;
             this.m_AnalogNumeric8.Bold = true;
-            this.m_AnalogNumeric8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric8.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric8.EnabledDynamicsValue = true;
@@ -278,11 +278,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric9
             // 
-            this.m_AnalogNumeric9.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric9.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric9.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric9.BlinkDynamicsValue = false;
             this.m_AnalogNumeric9.Bold = true;
-            this.m_AnalogNumeric9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric9.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric9.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric9.EnabledDynamicsValue = true;
@@ -321,11 +321,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric10
             // 
-            this.m_AnalogNumeric10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric10.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric10.BlinkDynamicsValue = false;
             this.m_AnalogNumeric10.Bold = true;
-            this.m_AnalogNumeric10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric10.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric10.EnabledDynamicsValue = true;
@@ -364,11 +364,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric11
             // 
-            this.m_AnalogNumeric11.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric11.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric11.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric11.BlinkDynamicsValue = false;
             this.m_AnalogNumeric11.Bold = true;
-            this.m_AnalogNumeric11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric11.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric11.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric11.EnabledDynamicsValue = true;
@@ -410,12 +410,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle3.BlinkDynamicsValue = false;
             this.m_Rectangle3.EnabledDynamicsValue = true;
-            this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(62)), ((System.Byte)(101)), ((System.Byte)(178))), System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
             this.m_Rectangle3.Height = 32;
             this.m_Rectangle3.Left = 29;
             this.m_Rectangle3.Name = "m_Rectangle3";
             this.m_Rectangle3.ScreenOwnerName = "Job_Setup";
-            this.m_Rectangle3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle3.Top = 128;
             this.m_Rectangle3.VisibleDynamicsValue = true;
             this.m_Rectangle3.Width = 247;
@@ -428,7 +428,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text1.EnabledDynamicsValue = true;
             this.m_Text1.FontFamily = "Arial Unicode MS";
             this.m_Text1.FontSizePixels = 11;
-            this.m_Text1.Foreground = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+            this.m_Text1.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             this.m_Text1.Height = 43;
             this.m_Text1.Left = 29;
             this.m_Text1.MultiLine = true;
@@ -446,12 +446,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle6.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle6.BlinkDynamicsValue = false;
             this.m_Rectangle6.EnabledDynamicsValue = true;
-            this.m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(101)), ((System.Byte)(62)), ((System.Byte)(178))), System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            this.m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(101, 62, 178), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
             this.m_Rectangle6.Height = 32;
             this.m_Rectangle6.Left = 29;
             this.m_Rectangle6.Name = "m_Rectangle6";
             this.m_Rectangle6.ScreenOwnerName = "Job_Setup";
-            this.m_Rectangle6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_Rectangle6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_Rectangle6.Top = 225;
             this.m_Rectangle6.VisibleDynamicsValue = true;
             this.m_Rectangle6.Width = 496;
@@ -464,7 +464,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text11.EnabledDynamicsValue = true;
             this.m_Text11.FontFamily = "Arial Unicode MS";
             this.m_Text11.FontSizePixels = 11;
-            this.m_Text11.Foreground = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+            this.m_Text11.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             this.m_Text11.Height = 43;
             this.m_Text11.Left = 35;
             this.m_Text11.MultiLine = true;
@@ -479,11 +479,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric12
             // 
-            this.m_AnalogNumeric12.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric12.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric12.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric12.BlinkDynamicsValue = false;
             this.m_AnalogNumeric12.Bold = true;
-            this.m_AnalogNumeric12.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric12.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric12.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric12.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric12.EnabledDynamicsValue = true;
@@ -522,11 +522,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric13
             // 
-            this.m_AnalogNumeric13.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric13.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric13.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric13.BlinkDynamicsValue = false;
             this.m_AnalogNumeric13.Bold = true;
-            this.m_AnalogNumeric13.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric13.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric13.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric13.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric13.EnabledDynamicsValue = true;
@@ -571,7 +571,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text20.EnabledDynamicsValue = true;
             this.m_Text20.FontFamily = "Arial Unicode MS";
             this.m_Text20.FontSizePixels = 11;
-            this.m_Text20.Foreground = System.Drawing.Color.FromArgb(((System.Byte)(8)), ((System.Byte)(90)), ((System.Byte)(128)));
+            this.m_Text20.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_Text20.Height = 65;
             this.m_Text20.Left = 530;
             this.m_Text20.MultiLine = true;
@@ -591,7 +591,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text21.EnabledDynamicsValue = true;
             this.m_Text21.FontFamily = "Arial Unicode MS";
             this.m_Text21.FontSizePixels = 11;
-            this.m_Text21.Foreground = System.Drawing.Color.FromArgb(((System.Byte)(6)), ((System.Byte)(107)), ((System.Byte)(6)));
+            this.m_Text21.Foreground = System.Drawing.Color.FromArgb(6, 107, 6);
             this.m_Text21.Height = 67;
             this.m_Text21.Left = 529;
             this.m_Text21.MultiLine = true;
@@ -611,7 +611,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text22.EnabledDynamicsValue = true;
             this.m_Text22.FontFamily = "Arial Unicode MS";
             this.m_Text22.FontSizePixels = 11;
-            this.m_Text22.Foreground = System.Drawing.Color.FromArgb(((System.Byte)(143)), ((System.Byte)(14)), ((System.Byte)(10)));
+            this.m_Text22.Foreground = System.Drawing.Color.FromArgb(143, 14, 10);
             this.m_Text22.Height = 78;
             this.m_Text22.Left = 531;
             this.m_Text22.MultiLine = true;
@@ -648,7 +648,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text24.EnabledDynamicsValue = true;
             this.m_Text24.FontFamily = "Arial Unicode MS";
             this.m_Text24.FontSizePixels = 11;
-            this.m_Text24.Foreground = System.Drawing.Color.FromArgb(((System.Byte)(8)), ((System.Byte)(90)), ((System.Byte)(128)));
+            this.m_Text24.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_Text24.Height = 73;
             this.m_Text24.Left = 527;
             this.m_Text24.MultiLine = true;
@@ -663,7 +663,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_btnNext
             // 
             this.m_btnNext.BlinkDynamicsValue = false;
-            this.m_btnNext.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(112)), ((System.Byte)(112)), ((System.Byte)(112))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_btnNext.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_btnNext.EnabledDynamicsValue = true;
             this.m_btnNext.FontSizePixels = 10;
             this.m_btnNext.Height = 70;
@@ -687,7 +687,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_btnCopy
             // 
             this.m_btnCopy.BlinkDynamicsValue = false;
-            this.m_btnCopy.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(112)), ((System.Byte)(112)), ((System.Byte)(112))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_btnCopy.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_btnCopy.EnabledDynamicsValue = true;
             this.m_btnCopy.FontSizePixels = 10;
             this.m_btnCopy.Height = 70;
@@ -711,7 +711,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_btnPrev
             // 
             this.m_btnPrev.BlinkDynamicsValue = false;
-            this.m_btnPrev.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(112)), ((System.Byte)(112)), ((System.Byte)(112))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_btnPrev.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_btnPrev.EnabledDynamicsValue = true;
             this.m_btnPrev.FontSizePixels = 10;
             this.m_btnPrev.Height = 70;
@@ -769,11 +769,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric1
             // 
-            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric1.BlinkDynamicsValue = false;
             this.m_AnalogNumeric1.Bold = true;
-            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric1.EnabledDynamicsValue = true;
@@ -812,11 +812,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric2
             // 
-            this.m_AnalogNumeric2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric2.BlinkDynamicsValue = false;
             this.m_AnalogNumeric2.Bold = true;
-            this.m_AnalogNumeric2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric2.EnabledDynamicsValue = true;
@@ -855,11 +855,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric3
             // 
-            this.m_AnalogNumeric3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric3.BlinkDynamicsValue = false;
             this.m_AnalogNumeric3.Bold = true;
-            this.m_AnalogNumeric3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric3.EnabledDynamicsValue = true;
@@ -898,11 +898,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric4
             // 
-            this.m_AnalogNumeric4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric4.BlinkDynamicsValue = false;
             this.m_AnalogNumeric4.Bold = true;
-            this.m_AnalogNumeric4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric4.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric4.EnabledDynamicsValue = true;
@@ -941,11 +941,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric6
             // 
-            this.m_AnalogNumeric6.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric6.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric6.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric6.BlinkDynamicsValue = false;
             this.m_AnalogNumeric6.Bold = true;
-            this.m_AnalogNumeric6.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric6.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric6.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric6.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric6.EnabledDynamicsValue = true;
@@ -984,11 +984,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric7
             // 
-            this.m_AnalogNumeric7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
+            this.m_AnalogNumeric7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomToTop);
             this.m_AnalogNumeric7.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric7.BlinkDynamicsValue = false;
             this.m_AnalogNumeric7.Bold = true;
-            this.m_AnalogNumeric7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((System.Byte)(127)), ((System.Byte)(157)), ((System.Byte)(185))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
+            this.m_AnalogNumeric7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Normal);
             this.m_AnalogNumeric7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric7.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Integer;
             this.m_AnalogNumeric7.EnabledDynamicsValue = true;

@@ -724,14 +724,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             indexRegister1.ControllerName = "Controller1";
             indexRegister1.DataConnection = "Tags.Trend_Index1";
-            indexRegister1.IndexNumber = ((short)(1));
+            indexRegister1.IndexNumber = 1;
             indexRegister1.Name = "IndexRegister1";
             // 
             // indexRegister2
             // 
             indexRegister2.ControllerName = "Controller1";
             indexRegister2.DataConnection = "Tags.Trend_Index2";
-            indexRegister2.IndexNumber = ((short)(2));
+            indexRegister2.IndexNumber = 2;
             indexRegister2.Name = "IndexRegister2";
             // 
             // Controller
