@@ -303,10 +303,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // here in the constructor. Work that needs the screen to be open belongs in that
             // handler and not in this method.
             this.Adapter.Opened += new System.EventHandler(this.Chemical_Setup_Opened);
-            ((BaseObject)this.m_Picture3).MouseUp += new EventHandler(this.m_Picture3_Action_MouseUp);
-            ((BaseObject)this.m_Text2).MouseUp += new EventHandler(this.m_Text2_Action_MouseUp);
-            ((BaseObject)this.m_txtNext6).MouseUp += new EventHandler(this.m_txtNext6_Action_MouseUp);
-            ((BaseObject)this.m_btnNext6).MouseUp += new EventHandler(this.m_btnNext6_Action_MouseUp);
+            this.m_Picture3.MouseUp += new EventHandler(this.m_Picture3_Action_MouseUp);
+            this.m_Text2.MouseUp += new EventHandler(this.m_Text2_Action_MouseUp);
+            this.m_txtNext6.MouseUp += new EventHandler(this.m_txtNext6_Action_MouseUp);
+            this.m_btnNext6.MouseUp += new EventHandler(this.m_btnNext6_Action_MouseUp);
 
             // Language is applied last, after InitializeComponent and every subscription, so that
             // the translated texts land on controls that already exist.

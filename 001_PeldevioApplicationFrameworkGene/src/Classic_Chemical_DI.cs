@@ -468,36 +468,36 @@ namespace Peldevio.ApplicationFramework.Generated
 			// number. Changing the channel by the buttons therefore updates both the number and
 			// the channel label.
 			DynamicBinding dynamicbindingDynamicBinding_1 = new DynamicBinding("Text",DataItemProxyFactory.CreateProxy("Tags.Din_Channel_Acc"),"Value",true,DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf1);
-			((BindableObject)m_Text12).DataBindings.Add(dynamicbindingDynamicBinding_1);
+			m_Text12.DataBindings.Add(dynamicbindingDynamicBinding_1);
 			m_DynamicBindings.Add(dynamicbindingDynamicBinding_1);
 			
 			// Two-way binding: a value typed into the channel field is written back to
 			// Din_Channel_Acc on change, limited to 1..24 and two characters by the control's
 			// settings.
 			DynamicBinding dynamicbindingDynamicBinding_2 = new DynamicBinding("Value",DataItemProxyFactory.CreateProxy("Tags.Din_Channel_Acc"),"Value",true,DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-			((BindableObject)m_AnalogNumericChannel).DataBindings.Add(dynamicbindingDynamicBinding_2);
+			m_AnalogNumericChannel.DataBindings.Add(dynamicbindingDynamicBinding_2);
 			m_DynamicBindings.Add(dynamicbindingDynamicBinding_2);
 			
 			// Font sizes of the back label and the average counts caption come from tags at run
 			// time, overriding the fixed sizes set in InitializeComponent.
 			DynamicBinding dynamicbindingDynamicBinding_3 = new DynamicBinding("FontSizePixels",DataItemProxyFactory.CreateProxy("Tags.ClassicBackBtnFontSize"),"Value",true,DataSourceUpdateMode.Never, RawConverterCF.Default);
-			((BindableObject)m_txtBack).DataBindings.Add(dynamicbindingDynamicBinding_3);
+			m_txtBack.DataBindings.Add(dynamicbindingDynamicBinding_3);
 			m_DynamicBindings.Add(dynamicbindingDynamicBinding_3);
 			
 			DynamicBinding dynamicbindingDynamicBinding_4 = new DynamicBinding("FontSizePixels",DataItemProxyFactory.CreateProxy("Tags.ClassicDensityDiFontSize"),"Value",true,DataSourceUpdateMode.Never, RawConverterCF.Default);
-			((BindableObject)m_Text3).DataBindings.Add(dynamicbindingDynamicBinding_4);
+			m_Text3.DataBindings.Add(dynamicbindingDynamicBinding_4);
 			m_DynamicBindings.Add(dynamicbindingDynamicBinding_4);
 			
 			// Average counts is bound two-way and takes input, limited by the control to 1..255
 			// with two decimals.
 			DynamicBinding dynamicbindingDynamicBinding_5 = new DynamicBinding("Value",DataItemProxyFactory.CreateProxy("Tags.Din_AvgCounts_Acc"),"Value",true,DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-			((BindableObject)m_AnalogNumeric6).DataBindings.Add(dynamicbindingDynamicBinding_5);
+			m_AnalogNumeric6.DataBindings.Add(dynamicbindingDynamicBinding_5);
 			m_DynamicBindings.Add(dynamicbindingDynamicBinding_5);
 			
 			// Updates never flow back from m_Text5, so the state is display only; "0" from the
 			// language resources is just the text shown before the first tag value arrives.
 			DynamicBinding dynamicbindingDynamicBinding_6 = new DynamicBinding("Value",DataItemProxyFactory.CreateProxy("Tags.Din_State_Acc"),"Value",true,DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
-			((BindableObject)m_Text5).DataBindings.Add(dynamicbindingDynamicBinding_6);
+			m_Text5.DataBindings.Add(dynamicbindingDynamicBinding_6);
 			m_DynamicBindings.Add(dynamicbindingDynamicBinding_6);
 			
 

@@ -106,8 +106,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // subscriptions that follow go straight to m_Text24 and m_Picture2 rather than through
             // their adapter properties, which differs from how the buttons are wired.
             this.Adapter.Opened += new System.EventHandler(this.Job_Setup_Opened);
-            ((Peldevio.ApplicationFramework.Generated.Job_Setup)(this)).m_Text24.MouseUp += new System.EventHandler(this.m_Text24_Action_MouseUp);
-            ((Peldevio.ApplicationFramework.Generated.Job_Setup)(this)).m_Picture2.MouseUp += new System.EventHandler(this.m_Picture2_Action_MouseUp);
+            this.m_Text24.MouseUp += new System.EventHandler(this.m_Text24_Action_MouseUp);
+            this.m_Picture2.MouseUp += new System.EventHandler(this.m_Picture2_Action_MouseUp);
             // Runs last, after every control is in place and every handler is attached, so the
             // language step sees the finished screen.
             this.ApplyLanguageInternal();

@@ -816,56 +816,56 @@ namespace Peldevio.ApplicationFramework.Generated
             // Paddle average counts are editable and written back on every change; the control
             // limits entry to 1 through 255.
             dynamicBet9c38dc85ce0494e8ec71c16875d7521 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_PaddleAvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            ((BindableObject)this.m_AnalogNumeric8).DataBindings.Add(dynamicBet9c38dc85ce0494e8ec71c16875d7521);
+            this.m_AnalogNumeric8.DataBindings.Add(dynamicBet9c38dc85ce0494e8ec71c16875d7521);
             this.m_DynamicBindings.Add(dynamicBet9c38dc85ce0494e8ec71c16875d7521);
             DynamicBinding dynamicBet70a02216bb0c424387e4c8c819e0c03;
             // The paddle pulses per revolution value is written back on change, shown as a whole
             // number with no decimals.
             dynamicBet70a02216bb0c424387e4c8c819e0c03 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_PaddleKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            ((BindableObject)this.m_AnalogNumeric7).DataBindings.Add(dynamicBet70a02216bb0c424387e4c8c819e0c03);
+            this.m_AnalogNumeric7.DataBindings.Add(dynamicBet70a02216bb0c424387e4c8c819e0c03);
             this.m_DynamicBindings.Add(dynamicBet70a02216bb0c424387e4c8c819e0c03);
             DynamicBinding dynamicBet500747b742c42e0a00b9edf86b40a16;
             // Label font sizes come from tags and flow one way only (update mode Never), so the
             // controller can resize text without the screen writing back.
             dynamicBet500747b742c42e0a00b9edf86b40a16 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default);
-            ((BindableObject)this.m_Text13).DataBindings.Add(dynamicBet500747b742c42e0a00b9edf86b40a16);
+            this.m_Text13.DataBindings.Add(dynamicBet500747b742c42e0a00b9edf86b40a16);
             this.m_DynamicBindings.Add(dynamicBet500747b742c42e0a00b9edf86b40a16);
             DynamicBinding dynamicBeta3072374a6eb4b37880e71dc4b85ad0a;
             dynamicBeta3072374a6eb4b37880e71dc4b85ad0a = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default);
-            ((BindableObject)this.m_Text1).DataBindings.Add(dynamicBeta3072374a6eb4b37880e71dc4b85ad0a);
+            this.m_Text1.DataBindings.Add(dynamicBeta3072374a6eb4b37880e71dc4b85ad0a);
             this.m_DynamicBindings.Add(dynamicBeta3072374a6eb4b37880e71dc4b85ad0a);
             DynamicBinding dynamicBet32e0896c696415fba30a21276111ea5;
             // Level average counts are editable from 1 to 255 and written back immediately on
             // change.
             dynamicBet32e0896c696415fba30a21276111ea5 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_AvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            ((BindableObject)this.m_AnalogNumeric1).DataBindings.Add(dynamicBet32e0896c696415fba30a21276111ea5);
+            this.m_AnalogNumeric1.DataBindings.Add(dynamicBet32e0896c696415fba30a21276111ea5);
             this.m_DynamicBindings.Add(dynamicBet32e0896c696415fba30a21276111ea5);
             DynamicBinding dynamicBetec75c3f977bd4055b9a14fff010d772b;
             // The full and empty points are displayed read-only with a ceiling of 4095, so
             // captured counts above that cannot be shown in range on this screen.
             dynamicBetec75c3f977bd4055b9a14fff010d772b = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_MaxCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            ((BindableObject)this.m_numMaxCounts).DataBindings.Add(dynamicBetec75c3f977bd4055b9a14fff010d772b);
+            this.m_numMaxCounts.DataBindings.Add(dynamicBetec75c3f977bd4055b9a14fff010d772b);
             this.m_DynamicBindings.Add(dynamicBetec75c3f977bd4055b9a14fff010d772b);
             DynamicBinding dynamicBete4043c7c850149dc9f7ce785b8c97c93;
             // The title uses its own font-size tag, separate from the one shared by the three
             // field labels.
             dynamicBete4043c7c850149dc9f7ce785b8c97c93 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelTitleFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default);
-            ((BindableObject)this.m_Text3).DataBindings.Add(dynamicBete4043c7c850149dc9f7ce785b8c97c93);
+            this.m_Text3.DataBindings.Add(dynamicBete4043c7c850149dc9f7ce785b8c97c93);
             this.m_DynamicBindings.Add(dynamicBete4043c7c850149dc9f7ce785b8c97c93);
             DynamicBinding dynamicBet6985719477674cfa8e8b53ecd25aaa97;
             dynamicBet6985719477674cfa8e8b53ecd25aaa97 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_MinCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            ((BindableObject)this.m_numMinCounts).DataBindings.Add(dynamicBet6985719477674cfa8e8b53ecd25aaa97);
+            this.m_numMinCounts.DataBindings.Add(dynamicBet6985719477674cfa8e8b53ecd25aaa97);
             this.m_DynamicBindings.Add(dynamicBet6985719477674cfa8e8b53ecd25aaa97);
             DynamicBinding dynamicBete837909f75214b739ab8ae4b03cf4e88;
             dynamicBete837909f75214b739ab8ae4b03cf4e88 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default);
-            ((BindableObject)this.m_Text12).DataBindings.Add(dynamicBete837909f75214b739ab8ae4b03cf4e88);
+            this.m_Text12.DataBindings.Add(dynamicBete837909f75214b739ab8ae4b03cf4e88);
             this.m_DynamicBindings.Add(dynamicBete837909f75214b739ab8ae4b03cf4e88);
             DynamicBinding dynamicBet9a4387d60d904dc1929806d7d119155d;
             // The live reading is bound to a control that is never shown, so the tag stays
             // subscribed while this screen is open; the MIN and MAX handlers read the tag rather
             // than the control.
             dynamicBet9a4387d60d904dc1929806d7d119155d = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_CurrentCounts_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            ((BindableObject)this.m_numCurrentVal_Hidden).DataBindings.Add(dynamicBet9a4387d60d904dc1929806d7d119155d);
+            this.m_numCurrentVal_Hidden.DataBindings.Add(dynamicBet9a4387d60d904dc1929806d7d119155d);
             this.m_DynamicBindings.Add(dynamicBet9a4387d60d904dc1929806d7d119155d);
         }
         #endregion
