@@ -39,7 +39,7 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 // Every read asks AdapterService for an adapter over the same control. Event hooks
                 // in the constructor go through this getter.
-                return (Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(this.m_boxSpan);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(this.m_boxSpan);
             }
         }
 
@@ -50,7 +50,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(this.m_boxTrend1);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(this.m_boxTrend1);
             }
         }
 
@@ -61,7 +61,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(this.m_boxTrend2);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(this.m_boxTrend2);
             }
         }
 
@@ -72,7 +72,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl4);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl4);
             }
         }
 
@@ -83,7 +83,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl3);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl3);
             }
         }
 
@@ -94,7 +94,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl1);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl1);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.TrendCFAdapterBase)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TrendCFAdapterBase>(this.m_Trend1);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TrendCFAdapterBase>(this.m_Trend1);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl2);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl2);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnBack100Percent);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnBack100Percent);
             }
         }
 
@@ -138,7 +138,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnBack25Percent);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnBack25Percent);
             }
         }
 
@@ -149,7 +149,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPause);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPause);
             }
         }
 
@@ -160,7 +160,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPlay);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPlay);
             }
         }
 
@@ -171,7 +171,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnForward25Percent);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnForward25Percent);
             }
         }
 
@@ -182,7 +182,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnForward100Percent);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnForward100Percent);
             }
         }
 
@@ -193,7 +193,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnZoomIn);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnZoomIn);
             }
         }
 
@@ -204,7 +204,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnZoomOut);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnZoomOut);
             }
         }
 
@@ -215,7 +215,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPanUp);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPanUp);
             }
         }
 
@@ -226,7 +226,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPanDown);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnPanDown);
             }
         }
 
@@ -237,7 +237,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnRestore);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnRestore);
             }
         }
 
@@ -248,7 +248,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnLastSample);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnLastSample);
             }
         }
 
@@ -259,7 +259,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture3);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture3);
             }
         }
 
@@ -270,7 +270,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text1);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text1);
             }
         }
 
@@ -281,7 +281,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text4);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text4);
             }
         }
 
@@ -292,7 +292,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return (Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter)AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button1);
+                return AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button1);
             }
         }
         private global::Peldevio.ApplicationFramework.Common.Dynamics.TimeSpanSecondsConverterCF timespansecondsconvertercf2;
