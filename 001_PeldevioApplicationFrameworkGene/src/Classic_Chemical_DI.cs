@@ -508,7 +508,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// Wraps forward: any channel below 24 steps up by one, and 24 (or anything above it)
 			// goes back to 1, so repeated presses cycle 1..24 to match the 1..24 range of
 			// m_AnalogNumericChannel.
-			if ((VariantValue)Globals.Tags.Din_Channel_Acc.Value < 24)
+			if (Globals.Tags.Din_Channel_Acc.Value < 24)
 			{
 				Globals.Tags.Din_Channel_Acc.Value++;
 			    return;
@@ -520,7 +520,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			// Wraps backward: any channel above 1 steps down by one, and 1 (or anything below it)
 			// jumps to 24. For example 2 becomes 1, then the next press gives 24.
-			if ((VariantValue)Globals.Tags.Din_Channel_Acc.Value > 1)
+			if (Globals.Tags.Din_Channel_Acc.Value > 1)
 			{
 				Globals.Tags.Din_Channel_Acc.Value--;
 			    return;
