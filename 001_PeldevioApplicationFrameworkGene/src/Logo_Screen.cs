@@ -117,7 +117,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
             this.BorderStyle = Interfaces.ScreenBorderStyle.NoBorder;
             this.ControlBox = false;
-            this.m_Rectangle1.BitmapEffect = ((Peldevio.ApplicationFramework.Interfaces.IBitmapEffect)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF()));
+            this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.EnabledDynamicsValue = true;
             this.m_Rectangle1.Fill = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
