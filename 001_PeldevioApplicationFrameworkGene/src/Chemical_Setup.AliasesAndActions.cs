@@ -55,7 +55,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // The base class is disposed before the designer components container.
             base.Dispose(disposing);
-            (this.components as IDisposable).Dispose();
+            this.components.Dispose();
         }
 
         /// <summary>
