@@ -67,7 +67,7 @@ namespace Peldevio.ApplicationFramework.Controls.ObjectStyles
 
             // This throws if the type has no style folder, so callers should check StylesExists
             // first.
-            foreach (var fileName in Directory.EnumerateFiles(Path.Combine(StylesFolderPath, type.FullName), "*.xaml").OrderBy(a => (string) a))
+            foreach (var fileName in Directory.EnumerateFiles(Path.Combine(StylesFolderPath, type.FullName), "*.xaml").OrderBy(a => a))
             {
                 if ( fileName.Contains( DefaultXamlFilename ) )
                {

@@ -276,7 +276,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
                     return item.ColumnWidth;
                 }
             }
-            return (double)1;
+            return 1;
         }
 
         /// <summary>

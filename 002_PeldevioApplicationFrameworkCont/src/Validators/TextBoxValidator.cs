@@ -438,7 +438,7 @@ namespace Peldevio.ApplicationFramework.Controls.Validators
             textBox.Select(0, textBox.Text.Length); // Select the text in the textbox that caused problems.
 
             // Inform user of the problem
-            IMessageBoxServiceIde messageBoxService = ServiceContainerCF.GetServiceSafe<IMessageBoxServiceIde>() as IMessageBoxServiceIde;
+            IMessageBoxServiceIde messageBoxService = ServiceContainerCF.GetServiceSafe<IMessageBoxServiceIde>();
             if (messageBoxService != null)
             {
                 messageBoxService.Show(TextsIde.FailValidationMsgBoxText, TextsIde.FailValidationMsgBoxCaption, PeldevioMessageBoxButtons.OK, PeldevioMessageBoxIcon.Stop, PeldevioDialogResult.OK);

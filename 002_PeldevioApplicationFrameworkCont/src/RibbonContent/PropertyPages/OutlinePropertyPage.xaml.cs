@@ -155,7 +155,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
             // The control value is cast to double to match the stroke thickness type.
             if (this.m_NumericUpDownThickness.IsEnabled)
             {
-                strokeInfo.Thickness = (double)this.m_NumericUpDownThickness.Value;
+                strokeInfo.Thickness = this.m_NumericUpDownThickness.Value;
             }
             strokeInfo.Brush = this.m_SelectedBrush;
 
