@@ -147,7 +147,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
                     var dataSourceVM = DataSources.FirstOrDefault(dataSource => dataSource.BindingSourceDescriptions.Contains(value));
                     if (dataSourceVM != null)
                     {
-                        var bsDescription = dataSourceVM.BindingSourceDescriptions.First(x => (BindingSourceDescriptionViewModelBase)x == value);
+                        var bsDescription = dataSourceVM.BindingSourceDescriptions.First(x => x == value);
                         log.DebugFormat("SelectedBindingSourceDescription set to {0} of dataSource {1}, set the SelectedDataSource Property", dataSourceVM.Name, bsDescription != null ? bsDescription.Name : "Null");
 
                         this.SelectedDataSource = dataSourceVM;
@@ -356,7 +356,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl
 
         public void Focus()
         {
-            ((DelegateCommand)m_FocusCommand).Execute(null);
+            m_FocusCommand.Execute(null);
         }
         #endregion
 

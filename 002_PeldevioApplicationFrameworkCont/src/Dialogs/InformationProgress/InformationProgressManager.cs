@@ -576,7 +576,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dialogs.InformationProgress
 
             if (messageBoxServiceWPF != null)
             {
-                ((IMessageBoxServiceCF)messageBoxServiceWPF).Shown += MessageBoxService_Shown;
+                messageBoxServiceWPF.Shown += MessageBoxService_Shown;
                 messageBoxServiceWPF.LastDialogClosed += MessageBoxService_LastDialogClosed;
             }
         }
@@ -607,7 +607,7 @@ namespace Peldevio.ApplicationFramework.Controls.Dialogs.InformationProgress
 
             if (messageBoxServiceWPF != null)
             {
-                ((IMessageBoxServiceCF)messageBoxServiceWPF).Shown -= MessageBoxService_Shown;
+                messageBoxServiceWPF.Shown -= MessageBoxService_Shown;
                 messageBoxServiceWPF.LastDialogClosed -= MessageBoxService_LastDialogClosed;
             }
         }

@@ -295,7 +295,7 @@ namespace Peldevio.ApplicationFramework.Controls.PropertySheet.ViewModels
             if (SelectedGraphicsOption != null && SelectedGraphicsOption.Mode != _sourceProject.GraphicsQualityMode)
             {
                 _sourceProject.GraphicsQualityMode = SelectedGraphicsOption.Mode;
-                ((IProjectItem)_sourceProject).SetAllDirty();
+                _sourceProject.SetAllDirty();
                 _directoryHelper.DeleteIfExists(_targetService.Value.CurrentTargetInfo.BuildFilesPath);
             }
         }

@@ -114,7 +114,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
       // The colours must be read before the direction, and both only when a fill info exists.
       // Otherwise the pickers keep the colours from the previous Show.
       InitPickersFillInfoBased();
-      this.fillDirection = ((IBrushInfo)this.fillInfo).FillDirection;
+      this.fillDirection = this.fillInfo.FillDirection;
     }
 
     /// <summary>
@@ -223,7 +223,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
       this.firstGradientColor = this.fillInfo.StartGradientColor;
 
       // In case the brush is solid, use the gradient start color.
-      if (!(((IBrushInfo)this.fillInfo).Brush is GradientBrush))
+      if (!(this.fillInfo.Brush is GradientBrush))
       {
         // A solid brush has no end colour, so the start colour is reused and the end is marked as
         // not picked.
@@ -233,7 +233,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
         return;
       }
 
-      this.lastGradientColor = ((IBrushInfo)this.fillInfo).EndGradientColor;
+      this.lastGradientColor = this.fillInfo.EndGradientColor;
       this.isEndColorPicked = true;
     }
 
@@ -304,7 +304,7 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent.PropertyPages
         return;
       }
 
-      ((IBrushInfo)this.fillInfo).Brush = this.m_LargeGradientPreviewBorder.Background;
+      this.fillInfo.Brush = this.m_LargeGradientPreviewBorder.Background;
 
       // For the primary selection in default-fill mode, opacity is written first and then the
       // default fill, both under one undo step with the gradient text. A named property gets its
