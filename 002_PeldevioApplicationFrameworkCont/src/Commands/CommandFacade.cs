@@ -153,7 +153,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
         public void SaveProject()
         {
             // A null element is passed as the save context.
-            ProjectService.SaveProject((FrameworkElement)null);
+            ProjectService.SaveProject(null);
         }
 
         private void RegisterScreenPropertyUndo(string description, IScreen screen)

@@ -112,7 +112,7 @@ namespace Peldevio.ApplicationFramework.Controls.Commands
                 // A failed set is logged and swallowed, so callers never see the exception. An
                 // undo unit created before this call stays registered even though the value did
                 // not change.
-                log.Error((object)string.Format("设置属性'{0}'时发生错误", (object)propertyDescriptor.Name), ex);
+                log.Error(string.Format("设置属性'{0}'时发生错误", propertyDescriptor.Name), ex);
             }
         }
 

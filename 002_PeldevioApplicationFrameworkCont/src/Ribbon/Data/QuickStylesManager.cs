@@ -215,7 +215,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Data
             {
                 foreach (var color in availableColors)
                 {
-                    ribbonButtonQuickStyles.Add((FrameworkElement)StyleFactory.GetStyle(color, (QuickStyle)ribbonButtonType));
+                    ribbonButtonQuickStyles.Add(StyleFactory.GetStyle(color, (QuickStyle)ribbonButtonType));
                 }
             }
         }
