@@ -18,8 +18,6 @@ namespace Peldevio.ApplicationFramework.Controls.DataGrids
     ///  </summary>
     WeakHandler,
     // The callers' other spellings of these modes.
-    Subscribe = Handler,
-    WeakSubscribe = WeakHandler,
     AutomaticByINotifyPropertyChangedInterface = Handler,
   }
 }

@@ -10,8 +10,6 @@ namespace Peldevio.ApplicationFramework.Controls.RibbonContent
     Cancel = 2,
     // The callers' other spellings of these results.
     Reset = RestoreDefault,
-    Restore = RestoreDefault,
     OK = Save,
-    Ok = Save,
   }
 }
