@@ -18,7 +18,7 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.Context.ViewModels
         {
             Title = CommandTextsIde.RegionGroupTitle;
 
-            LargeImage = new Uri(@"pack://application:,,,/Controls;component/ComponentLibrary/Base/Images/RibbonCircularMeterRegionNormalLarge");
+            LargeImage = new Uri(@"pack://application:,,,/Controls;component/ComponentLibrary/Base/Images/RibbonCircularMeterRegionNormalLarge.png");
             FontIcon = "(";
         }
 
