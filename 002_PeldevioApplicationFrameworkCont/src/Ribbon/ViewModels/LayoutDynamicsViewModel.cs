@@ -173,14 +173,14 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
 		{
 			this.windowServiceIde.EnableToolWindowsAndRibbon(false);
 			this.dynamicsSettingsForm = new RibbonContentSettingFormManager();
-			// The form is shown before its style, close handler and contents are set, so those
-			// settings apply to an already visible form.
-			this.dynamicsSettingsForm.Show();
+			// The form is shown only after its style, close handler and contents are set;
+			// CreateSettingsForm resets the start position, so Manual is set after it.
 			this.dynamicsSettingsForm.DropDownStyle = DropDownStyle.DropDownList;
 			this.dynamicsSettingsForm.Closed += closedEventHandler;
 			this.dynamicsSettingsForm.CreateSettingsForm(doc, control);
 			this.dynamicsSettingsForm.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.dynamicsSettingsForm.PreventSelectionOfOtherObjects = true;
+			this.dynamicsSettingsForm.Show();
 		}
 
 		/// <summary>
