@@ -28,12 +28,14 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
       }
 
       /// <summary>
-      /// When no project is open the constructor stops early, so the icon, title and flags stay
-      /// unset until OnProjectOpened fills in the flags.
+      /// When no project is open the constructor stops early, so the flags stay unset until
+      /// OnProjectOpened fills them in.
       /// </summary>
       public ServersViewModel(ILazy<IFeatureSecurityServiceIde> featureSecurityServiceIde)
       {
          this.featureSecurityServiceIde = featureSecurityServiceIde;
+         LargeImage = new Uri(@"/ControlsIde;component/Resources/Images/Ribbon/LargeIcons/Servers.png", UriKind.RelativeOrAbsolute);
+         Title = CommandTextsIde.ServersGroupTitle;
 
          // UpdatePropertiesOfServicesEnabled reads the current project, so it must not run before
          // a project exists.
@@ -43,8 +45,6 @@ namespace Peldevio.ApplicationFramework.Controls.Ribbon.ViewModels
             return;
          }
 
-         LargeImage = new Uri(@"/ControlsIde;component/Resources/Images/Ribbon/LargeIcons/Servers.png", UriKind.RelativeOrAbsolute);
-         Title = CommandTextsIde.ServersGroupTitle;
          UpdatePropertiesOfServicesEnabled();
       }
 
