@@ -70,11 +70,11 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
             // 將ColorPicker加入Component中, 以便dispose時一併回收物件
             m_Components.Add(m_DropDownColorPicker);
 
-            // 初始化Popup
-            InitializePopupContainerControl();
-
             // 初始化ColorPickerPopup
             m_ColorPickerPopup = new ColorPickerPopup(m_DropDownColorPicker, this);
+
+            // 初始化Popup
+            InitializePopupContainerControl();
 
             // 將PopupContainerControl加入Component中, 以便dispose時一併回收物件
             m_Components.Add(m_ColorPickerPopup);
