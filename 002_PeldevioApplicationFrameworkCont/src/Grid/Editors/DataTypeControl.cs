@@ -106,8 +106,8 @@ namespace Peldevio.ApplicationFramework.Controls.Grid.Editors
             // instead, so it commits the value without confirming the dialog.
             if (_canFireSelectionDone == false && e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
-                SetSelectedItem(e);
                 DialogResult = DialogResult.OK;
+                SetSelectedItem(e);
                 return;
             }
 
