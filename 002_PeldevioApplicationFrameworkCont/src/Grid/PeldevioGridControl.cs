@@ -865,7 +865,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
 
 		private void OnEditableViewKeyDownShift(KeyEventArgs e)
 		{
-			if (e.KeyData == Keys.Enter)
+			if (e.KeyData == (Keys.Shift | Keys.Enter))
 			{
 				OnEditableViewAddNewRow(e);
 				return;
