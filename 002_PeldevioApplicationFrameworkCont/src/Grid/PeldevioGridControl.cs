@@ -871,7 +871,7 @@ namespace Peldevio.ApplicationFramework.Controls.Grid
 				return;
 			}
 
-			if (e.KeyData == Keys.Tab)
+			if (e.KeyData == (Keys.Shift | Keys.Tab))
 			{
 				// The selection is cleared and Shift+F10 is sent synchronously in its place.
 				GridView.ClearSelection();
