@@ -290,9 +290,9 @@ namespace Peldevio.ApplicationFramework.Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.panelMain);
             this.Controls.Add(this.panelSearch);
             this.Controls.Add(this.panelDescription);
-            this.Controls.Add(this.panelMain);
             this.Name = "DropDownBrowserControl";
             this.Size = new System.Drawing.Size(229, 219);
             this.Resize += new System.EventHandler(this.OnResize);

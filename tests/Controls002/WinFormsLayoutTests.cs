@@ -66,6 +66,22 @@ namespace Peldevio.Tests.Controls002
         }
 
         [Fact]
+        public void TheDropDownBrowsersTreeLiesBelowItsTwoTopPanels()
+        {
+            Rectangle[] bounds = m_Program.OnUi(() =>
+            {
+                var browser = new Peldevio.ApplicationFramework.Controls.DropDownBrowserControl();
+                var host = new Form { ClientSize = browser.Size };
+                host.Controls.Add(browser);
+                host.Show();
+                var shown = new[] { "panelSearch", "panelDescription", "m_TreeView" }.Select(name => browser.Controls.Find(name, true)[0]).Select(control => control.RectangleToScreen(control.ClientRectangle)).ToArray();
+                host.Close();
+                return shown;
+            });
+            Assert.False(bounds[2].IntersectsWith(bounds[0]) || bounds[2].IntersectsWith(bounds[1]), string.Join(" ", bounds));
+        }
+
+        [Fact]
         public void AMemoTextEndingWithALineBreakMovesTheTextBoxByItsTwoLines()
         {
             var viewInfo = new MemoViewInfo { EditValue = "Level\n", Bounds = new Rectangle(0, 0, 100, 20) };
