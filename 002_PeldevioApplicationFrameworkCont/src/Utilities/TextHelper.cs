@@ -99,9 +99,8 @@ namespace Peldevio.ApplicationFramework.Controls.Utilities
 
             double height = item.Height;
 
-            // Width was read just above, so this comparison is false unless reading Width has side
-            // effects.
-            if (item.Width < width)
+            // The laid-out width falling short of the set width is the mis-sizing to correct.
+            if (frameworkElement.ActualWidth < width)
             {
                 ILabelItem labelItem = (ILabelItem)frameworkElement;
                 // Toggling AutoSize on with zero size forces a measure at natural size;
