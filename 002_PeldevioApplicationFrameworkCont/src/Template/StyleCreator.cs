@@ -252,10 +252,9 @@ namespace Peldevio.ApplicationFramework.Controls.Template
             // The stored default font size is scaled and rounded to a whole size. Example: 10 ×
             // 1.5 = 15.
             var scaledFontSize = Math.Round(defaultFontInfo.FontSize * terminal.ItemHeightScaleFactor);
-            // Apply runs before the new size is set, so the control gets the default font with its
-            // unscaled size. Only the stored default then holds the scaled size.
-            defaultFontInfo.Apply();
+            // The scaled size is set before Apply, so the control gets the default font at that size.
             defaultFontInfo.FontSize = scaledFontSize;
+            defaultFontInfo.Apply();
         }
 
         private static void ScaleFontSizeSetter(FrameworkElement element, Style style)
