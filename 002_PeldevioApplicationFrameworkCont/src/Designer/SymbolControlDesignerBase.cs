@@ -200,11 +200,11 @@ namespace Peldevio.ApplicationFramework.Controls.Designer
 
             ISymbol symbol = (ISymbol)control;
 
-            // Size is reset before SymbolName is assigned, so the new symbol is laid out against
-            // the default size rather than the old one.
+            // SymbolName is assigned before the size is initialized, so the size (and a picture's
+            // fit) is taken from the new symbol's dimensions rather than the old empty ones.
+            symbol.SymbolName = symbolName;
             InitializeSize(symbol);
             control.InvalidateVisual();
-            symbol.SymbolName = symbolName;
             RefreshDefaultImage(symbol);
             return true;
         }
