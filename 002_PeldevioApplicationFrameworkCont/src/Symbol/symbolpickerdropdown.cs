@@ -501,8 +501,11 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
 			{
 				IsBrowsingSymbol = false;
 			}
-			// Whatever the dialog returned is applied as is, including null or an empty string.
-			OnProjectSymbolSelectionChanged(symbolFileUri);
+			// A null or empty result means the dialog was cancelled, so the picture is left unchanged.
+			if (!string.IsNullOrEmpty(symbolFileUri))
+			{
+				OnProjectSymbolSelectionChanged(symbolFileUri);
+			}
 		}
 
 		private void ClearSymbol()
