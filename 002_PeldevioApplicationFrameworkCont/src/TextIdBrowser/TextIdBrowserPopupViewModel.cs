@@ -664,12 +664,11 @@ namespace Peldevio.ApplicationFramework.Controls.TextIdBrowser
 
         private void Add()
         {
-            // The new item is selected before it is added to TextIds, and the SelectedTextId
-            // setter looks for it in the grid source's collection; moving the Add call before the
-            // assignment changes which item ends up selected.
+            // The new item is added to TextIds before it is selected, because the SelectedTextId
+            // setter looks for it in the grid source's collection.
             var newTextId = new TextIdResourceItemViewModel(this.textIdService.CreateTextIDResourceItem());
-            this.SelectedTextId = newTextId;
             this.TextIds.Add(newTextId);
+            this.SelectedTextId = newTextId;
         }
 
         private void ExecuteResetCommand()
