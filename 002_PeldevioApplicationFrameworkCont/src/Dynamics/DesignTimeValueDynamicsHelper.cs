@@ -76,9 +76,12 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
             }
             catch (Exception)
             {
-                // On a parse failure the stored default becomes an empty string, not null, and not
-                // a value of the property's type.
-                dynamicsDefaultValueProvider.DefaultValue = string.Empty;
+                // Text the converter cannot parse leaves the stored default unchanged; an empty
+                // text clears it (null, no default).
+                if (string.IsNullOrEmpty(value))
+                {
+                    dynamicsDefaultValueProvider.DefaultValue = null;
+                }
             }
         }
 
