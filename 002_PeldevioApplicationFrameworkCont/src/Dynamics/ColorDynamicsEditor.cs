@@ -84,11 +84,11 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 			{
 				base.DependencyProperty = value;
 
-				// The source selector is seeded from the binder that the base setter just
-				// attached, before a new binder replaces it on line 88.
+				// The binder of the new property is created first, so the source selector is
+				// seeded from that property's binding.
+				DynamicsBinder = CreateDynamicsBinder<BrushDynamicsBinder>(Element, DependencyProperty);
 				DataSourceSelectorViewModel.SelectedBindingSourceDescription = BindingSourceDescriptionViewModel.Create(DynamicsBinder.Source);
 				SetupSaveCurrentModelEditorState();
-				DynamicsBinder = CreateDynamicsBinder<BrushDynamicsBinder>(Element, DependencyProperty);
 			}
 		}
 

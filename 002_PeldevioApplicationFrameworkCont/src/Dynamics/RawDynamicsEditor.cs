@@ -40,13 +40,11 @@ namespace Peldevio.ApplicationFramework.Controls.Dynamics
 			{
 				base.DependencyProperty = value;
 
-				// This uses the binder that existed before the property changed, so the data
-				// source shown comes from the previous binding.
+				// The binder of the new property is created first, so the data source shown comes
+				// from that property's binding.
+				DynamicsBinder = CreateDynamicsBinder<RawDynamicsBinder>(Element, DependencyProperty);
 				DataSourceSelectorViewModel.SelectedBindingSourceDescription = BindingSourceDescriptionViewModel.Create(DynamicsBinder.Source);
 				UpdateDescriptionText();
-				// The new binder is created only after the description is refreshed; moving this
-				// line up changes which source the selector displays.
-				DynamicsBinder = CreateDynamicsBinder<RawDynamicsBinder>(Element, DependencyProperty);
 				UpdateDesignTimeValue<RawConverter>();
 			}
 		}
