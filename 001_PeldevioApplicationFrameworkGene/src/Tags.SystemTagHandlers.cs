@@ -51,6 +51,9 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             IList<ISecurityUser> users = Globals.Security.Users;
             int userIndex = GetUserIndex( users, userName );
+            // A user name that the list doesn't hold has no groups.
+            if (userIndex < 0)
+                return string.Empty;
             var groupsassigned = users[userIndex].SecurityGroups;
             string groups = string.Empty;
 
@@ -71,16 +74,15 @@ namespace Peldevio.ApplicationFramework.Generated
             bool bFound = false;
             int i = 0;
 
-            // The loop stops at Count - 1, so the last index is returned both when the last user
-            // matches and when no earlier user matches.
-            while (( i < users.Count - 1 ) && ( bFound == false ))
+            // -1 when no user matches.
+            while (( i < users.Count ) && ( bFound == false ))
             {
                 if (users[i].Username == userName)
                     bFound = true;
                 else
                     i++;                
             }
-            return i;
+            return bFound ? i : -1;
         }
     }
 }

@@ -131,6 +131,25 @@ namespace Peldevio.Tests.Tags
         }
 
         [Fact]
+        public void CurrentUserNotInTheUserList_GetsNoOtherUsersSupervisorRights()
+        {
+            Peldevio.ApplicationFramework.Generated.Tags tags = Globals.Tags;
+            try
+            {
+                // A name that the user list doesn't hold (its last user is the Administrator).
+                Assert.Equal(new[] { true, false }, m_Program.OnUi(() =>
+                {
+                    tags.SystemTagCurrentUser.Value = "Guest";
+                    return new[] { (bool)tags.Global_UserLoggedIn.Value, (bool)tags.Global_SupervisorLoggedIn.Value };
+                }));
+            }
+            finally
+            {
+                m_Program.OnUi(() => tags.SystemTagCurrentUser.Value = string.Empty);
+            }
+        }
+
+        [Fact]
         public void CommunicationErrors_CountOneErrorPerOutageAndOneReconnectWhenItAnswersAgain()
         {
             Peldevio.ApplicationFramework.Generated.Tags tags = Globals.Tags;
