@@ -1401,7 +1401,15 @@ namespace Peldevio.ApplicationFramework.Generated
 					}
 					break;
 				case Operator.Exponeniate:
-					stack = (decimal)Math.Pow((double)stack, (double)data);
+					double power = Math.Pow((double)stack, (double)data);
+					if(double.IsNaN(power))
+					{
+						SetDisplayValue("error");
+						error = true;
+						return;
+					}
+					///a power beyond the display is kept at 1e12 (no decimal holds 1e29 or infinity), which SetDisplayValue shows as an overflow
+					stack = (decimal)Math.Max(Math.Min(power, 1e12), -1e12);
 					SetDisplayValue(stack);
 					break;
 			}

@@ -155,6 +155,30 @@ namespace Peldevio.Tests.Screens
         }
 
         [Fact]
+        public void CalculatorPower_BeyondTheDisplayOrNotReal_ShowsAnError()
+        {
+            m_Panel.Show(() => Globals.Calculator);
+            Screen calculator = m_Panel.OnUi(() => Globals.Calculator.AdaptedObject);
+            try
+            {
+                // 99^99 is beyond what a decimal holds; -8^0.5 is no real number.
+                var steps = new[] {
+                    Tuple.Create("Overflow Error ", new[] { "m_btnC", "m_btn9", "m_btn9", "m_btnExponent", "m_btn9", "m_btn9", "m_btnEquals" }),
+                    Tuple.Create("error", new[] { "m_btnC", "m_btn8", "m_btnSign", "m_btnExponent", "m_btn0", "m_btnDecimal", "m_btn5", "m_btnEquals" }) };
+                foreach (var step in steps)
+                {
+                    foreach (string key in step.Item2)
+                        m_Panel.Touch(calculator, key);
+                    Assert.Equal(step.Item1, m_Panel.OnUi(() => Globals.Tags.Calc_Display.Value.ToString()));
+                }
+            }
+            finally
+            {
+                m_Panel.OnUi(() => Globals.Calculator.Close());
+            }
+        }
+
+        [Fact]
         public void RebootButton_IsHidden_SoATouchThereMissesIt_AndItsHandlerAsksThePanelForAReboot()
         {
             Screen main = m_Panel.Show(() => Globals.Main_Screen);
