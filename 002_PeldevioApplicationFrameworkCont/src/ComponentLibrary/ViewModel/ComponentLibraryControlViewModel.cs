@@ -450,11 +450,10 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.ViewModel
             this.FirePropertyChanged(() => Filter);
             // The filter is cleared first so the new component counts toward the page lookup.
             // Setting Parameter directly avoids the Filter setter, which would reload page 1.
-            Components.First(viewModel => viewModel.Model.FullFileName == component.FullFileName).IsSelected = true;
-            // Selection is set on the old Components collection before ChangePage rebuilds it. The
-            // page shown afterwards holds new view models, so this flag does not carry over. First
-            // throws if the added component is not on the current page.
             ChangePage(_componentFacade.FindPageNumber(CategoryTree.SelectedCategory.Model, ComponentInfoFilter, component, 95));
+            // ChangePage rebuilds Components, so the added component's tile is selected on the
+            // page just loaded, which is the page that holds it.
+            Components.First(viewModel => viewModel.Model.FullFileName == component.FullFileName).IsSelected = true;
         }
 
         #endregion
