@@ -71,6 +71,11 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.ViewModel
         private bool _isCurrentlyDeleting;
 
         /// <summary>
+        /// The component of the last cut, deleted when its copy is pasted.
+        /// </summary>
+        private IComponentInfo _cutComponent;
+
+        /// <summary>
         /// MessageBox to show exceptions.
         /// </summary>
         private readonly IMessageBoxServiceIde _messageBoxServiceIde;
@@ -548,6 +553,7 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.ViewModel
             // A cut only marks the component. The file is deleted when the clipboard data is
             // pasted.
             component.Model.CopyToClipboard();
+            _cutComponent = component.Model;
             _isCurrentlyDeleting = true;
         }
 
@@ -619,11 +625,12 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.ViewModel
 
                 ComponentInfoFilter.Parameter = String.Empty;
                 this.FirePropertyChanged(() => Filter);
-                component = Components.FirstOrDefault(
-                        viewModel => viewModel.Model.FullFileName == components.First().FullFileName);
                 // The page size of 95 must match the one used in ChangePage. Otherwise the
                 // computed page number would point at a different slice of components.
                 this.ChangePage(_componentFacade.FindPageNumber(CategoryTree.SelectedCategory.Model, ComponentInfoFilter, components.First(), 95));
+                // The pasted tile is looked up on the page just loaded, which holds it.
+                component = Components.FirstOrDefault(
+                        viewModel => viewModel.Model.FullFileName == components.First().FullFileName);
                 if (component != null)
                 {
                     component.IsSelected = true;
@@ -631,13 +638,11 @@ namespace Peldevio.ApplicationFramework.Controls.ComponentLibrary.ViewModel
 
                 if (_isCurrentlyDeleting)
                 {
-                    // A cut removes the component held by the view model found before the page
-                    // change. If that lookup returned null, component.Model throws here, and the
-                    // catch block below shows the message.
-                    _componentFacade.DeleteComponent(component.Model);
-                    // Components was replaced by ChangePage above, so this removes only by
-                    // equality against the new page's items.
-                    Components.Remove(component);
+                    // A cut deletes the cut component, now that its copy is pasted.
+                    _componentFacade.DeleteComponent(_cutComponent);
+                    // Components was replaced by ChangePage above, so the cut component's tile
+                    // is looked up on the new page by its file; Remove ignores a page without it.
+                    Components.Remove(Components.FirstOrDefault(viewModel => viewModel.Model.FullFileName == _cutComponent.FullFileName));
                 }
             }
             catch (Exception exception)
