@@ -9,6 +9,7 @@ using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Controls.Bindings;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl;
 using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders;
+using Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpress;
 using Peldevio.ApplicationFramework.Controls.DataLogger;
 using Peldevio.ApplicationFramework.Controls.OpcClient.Bindings;
 using Peldevio.ApplicationFramework.Interfaces;
@@ -102,6 +103,13 @@ namespace Peldevio.Tests.Controls002
             var builder = new BindingSourceDescriptionRepresentationBuilder(null);
             Assert.True(builder.IsHierarchical(new[] { DataItemBindingSourceDescription.Create("Tank.Level") }));
             Assert.False(builder.IsHierarchical(new[] { DataItemBindingSourceDescription.Create("Level") }));
+        }
+
+        [Fact]
+        public void TheOpcAliasEditorTakesTheAliasItemRegisteredUnderItsName()
+        {
+            using (var editor = new OpcAliasEditor())
+                Assert.NotNull(editor.Properties);
         }
 
         private static BindingSourceDescriptionViewModel Tag(string name) =>

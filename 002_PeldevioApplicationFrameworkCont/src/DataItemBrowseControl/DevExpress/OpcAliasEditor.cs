@@ -5,8 +5,8 @@ using Peldevio.ApplicationFramework.Controls.Controls;
 namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpress
 {
     /// <summary>
-    /// Registers and names itself through OpcAliasGridCombobox, so the grid creates that repository
-    /// item for this editor.
+    /// Registers itself through OpcAliasGridCombobox, under its own type name, so the grid creates
+    /// that repository item for this editor.
     /// </summary>
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Refactor later.")]
     public class OpcAliasEditor : PopupContainerEdit
@@ -26,7 +26,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpres
         {
             get
             {
-                return OpcAliasGridCombobox.CustomPopupEditName;
+                return typeof(OpcAliasEditor).Name;
             }
         }
 
