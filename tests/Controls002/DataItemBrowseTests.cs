@@ -112,6 +112,12 @@ namespace Peldevio.Tests.Controls002
                 Assert.NotNull(editor.Properties);
         }
 
+        [Fact]
+        public void AnOpcAliasItemMadeInCodeHasItsSearchButton()
+        {
+            Assert.Contains(new OpcAliasGridCombobox().Buttons, b => b.Caption == "Search");
+        }
+
         private static BindingSourceDescriptionViewModel Tag(string name) =>
             BindingSourceDescriptionViewModel.Create(DataItemBindingSourceDescription.Create(name));
 

@@ -40,6 +40,7 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpres
             AutoHeight = false;
             ShowPopupCloseButton = false;
             editorButton = new EditorButton(ButtonPredefines.Ellipsis, "Search");
+            Buttons.Add(editorButton);
 
             // Popup stays open on lost focus and outer clicks, so the modal browse dialog opened
             // from the button does not close it.
@@ -51,10 +52,11 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.DevExpres
 
         public override void EndInit()
         {
-            // The ellipsis button is added after base initialization, so designer-serialized
-            // buttons loaded during init do not replace it.
+            // The ellipsis button, added at construction for an item made in code, is added again
+            // after base initialization if designer-serialized buttons loaded during init replaced it.
             base.EndInit();
-            Buttons.Add(editorButton);
+            if (!Buttons.Contains(editorButton))
+                Buttons.Add(editorButton);
         }
 
         public override string EditorTypeName => typeof(OpcAliasEditor).Name;
