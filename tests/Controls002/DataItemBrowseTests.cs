@@ -14,6 +14,7 @@ using Peldevio.ApplicationFramework.Controls.DataLogger;
 using Peldevio.ApplicationFramework.Controls.OpcClient.Bindings;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
+using Peldevio.ApplicationFramework.Interfaces.StructuredTag.Services;
 using Xunit;
 
 namespace Peldevio.Tests.Controls002
@@ -118,6 +119,15 @@ namespace Peldevio.Tests.Controls002
             Assert.Contains(new OpcAliasGridCombobox().Buttons, b => b.Caption == "Search");
         }
 
+        [Fact]
+        public async System.Threading.Tasks.Task AnIndexedTagWhoseParentIsNotListedStaysInTheTree()
+        {
+            var tree = (await new BindingSourceDescriptionRepresentationBuilder(new StructuredTags()).BuildTreeAsync(
+                new[] { "Tank.Level", "Pump", "Pump.Speed" }.Select(DataItemBindingSourceDescription.Create))).Cast<HierarchicalBindingSourceDescriptionViewModel>().ToList();
+            Assert.Equal(new[] { "Pump", "Tank.Level" }, tree.Select(n => n.Name));
+            Assert.Equal("Speed", tree[0].Children.Single().Name);
+        }
+
         private static BindingSourceDescriptionViewModel Tag(string name) =>
             BindingSourceDescriptionViewModel.Create(DataItemBindingSourceDescription.Create(name));
 
@@ -142,6 +152,16 @@ namespace Peldevio.Tests.Controls002
             public string Name { get; }
             public string FullName { get; private set; }
             public IEnumerable<ILogItem> LogItems { get; }
+        }
+
+        /// <summary>The host's structured tag settings with expressions on (indexed tags grouped under their parent).</summary>
+        private sealed class StructuredTags : IStructuredTagService, ILazy<IStructuredTagService>
+        {
+            public IStructuredTagService Value => this;
+            public bool StructuredTagsEnabled => true;
+            public bool StructuredTagsVisualizationEnabled => false;
+            public event EventHandler StructuredTagsEnabledChanged { add { } remove { } }
+            public event EventHandler StructuredTagsVisualizationEnabledChanged { add { } remove { } }
         }
 
         private sealed class Selection : IGlobalSelectionService

@@ -61,8 +61,9 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 			foreach (var bindingSourceDescription in orderedBindingSourceDescriptions)
 			{
 				// Indexer grouping is checked first, so a name that contains both '.' and '/' is
-				// grouped by its indexer path when expression support is on.
-				if (HasStructuredTagExpressionsSupport && IndexerHierarchyParser.HasAncestor(bindingSourceDescription))
+				// grouped by its indexer path when expression support is on and its parent is listed
+				// (sorted ahead of it); without its parent it is placed like any other item.
+				if (HasStructuredTagExpressionsSupport && IndexerHierarchyParser.HasAncestor(bindingSourceDescription) && cache.Contains(IndexerHierarchyParser.GetAncestorPath(bindingSourceDescription)))
 				{
 					AddIndexHierarchy(bindingSourceDescription, cache);
 				}
@@ -86,8 +87,8 @@ namespace Peldevio.ApplicationFramework.Controls.DataItemBrowseControl.Builders
 			HierarchicalBindingSourceDescriptionViewModel parent;
 			string parentPath = IndexerHierarchyParser.GetAncestorPath(bindingSourceDescription);
 			parent = cache.GetOrNull(parentPath);
-			// When the parent path is not in the cache yet, the item is created with a null
-			// parent; it is not added to the top-level list, so it does not appear in the tree.
+			// The caller comes here only when the parent path is in the cache, so the item is
+			// always created under its parent.
 			cache.Create(bindingSourceDescription, IndexerHierarchyParser.GetName(bindingSourceDescription), parent);
 		}
 
