@@ -140,29 +140,8 @@ namespace Peldevio.Tests.Screens
                     Tuple.Create("19", new[] { "m_btnC", "m_btn3", "m_btnAdd", "m_btn4", "m_btnSquare", "m_btnEquals" }),
                     Tuple.Create("5", new[] { "m_btn4", "m_btnSquare", "m_btn5" }), Tuple.Create("7", new[] { "m_btnC", "m_btn2", "m_btnReciprocal", "m_btn7" }),
                     // A negative result is rounded by its size, as a positive one.
-                    Tuple.Create("-33333.3333333", new[] { "m_btnC", "m_btnSubtract", "m_btn1", "m_btn0", "m_btn0", "m_btn0", "m_btn0", "m_btn0", "m_btnDivide", "m_btn3", "m_btnEquals" }) };
-                foreach (var step in steps)
-                {
-                    foreach (string key in step.Item2)
-                        m_Panel.Touch(calculator, key);
-                    Assert.Equal(step.Item1, m_Panel.OnUi(() => Globals.Tags.Calc_Display.Value.ToString()));
-                }
-            }
-            finally
-            {
-                m_Panel.OnUi(() => Globals.Calculator.Close());
-            }
-        }
-
-        [Fact]
-        public void CalculatorPower_BeyondTheDisplayOrNotReal_ShowsAnError()
-        {
-            m_Panel.Show(() => Globals.Calculator);
-            Screen calculator = m_Panel.OnUi(() => Globals.Calculator.AdaptedObject);
-            try
-            {
-                // 99^99 is beyond what a decimal holds; -8^0.5 is no real number.
-                var steps = new[] {
+                    Tuple.Create("-33333.3333333", new[] { "m_btnC", "m_btnSubtract", "m_btn1", "m_btn0", "m_btn0", "m_btn0", "m_btn0", "m_btn0", "m_btnDivide", "m_btn3", "m_btnEquals" }),
+                    // 99^99 is beyond what a decimal holds; -8^0.5 is no real number.
                     Tuple.Create("Overflow Error ", new[] { "m_btnC", "m_btn9", "m_btn9", "m_btnExponent", "m_btn9", "m_btn9", "m_btnEquals" }),
                     Tuple.Create("error", new[] { "m_btnC", "m_btn8", "m_btnSign", "m_btnExponent", "m_btn0", "m_btnDecimal", "m_btn5", "m_btnEquals" }) };
                 foreach (var step in steps)
