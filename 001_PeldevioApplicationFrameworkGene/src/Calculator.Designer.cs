@@ -4,6 +4,7 @@ using Peldevio.ApplicationFramework.Interfaces;
 using System;
 using System.Drawing;
 using System.Drawing.Text;
+using System.Globalization;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common;
 using System.Collections.Generic;
@@ -1072,7 +1073,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			
 			else
 				val = decimal.Round(val,11);
-			Display.Text = val.ToString();
+			Display.Text = val.ToString(CultureInfo.InvariantCulture);
 			Globals.Tags.Calc_Display.Value = Display.Text;
 					
 		}
@@ -1091,7 +1092,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		
 		decimal GetDisplayValue()
 		{
-			return Convert.ToDecimal(Display.Text);
+			return Convert.ToDecimal(Display.Text, CultureInfo.InvariantCulture);
 		}
 		
 		void DisplayMemorySymbol()

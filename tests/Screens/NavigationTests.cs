@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Peldevio.ApplicationFramework.Common.Runtime;
@@ -127,6 +128,9 @@ namespace Peldevio.Tests.Screens
         {
             m_Panel.Show(() => Globals.Calculator);
             Screen calculator = m_Panel.OnUi(() => Globals.Calculator.AdaptedObject);
+            // The display writes and reads its decimal point as a dot, also where the culture (which the touches carry) uses a comma.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
             try
             {
                 var steps = new[] {
@@ -153,6 +157,7 @@ namespace Peldevio.Tests.Screens
             }
             finally
             {
+                CultureInfo.CurrentCulture = culture;
                 m_Panel.OnUi(() => Globals.Calculator.Close());
             }
         }
