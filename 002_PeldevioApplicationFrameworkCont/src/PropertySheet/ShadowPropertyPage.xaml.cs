@@ -180,6 +180,8 @@ namespace Peldevio.ApplicationFramework.Controls.PropertySheet
             else
             {
                 m_ShadowAngle = ShadowAngle.None;
+                // A shadow first given a direction here starts black, as a new DropShadowEffect does.
+                m_ShadowColor = Colors.Black;
             }
 
             m_PeldevioItemsDropDownColorPickerShadowColor.SelectedColor = ColorConverterFX.ConvertFromFXColor(m_ShadowColor);
